@@ -1,0 +1,47 @@
+using System;
+
+public sealed partial class ToolDataImportContextHandle : IDisposable
+{
+	/// <summary>
+	/// The first field of this native block holds the import-context pointer.
+	/// </summary>
+	private unsafe NativeLayout.NativeBlock096* m_pPtr;
+
+	~ToolDataImportContextHandle()
+	{
+		Dispose(false);
+	}
+
+	public unsafe Zennomex.Tool.IToolDataImportContext* ReadPointer()
+	{
+		Zennomex.Tool.IToolDataImportContext* pointer = *(Zennomex.Tool.IToolDataImportContext**)m_pPtr;
+		return pointer;
+	}
+
+	public unsafe void reset()
+	{
+		NativeMethods.ResetToolDataImportContext(m_pPtr);
+	}
+
+	/// <summary>
+	/// Disposing destroys the native block; the finalizer only finalizes it, since managed objects
+	/// may already be gone.
+	/// </summary>
+	private void Dispose(bool disposing)
+	{
+		if (disposing)
+		{
+			DestroyNative();
+		}
+		else
+		{
+			FinalizeNative();
+		}
+	}
+
+	public void Dispose()
+	{
+		Dispose(true);
+		GC.SuppressFinalize(this);
+	}
+}

@@ -1,0 +1,120 @@
+namespace Zennomex.Lib.Interop
+{
+	internal class ErrorAdapter : global::ErrorOwner, global::IError
+	{
+		/// <summary>
+		/// The native error pointer goes to ErrorOwner unchanged.
+		/// </summary>
+		public unsafe ErrorAdapter(global::Cnc.NativeError* pError) : base(pError)
+		{
+		}
+
+		public virtual global::Zennomex.Tool.Engines.CuttingDataImporter.Interop.IEngine.ApplyAssemblyErrorCode ErrorCode
+		{
+			get;
+		}
+
+		public virtual string Text
+		{
+			get;
+		}
+
+		/// <summary>
+		/// The getter marshals the bool as a single byte to match the native one-byte bool.
+		/// </summary>
+		public virtual bool TextIsLocalized
+		{
+			[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+			get;
+		}
+	}
+}
+
+public sealed partial class ErrorHandle : System.IDisposable
+{
+	private unsafe global::NativeLayout.NativeBlock002* m_pPtr;
+
+	public unsafe global::Cnc.NativeError* GetTarget()
+	{
+		// Reads the error pointer from the first field of the native block.
+		global::Cnc.NativeError* target = *(global::Cnc.NativeError**)m_pPtr;
+		System.GC.KeepAlive(this);
+		return target;
+	}
+
+	public unsafe void reset()
+	{
+		global::Module1.agdc(m_pPtr);
+		System.GC.KeepAlive(this);
+	}
+
+	[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+	protected void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+	{
+		if (disposing)
+		{
+			axny();
+		}
+		else
+		{
+			axnx();
+		}
+	}
+
+	public void Dispose()
+	{
+		Dispose(true);
+		System.GC.SuppressFinalize(this);
+		System.GC.KeepAlive(this);
+	}
+}
+
+public partial class ErrorOwner : System.IDisposable
+{
+	private readonly global::ErrorHandle m_spNativeInstance;
+	private unsafe global::Cnc.NativeError* m_pNativeInstance;
+	private bool m_OwnsNativeInstance;
+	private bool m_IsDisposed;
+
+	private void ReleaseNativeInstance()
+	{
+		m_spNativeInstance.reset();
+		if (!m_IsDisposed)
+		{
+			m_IsDisposed = true;
+		}
+	}
+
+	public unsafe global::Cnc.NativeError* GetNativeInstancePtr()
+	{
+		// Borrowed errors return the stored pointer as is, which may be null if none was given.
+		if (m_OwnsNativeInstance)
+		{
+			return m_spNativeInstance.GetTarget();
+		}
+		return m_pNativeInstance;
+	}
+
+	[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
+	protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+	{
+		if (disposing)
+		{
+			try
+			{
+				ReleaseNativeInstance();
+			}
+			finally
+			{
+				((System.IDisposable)m_spNativeInstance).Dispose();
+			}
+		}
+	}
+
+	public void Dispose()
+	{
+		Dispose(true);
+		System.GC.SuppressFinalize(this);
+		System.GC.KeepAlive(this);
+	}
+}

@@ -1,0 +1,16 @@
+using Zennomex.Tool.Interop;
+
+namespace Zennomex.Tool.Applets.MillHolderDesigner.Interop
+{
+    public class EditHolderParams
+    {
+        public EditHolderParams()
+        {
+        }
+
+        /// <summary>
+        /// The holder to be edited.
+        /// </summary>
+        public TlHolder m_spHolderToEdit;
+    }
+}

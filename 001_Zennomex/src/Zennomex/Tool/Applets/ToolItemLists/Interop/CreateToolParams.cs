@@ -1,0 +1,18 @@
+using Zennomex.Tool.Applets.Interop;
+using Zennomex.Tool.Interop;
+
+namespace Zennomex.Tool.Applets.ToolItemLists.Interop
+{
+    public class CreateToolParams : CreateToolItemParams
+    {
+        /// <summary>
+        /// FlatEndmill is used when the caller does not choose a tool type.
+        /// </summary>
+        public MCToolType m_DefaultToolType = MCToolType.FlatEndmill;
+
+        public CreateToolParams()
+        {
+        }
+
+    }
+}

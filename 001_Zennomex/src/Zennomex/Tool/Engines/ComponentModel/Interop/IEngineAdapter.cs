@@ -1,0 +1,34 @@
+using NativeLayout;
+using System.Runtime.CompilerServices;
+using Zennomex.Tool;
+using Zennomex.Tool.Engines;
+using Zennomex.Tool.Interop;
+using Zennomex.Tool.Engines.ComponentModel.Interop;
+
+
+namespace Zennomex.Tool.Engines.ComponentModel.Interop
+{
+  // Model Geometry Engine
+  // Assembly Item 
+  internal class IEngineAdapter : ComponentEngineHandle, IEngine
+  {
+      /// <summary>
+      /// Returned as is; it may be null if never assigned.
+      /// </summary>
+      private Zennomex.Tool.Engines.ModelGeometry.Interop.IEngine m_ModelGeometryEngine;
+      /// <summary>
+      /// Returned as is, without a copy.
+      /// </summary>
+      private Zennomex.Tool.Interop.TlAssemblyItem m_Item;
+
+      public virtual Zennomex.Tool.Engines.ModelGeometry.Interop.IEngine GetModelGeometryEngine()
+    {
+      return this.m_ModelGeometryEngine;
+    }
+
+    public virtual Zennomex.Tool.Interop.TlAssemblyItem GetComponentItem()
+    {
+      return this.m_Item;
+    }
+  }
+}

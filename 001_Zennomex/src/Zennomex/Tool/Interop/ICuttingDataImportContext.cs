@@ -1,0 +1,132 @@
+using System;
+
+public sealed partial class CuttingDataImportContextHandle : IDisposable
+{
+	/// <summary>
+	/// Points at a native block whose first field holds the interface pointer; ReadContextPointer
+	/// dereferences it, so it must not be read after Dispose.
+	/// </summary>
+	private unsafe NativeLayout.NativeBlock070* m_pPtr;
+
+	/// <summary>
+	/// Finalizer path: runs only if Dispose was never called, and takes the FinalizeNative route
+	/// instead of DestroyNative.
+	/// </summary>
+	~CuttingDataImportContextHandle()
+	{
+		Dispose(false);
+	}
+
+	public unsafe Zennomex.Tool.ICuttingDataImportContext* ReadContextPointer()
+	{
+		// The block starts with the context pointer, so reading it costs one dereference and takes
+		// no ownership.
+		Zennomex.Tool.ICuttingDataImportContext* pointer = *(Zennomex.Tool.ICuttingDataImportContext**)m_pPtr;
+		return pointer;
+	}
+
+	public unsafe void reset()
+	{
+		NativeMethods.ResetCuttingDataImportContext(m_pPtr);
+	}
+
+	/// <summary>
+	/// Explicit disposal destroys the native block; finalization only finalizes it, since other
+	/// managed objects may already be gone.
+	/// </summary>
+	private void Dispose(bool disposing)
+	{
+		if (disposing)
+		{
+			DestroyNative();
+		}
+		else
+		{
+			FinalizeNative();
+		}
+	}
+
+	public void Dispose()
+	{
+		Dispose(true);
+		GC.SuppressFinalize(this);
+	}
+}
+
+public partial class CuttingDataImportContextWrapper : IDisposable
+{
+	private readonly CuttingDataImportContextHandle m_spNativeInstance;
+	private unsafe Zennomex.Tool.ICuttingDataImportContext* m_pNativeInstance;
+	private bool m_OwnsNativeInstance;
+	private bool m_IsDisposed;
+
+	/// <summary>
+	/// An owning wrapper reads the pointer fresh from the handle each time; a borrowing wrapper
+	/// returns the raw pointer it was given.
+	/// </summary>
+	public unsafe Zennomex.Tool.ICuttingDataImportContext* GetNativeInstancePtr()
+	{
+		if (m_OwnsNativeInstance)
+		{
+			return m_spNativeInstance.ReadContextPointer();
+		}
+		return m_pNativeInstance;
+	}
+
+	protected virtual void Dispose(bool disposing)
+	{
+		if (disposing)
+		{
+			try
+			{
+				// Reset runs before the handle is disposed, and the finally block still disposes
+				// the handle if reset throws.
+				m_spNativeInstance.reset();
+				if (!m_IsDisposed)
+				{
+					m_IsDisposed = true;
+				}
+			}
+			finally
+			{
+				((IDisposable)m_spNativeInstance).Dispose();
+			}
+		}
+	}
+
+	public void Dispose()
+	{
+		Dispose(true);
+		GC.SuppressFinalize(this);
+	}
+}
+
+namespace Zennomex.Tool.Interop
+{
+	public unsafe interface ICuttingDataImportContext
+	{
+		Zennomex.Tool.ICuttingDataImportContext* NativeContext
+		{
+			get;
+		}
+	}
+
+	internal class ICuttingDataImportContextAdapter : CuttingDataImportContextWrapper, ICuttingDataImportContext
+	{
+		public unsafe ICuttingDataImportContextAdapter(Zennomex.Tool.ICuttingDataImportContext* pNativeInstance) :
+			base(pNativeInstance)
+		{
+		}
+
+		/// <summary>
+		/// Gives the live native pointer, which becomes invalid once the wrapper is disposed.
+		/// </summary>
+		public virtual unsafe Zennomex.Tool.ICuttingDataImportContext* NativeContext
+		{
+			get
+			{
+				return GetNativeInstancePtr();
+			}
+		}
+	}
+}

@@ -1,0 +1,112 @@
+using System;
+
+public sealed partial class CuttingDataImporterHandle2 : IDisposable
+{
+	/// <summary>
+	/// The first field of this native block holds the importer pointer.
+	/// </summary>
+	private unsafe NativeLayout.NativeBlock0712* m_pPtr;
+
+	/// <summary>
+	/// Reached only when Dispose was not called, and then uses FinalizeNative.
+	/// </summary>
+	~CuttingDataImporterHandle2()
+	{
+		Dispose(false);
+	}
+
+	public unsafe Zennomex.Tool.ICuttingDataImporter* ReadImporterPointer()
+	{
+		Zennomex.Tool.ICuttingDataImporter* pointer = *(Zennomex.Tool.ICuttingDataImporter**)m_pPtr;
+		return pointer;
+	}
+
+	public unsafe void reset()
+	{
+		NativeMethods.ResetCuttingDataImporter(m_pPtr);
+	}
+
+	private void Dispose(bool disposing)
+	{
+		if (disposing)
+		{
+			DestroyNative();
+		}
+		else
+		{
+			FinalizeNative();
+		}
+	}
+
+	public void Dispose()
+	{
+		Dispose(true);
+		GC.SuppressFinalize(this);
+	}
+}
+
+public partial class CuttingDataImporterWrapper2 : IDisposable
+{
+	private readonly CuttingDataImporterHandle2 m_spNativeInstance;
+	private unsafe Zennomex.Tool.ICuttingDataImporter* m_pNativeInstance;
+	private bool m_OwnsNativeInstance;
+	private bool m_IsDisposed;
+
+	/// <summary>
+	/// When owning, the pointer comes from the handle; otherwise the borrowed pointer is returned
+	/// as is.
+	/// </summary>
+	public unsafe Zennomex.Tool.ICuttingDataImporter* GetNativeInstancePtr()
+	{
+		if (m_OwnsNativeInstance)
+		{
+			return m_spNativeInstance.ReadImporterPointer();
+		}
+		return m_pNativeInstance;
+	}
+
+	protected virtual void Dispose(bool disposing)
+	{
+		if (disposing)
+		{
+			try
+			{
+				// Reset comes first; the finally block disposes the handle even if reset throws.
+				m_spNativeInstance.reset();
+				if (!m_IsDisposed)
+				{
+					m_IsDisposed = true;
+				}
+			}
+			finally
+			{
+				((IDisposable)m_spNativeInstance).Dispose();
+			}
+		}
+	}
+
+	public void Dispose()
+	{
+		Dispose(true);
+		GC.SuppressFinalize(this);
+	}
+}
+
+namespace Zennomex.Tool.Interop
+{
+	/// <summary>
+	/// Marker interface with no members; callers reach the native importer only through the
+	/// wrapper.
+	/// </summary>
+	public interface ICuttingDataImporter
+	{
+	}
+
+	internal class ICuttingDataImporterAdapter : CuttingDataImporterWrapper2, ICuttingDataImporter
+	{
+		public unsafe ICuttingDataImporterAdapter(Zennomex.Tool.ICuttingDataImporter* pNativeInstance) :
+			base(pNativeInstance)
+		{
+		}
+	}
+}

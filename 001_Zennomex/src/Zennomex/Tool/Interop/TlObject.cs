@@ -1,0 +1,112 @@
+using System;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+
+namespace Zennomex.Tool.Interop
+{
+    public unsafe partial class TlObject : IDisposable
+    {
+        #region Public Properties
+
+        public int Slot
+        {
+            get
+            {
+                // Reads through the native proxy, so m_pNativeInstance must still be valid here.
+                int value = *Module1.aswx(Module1.aptt(m_pNativeInstance));
+                // Keeps this object reachable until the native read ends, so finalization cannot
+                // free the proxy mid-call.
+                System.GC.KeepAlive(this);
+                return value;
+            }
+        }
+
+        #endregion
+
+        #region Public Methods
+
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static bool operator !=(TlObject a, TlObject b)
+        {
+            bool returnValue;
+
+            // Defined as the negation of ==, so the two operators always agree.
+            returnValue = !(a == b);
+            return returnValue;
+        }
+
+
+        public void ResetIDs()
+        {
+            Module1.aswz(Module1.aptt(m_pNativeInstance));
+            System.GC.KeepAlive(this);
+        }
+
+
+        /// <summary>
+        /// Returns the raw pointer, which is not owned by the caller and is valid only while this
+        /// object is alive.
+        /// </summary>
+        public TlObjectProxy* GetNativeTlObjectPointer()
+        {
+            return m_pNativeInstance;
+        }
+        #endregion
+
+        #region Protected Members
+        protected TlObjectProxy* m_pNativeInstance;
+        #endregion
+
+
+
+        #region Construction/Destruction
+        /// <summary>
+        /// Stores the proxy pointer without copying it or checking it for null.
+        /// </summary>
+        public TlObject(TlObjectProxy* pProxy)
+        {
+            m_disposed = false;
+            m_pNativeInstance = pProxy;
+        }
+        #endregion
+        
+        private void InternalCleanUp()
+        {
+            // The flag makes cleanup run at most once through this path.
+            if (!m_disposed)
+            {
+                attg();
+                m_disposed = true;
+            }
+        }
+        #region IDisposable Interface
+
+        [HandleProcessCorruptedStateExceptions]
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        {
+            if (disposing)
+            {
+                InternalCleanUp();
+            }
+            else
+            {
+                // The finalizer path calls attg directly, bypassing the m_disposed guard.
+                this.attg();
+            }
+        }
+        #endregion
+        #region Dispose Members
+
+        public void Dispose()
+        {
+            Dispose(true);
+            // Cleanup has already run, so finalization is not needed.
+            GC.SuppressFinalize(this);
+            System.GC.KeepAlive(this);
+        }
+        #endregion
+
+        private bool m_disposed;
+    }
+}

@@ -1,0 +1,12 @@
+namespace MachineBuilder.Models
+{
+    /// <summary>
+    /// The group a workholder belongs to.
+    /// </summary>
+    public enum WorkholderComponentGroup
+    {
+        Spindle,
+        SecondarySpindle,
+        Tailstock
+    }
+}
