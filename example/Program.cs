@@ -14,8 +14,11 @@ namespace Example
             switch (part)
             {
                 case "license": return LicenseJob.Run();
+                case "machine": return MachineJob.Run(input);
+                case "mouse": return MouseJob.Run();
+                case "sim": return SimJob.Run(input);
                 default:
-                    Console.Error.WriteLine("usage: example license");
+                    Console.Error.WriteLine("usage: example license | machine FILE | mouse | sim [COLOUR,COLOUR,UNIT,TOLERANCE]");
                     return 2;
             }
         }

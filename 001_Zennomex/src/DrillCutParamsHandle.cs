@@ -2,7 +2,7 @@ using System.Runtime;
 using System.Runtime.ExceptionServices;
 using System.Runtime.InteropServices;
 using System.Security;
-using static NativeMethods;
+using static Zennomex.Tool.NativeMethods;
 
 public sealed partial class DrillCutParamsHandle : System.IDisposable
 {

@@ -17,14 +17,6 @@ using IApplet = Zennomex.Tool.Applets.MillToolAssemblyDesigner.IApplet;
 
 internal partial class Module1
 {
-	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern void delete(void* p0, ulong p1);
-
-	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
-	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static extern void delete(void* p0);
-
 	internal unsafe static TlAssembly** AsTlAssemblyPtrPtr(TlAssembly** _Arg)
 	{
 		return _Arg;

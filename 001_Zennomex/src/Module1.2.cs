@@ -7,28 +7,15 @@ using ATL;
 internal partial class Module1
 {
     /// <summary>
-    /// Sized delete. The size must match the allocation: 96 for error objects and 8 for can holders
-    /// in this file.
-    /// </summary>
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity()]
-    internal static extern unsafe void delete(void* p0, ulong p1);
-
-    /// <summary>
-    /// Unsized delete for blocks whose size is not passed.
-    /// </summary>
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig), SuppressUnmanagedCodeSecurity()]
-    internal static extern unsafe void delete(void* p0);
-
-    /// <summary>
     /// Destroys the exception_ptr at the given address through the C++ runtime.
     /// </summary>
-    [DllImport("msvcp140.dll", EntryPoint = "__ExceptionPtrDestroy", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity()]
+    [DllImport("msvcp140.dll", EntryPoint = "__ExceptionPtrDestroy", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity()]
     internal static extern unsafe void __ExceptionPtrDestroy(void* p0);
 
     /// <summary>
     /// Returns an HRESULT, where negative values mean failure.
     /// </summary>
-    [DllImport("oleaut32.dll", EntryPoint = "VariantCopy", SetLastError = true, CallingConvention = CallingConvention.Cdecl), MethodImpl(MethodImplOptions.Unmanaged), SuppressUnmanagedCodeSecurity()]
+    [DllImport("oleaut32.dll", EntryPoint = "VariantCopy", SetLastError = true, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity()]
     internal static extern unsafe int VariantCopy(tagVARIANT* p0, tagVARIANT* p1);
 
     /// <summary>
@@ -115,6 +102,14 @@ internal partial class Module1
     internal static unsafe void RegisterAtexitCleanup()
     {
         _atexit_m((delegate*<void>)&afqb);
+    }
+
+    /// <summary>
+    /// The exit-time destructor of the module's static CAtlReleaseManagedClassFactories. The
+    /// module registers no managed class factories, so there is nothing left to release.
+    /// </summary>
+    internal static void afqb()
+    {
     }
 
     /// <summary>

@@ -1,16 +1,5 @@
 internal partial class Module1
 {
-    /// <summary>
-    /// Both extern delete overloads are implemented natively. PreserveSig passes return values
-    /// through unchanged, and SuppressUnmanagedCodeSecurity skips the unmanaged-code permission
-    /// stack walk on each call.
-    /// </summary>
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-    [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* pointer, ulong size);
-    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-    [System.Security.SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* pointer);
     internal static unsafe NativeLayout.filesystem.path* PassPath(NativeLayout.filesystem.path* _Val)
     {
         return _Val;

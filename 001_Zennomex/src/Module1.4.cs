@@ -5,21 +5,6 @@ using System.Runtime.InteropServices;
 using System.Security;
 
 internal partial class Module1 {
-    /// <summary>
-    /// Sized form of native delete; p1 is the byte count the object was allocated with.
-    /// SuppressUnmanagedCodeSecurity skips the runtime's security stack walk on each call.
-    /// </summary>
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* p0, ulong p1);
-
-    /// <summary>
-    /// Unsized form, for callers that do not know the allocation size.
-    /// </summary>
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* p0);
-
     internal static unsafe Zennomex.Tool.Applets.MillToolpathToolPage.Interop.hq.__l5.cof* CopyCof(Zennomex.Tool.Applets.MillToolpathToolPage.Interop.hq.__l5.cof* self, Zennomex.Tool.Applets.MillToolpathToolPage.Interop.hq.__l5.cof* other) {
         // cof and cog share a layout, so the copy is delegated through a reinterpreting cast.
         CopyCogHandle((cog*)self, (cog*)other);

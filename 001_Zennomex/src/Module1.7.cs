@@ -1,22 +1,6 @@
 internal partial class Module1
 {
   /// <summary>
-  /// Native sized delete. p1 carries the byte count of the block being freed. Unmanaged marks the
-  /// body as native code, and SuppressUnmanagedCodeSecurity skips the security stack walk on every
-  /// call.
-  /// </summary>
-  [global::System.Runtime.CompilerServices.MethodImplAttribute((global::System.Runtime.CompilerServices.MethodImplOptions)(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
-  [global::System.Security.SuppressUnmanagedCodeSecurity]
-  internal static extern unsafe void delete(void* p0, ulong p1);
-
-  /// <summary>
-  /// Native unsized delete, with the same attributes as the sized overload above.
-  /// </summary>
-  [global::System.Runtime.CompilerServices.MethodImplAttribute((global::System.Runtime.CompilerServices.MethodImplOptions)(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged))]
-  [global::System.Security.SuppressUnmanagedCodeSecurity]
-  internal static extern unsafe void delete(void* p0);
-
-  /// <summary>
   /// Reinterpreting casts with no offset. Each target type must start at the same address as its
   /// source block, or the result points into the wrong field.
   /// </summary>
@@ -910,7 +894,7 @@ internal partial class Module1
   /// </summary>
   internal unsafe static global::Zennomex.Tool.Interop.ToolProfileFit.ToolFitResult.BestFitType ReadBestFitType(global::Zennomex.Tool.ToolProfileFit.ToolFitResult.BestFitType* nativeInstance)
   {
-    return (global::Zennomex.Tool.Interop.ToolProfileFit.ToolFitResult.BestFitType) *((int*) nativeInstance);
+    return (global::Zennomex.Tool.Interop.ToolProfileFit.ToolFitResult.BestFitType)(*((int*) nativeInstance));
   }
 
   /// <summary>
@@ -919,7 +903,7 @@ internal partial class Module1
   /// </summary>
   internal unsafe static global::Zennomex.Tool.ToolProfileFit.ToolFitResult.BestFitType ReadToolFitBestFitType(global::Zennomex.Tool.Interop.ToolProfileFit.ToolFitResult.BestFitType* nativeInstance)
   {
-    return (global::Zennomex.Tool.ToolProfileFit.ToolFitResult.BestFitType) *((int*) nativeInstance);
+    return (global::Zennomex.Tool.ToolProfileFit.ToolFitResult.BestFitType)(*((int*) nativeInstance));
   }
 
   /// <summary>

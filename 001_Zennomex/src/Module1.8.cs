@@ -4,18 +4,6 @@ using System.Security;
 
 internal partial class Module1
 {
-    /// <summary>
-    /// This is implemented in native code. The attribute skips the runtime's unmanaged-code
-    /// permission demand on each call.
-    /// </summary>
-    [SuppressUnmanagedCodeSecurity]
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    internal extern static unsafe void delete(void* p0, ulong p1);
-
-    [SuppressUnmanagedCodeSecurity]
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
-    internal extern static unsafe void delete(void* p0);
-
     internal unsafe static NativeLayout.dxm* PassThroughDxmPointer(NativeLayout.dxm* _Arg)
     {
         // This returns the argument unchanged and copies nothing, so the caller keeps ownership.

@@ -17,6 +17,19 @@ internal unsafe partial class Module1
     [FixedAddressValueType]
     internal static delegate*<void>* __onexitbegin_app_domain;
 
+    internal static delegate*<void>* aasp;
+
+    internal static delegate*<void>* aast;
+
+    internal static ulong aasq;
+
+    /// <summary>
+    /// The tag values that select the create-params and the edit-params construction paths.
+    /// </summary>
+    internal static NativeLayout.CreateTag evo;
+
+    internal static NativeLayout.EditTag mqw;
+
     [DllImport("KERNEL32.dll", EntryPoint = "EncodePointer")]
     [SecurityCritical]
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
@@ -99,6 +112,21 @@ internal unsafe partial class Module1
         // Widens the count to ulong and forwards to the overload of the same name taking an
         // unsigned count.
         __ehvec_dtor(ptr, size, (ulong)count, destructor);
+    }
+
+    /// <summary>
+    /// Destroys count elements of size bytes each, starting at ptr, from the last to the first.
+    /// </summary>
+    [SecurityCritical]
+    [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
+    internal static void __ehvec_dtor(void* ptr, ulong size, ulong count, delegate*<void*, void> destructor)
+    {
+        byte* element = (byte*)ptr + size * count;
+        while (count-- > 0)
+        {
+            element -= size;
+            destructor(element);
+        }
     }
 
     [DebuggerStepThrough]

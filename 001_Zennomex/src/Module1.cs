@@ -5,20 +5,17 @@ using System.Security;
 internal partial class Module1
 {
     /// <summary>
-    /// Sized delete, implemented in native code. PreserveSig keeps the signature as written, and
-    /// SuppressUnmanagedCodeSecurity skips the per-call security stack walk. p1 must equal the size
-    /// the block was allocated with.
+    /// Sized delete, implemented by the host. SuppressUnmanagedCodeSecurity skips the per-call
+    /// security stack walk. p1 must equal the size the block was allocated with.
     /// </summary>
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* p0, ulong p1);
+    internal static unsafe partial void delete(void* p0, ulong p1);
 
     /// <summary>
     /// Unsized delete, for blocks whose size is not fixed at the call site.
     /// </summary>
-    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void* p0);
+    internal static unsafe partial void delete(void* p0);
 
     /// <summary>
     /// The Forward, Pass and Move helpers return their argument unchanged and never dereference it,

@@ -47,6 +47,14 @@ public partial class ToolManagerOwner : System.IDisposable
 	private bool m_OwnsNativeInstance;
 	private bool m_IsDisposed;
 
+	/// <summary>
+	/// Borrows a tool manager that the host keeps alive.
+	/// </summary>
+	public unsafe ToolManagerOwner(global::Zennomex.Tool.ToolManager* pNativeInstance)
+	{
+		m_pNativeInstance = pNativeInstance;
+	}
+
 	private void ReleaseNativeInstance()
 	{
 		// Resetting drops the held tool manager; the handle itself is freed in the finally block.

@@ -1119,7 +1119,7 @@ internal partial class Module1
         ulong current = (ulong)(*(long*)self);
         if (current != 0ul)
         {
-            lbw(current);
+            lbw((misc.autoPtrData*)current);
             // The slot is read again after jrf because that call may change it. The value read
             // earlier is not reused for the lbx step.
             jrf(self);
@@ -1140,7 +1140,7 @@ internal partial class Module1
         {
             // The same release order as ReleaseAutoPtrValueData applies: lbw on the original
             // value, then jrg, then lbx on the re-read slot if it is non-null.
-            lbw(current);
+            lbw((misc.autoPtrData*)current);
             jrg(self);
             data = (misc.autoPtrData*)(*(long*)self);
             if (data != null)
@@ -1156,7 +1156,7 @@ internal partial class Module1
         ulong current = (ulong)(*(long*)self);
         if (current != 0ul)
         {
-            lbw(current);
+            lbw((misc.autoPtrData*)current);
             jrh(self);
             data = (misc.autoPtrData*)(*(long*)self);
             if (data != null)
@@ -1182,7 +1182,7 @@ internal partial class Module1
         ulong current = (ulong)(*(long*)self);
         if (current != 0ul)
         {
-            lbw(current);
+            lbw((misc.autoPtrData*)current);
             jri(self);
             data = (misc.autoPtrData*)(*(long*)self);
             if (data != null)
@@ -1198,7 +1198,7 @@ internal partial class Module1
         ulong current = (ulong)(*(long*)self);
         if (current != 0ul)
         {
-            lbw(current);
+            lbw((misc.autoPtrData*)current);
             jrk(self);
             data = (misc.autoPtrData*)(*(long*)self);
             if (data != null)
@@ -1220,7 +1220,7 @@ internal partial class Module1
         ulong current = (ulong)(*(long*)self);
         if (current != 0ul)
         {
-            lbw(current);
+            lbw((misc.autoPtrData*)current);
             jrl(self);
             data = (misc.autoPtrData*)(*(long*)self);
             if (data != null)
@@ -1236,7 +1236,7 @@ internal partial class Module1
         ulong current = (ulong)(*(long*)self);
         if (current != 0ul)
         {
-            lbw(current);
+            lbw((misc.autoPtrData*)current);
             jrm(self);
             data = (misc.autoPtrData*)(*(long*)self);
             if (data != null)
@@ -1267,7 +1267,7 @@ internal partial class Module1
         ulong current = (ulong)(*(long*)self);
         if (current != 0ul)
         {
-            lbw(current);
+            lbw((misc.autoPtrData*)current);
             jrn(self);
             data = (misc.autoPtrData*)(*(long*)self);
             if (data != null)
@@ -1396,7 +1396,7 @@ internal partial class Module1
         ulong current = (ulong)(*(long*)self);
         if (current != 0ul)
         {
-            jig(current);
+            jig((std.IteratorBaseC*)current);
         }
     }
 
@@ -1406,7 +1406,7 @@ internal partial class Module1
         ulong current = (ulong)(*(long*)self);
         if (current != 0ul)
         {
-            jid(current);
+            jid((std.IteratorBaseB*)current);
         }
     }
 
@@ -1416,7 +1416,7 @@ internal partial class Module1
         ulong current = (ulong)(*(long*)self);
         if (current != 0ul)
         {
-            jia(current);
+            jia((std.IteratorBaseA*)current);
         }
     }
 

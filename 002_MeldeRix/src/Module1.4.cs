@@ -771,7 +771,7 @@ internal static partial class Module1
 		var A_0_2 = (ulong)(*(long*)A_0);
 		if ((A_0_2 != 0ul))
 		{
-			kny(A_0_2);
+			kny((std.aol*)A_0_2);
 		}
 	}
 

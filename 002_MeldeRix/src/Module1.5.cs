@@ -349,22 +349,22 @@ internal partial class Module1
 
     internal static void ThrowNestedLoadFailure(Exception innerException, Exception nestedException)
     {
-        throw new f.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
+        throw new b.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
     }
 
     internal static void ThrowModuleLoadException(string errorMessage)
     {
-        throw new f.ModuleLoadException(errorMessage);
+        throw new b.ModuleLoadException(errorMessage);
     }
 
     internal static void ThrowModuleLoadExceptionWithInner(string errorMessage, Exception innerException)
     {
-        throw new f.ModuleLoadException(errorMessage, innerException);
+        throw new b.ModuleLoadException(errorMessage, innerException);
     }
 
     internal static void RegisterUninitializer(EventHandler handler)
     {
-        f.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
+        b.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
     }
 
     /// <summary>
@@ -423,7 +423,7 @@ internal partial class Module1
 
     internal static void ResetGps()
     {
-        gps = f.Progress.NotStarted;
+        SavedProgress = f.Progress.NotStarted;
     }
 
     internal static void ResetGpi()
@@ -433,7 +433,7 @@ internal partial class Module1
 
     internal static void ResetGpu()
     {
-        gpu = f.Progress.NotStarted;
+        ReportedProgress = f.Progress.NotStarted;
     }
 
     internal static void ResetGpk()

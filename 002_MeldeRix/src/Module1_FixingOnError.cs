@@ -5,13 +5,6 @@ using System.Security;
 
 internal partial class Module1
 {
-    [global::System.Runtime.CompilerServices.MethodImpl
-    (global::System.Runtime.CompilerServices.MethodImplOptions.Unmanaged
-     |global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig)]
-    [DllImport(@"BELRALIX_Full.dll", EntryPoint="??3@YAXPEAX_K@Z", CallingConvention=CallingConvention.Cdecl)]
-    [SuppressUnmanagedCodeSecurity]
-    internal static extern unsafe void delete(void *block, ulong size);
-
     /// <summary>
     /// Copies one 64-bit word from source into self and returns self.
     /// </summary>

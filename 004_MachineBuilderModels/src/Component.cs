@@ -31,6 +31,7 @@ namespace MachineBuilder.Models
     [KnownType(typeof(Container))]
     [KnownType(typeof(ToolProfile))]
     [KnownType(typeof(Toolpath))]
+    [KnownType(typeof(ToolpathMarkers))]
     public abstract class Component : ModelBase
     {
         #region Fields
@@ -107,6 +108,7 @@ namespace MachineBuilder.Models
         /// Not a data member, so the data contract serializer does not write it. Setting it marks
         /// the new machine dirty, not the one the component leaves.
         /// </summary>
+        [XmlIgnore]
         public Component Parent
         {
             get

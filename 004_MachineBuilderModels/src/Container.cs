@@ -3,6 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
+using System.Linq;
 using System.Runtime.Serialization;
 using System.Windows.Media.Media3D;
 using System.Xml.Serialization;
@@ -34,6 +35,7 @@ namespace MachineBuilder.Models
         [XmlArrayItem(typeof(ParametricCylinder))]
         [XmlArrayItem(typeof(ParametricChuck))]
         [XmlArrayItem(typeof(ParametricHead))]
+        [XmlArrayItem(typeof(ParametricTailstock))]
         [XmlArrayItem(typeof(ParametricTurret))]
         [XmlArrayItem(typeof(Group))]
         [XmlArrayItem(typeof(LinearAxis))]
@@ -131,6 +133,11 @@ namespace MachineBuilder.Models
 					foreach (Component changed in  e.NewItems)
 					{
 						changed.Parent = container;
+
+						// On XML load the saved "DefaultTarget" group arrives after the one the
+						// constructor made; the saved one, with its offset and children, takes its place.
+						var made = changed.Tag == "DefaultTarget" ? this.Components.FirstOrDefault(c => c != changed && c.Tag == changed.Tag) : null;
+						if (made != null) this.Components.Remove(made);
 					}
 
 					break;

@@ -59,7 +59,7 @@ namespace MachineBuilder.Models
 			// A turret added here takes this axis's direction; its type is set last to Indexed.
 			if (component is Turret)
 			{
-				var rotaryAxis = component as RotaryAxis;
+				var rotaryAxis = component as RotaryAxisBase;
 				if (rotaryAxis != null)
 				{
 					switch (this.AxisType)

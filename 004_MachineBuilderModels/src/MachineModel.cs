@@ -280,8 +280,8 @@ namespace MachineBuilder.Models
 		/// <summary>
 		/// Fills compList with the chain from the chosen work spindle up to the root, then the
 		/// chain from just below the root down to the first matching tool holder. activeSpindle 0
-		/// picks Main and any other value Opposite. activeTurret 1 picks Main holders and any other
-		/// value Top. Returns false when either is missing, and compList may then already hold the
+		/// picks Left and any other value Right. activeTurret 1 picks Turret holders and any other
+		/// value Head. Returns false when either is missing, and compList may then already hold the
 		/// spindle chain.
 		/// </summary>
 		public bool BuildSpindleToToolHolderCollection(
@@ -289,7 +289,7 @@ namespace MachineBuilder.Models
 			int activeTurret,
 			Collection<Component> compList)
 		{
-			var spindleMatchCriteria = activeSpindle == 0 ? SpindleId.Main : SpindleId.Opposite;
+			var spindleMatchCriteria = activeSpindle == 0 ? SpindleId.Left : SpindleId.Right;
 
 			var returnValue
 				= new Collection<WorkSpindle>();
@@ -315,7 +315,7 @@ namespace MachineBuilder.Models
 				return false;
 			}
 
-			var turretMatchCriteria = activeTurret == 1 ? ToolholderComponentGroup.Main : ToolholderComponentGroup.Top;
+			var turretMatchCriteria = activeTurret == 1 ? ToolholderComponentGroup.Turret : ToolholderComponentGroup.Head;
 
 			var tools = new Collection<IToolholder>();
 			FlattenFind<IToolholder>(

@@ -26,6 +26,7 @@ namespace MachineBuilder.Models
             this.Normals = new List<Vector3D>(source.Normals);
             this.Facets = new List<Facet>(source.Facets);
             this.HexColor = source.HexColor;
+            this.HasVertexNormals = source.HasVertexNormals;
         }
 
         public struct Facet

@@ -23,6 +23,7 @@ namespace MachineBuilder.Models
 		/// Null means the units are unset. In that case ShouldSerializeIsMetricValue leaves the XML
 		/// attribute out.
 		/// </summary>
+		[XmlIgnore]
 		[DataMember]
 		public bool? IsMetric
 		{

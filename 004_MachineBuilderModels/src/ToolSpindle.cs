@@ -56,7 +56,7 @@ namespace MachineBuilder.Models
                     // and no change event is raised.
                     if (streamIdExists)
                     {
-                        RaiseError("StreamId", Error.ToolholderStreamIdTaken);
+                        RaiseError("StreamId", MachineBuilder.Models.Error.ToolholderStreamIdTaken);
                     }
                     else
                     {

@@ -34,6 +34,31 @@ namespace MachineBuilder.Models
         #region instance properties
 
         /// <summary>
+        /// Declared before the elements so XML writes and reads it first: the saved elements that
+        /// follow it on load then keep their values, e.g. after ScaleTransformations.
+        /// </summary>
+        [XmlAttribute, DataMember]
+        public string Command
+        {
+            get { return this.command; }
+            set
+            {
+                if (this.command != value)
+                {
+                    // Stored in upper case, so a later equal string in other case still counts as
+                    // a change and parses again.
+                    this.command = value.ToUpperInvariant();
+                    // An unparsable or empty string gives the identity matrix instead of an
+                    // exception.
+                    this.Matrix = GenerateTransformFromString(value).Value;
+                    // Any command whose result is identity, for example "TX0", is stored as "I".
+                    if(this.Matrix.IsIdentity) this.command = "I";
+                    this.RaisePropertyChanged("Command");
+                }
+            }
+        }
+
+        /// <summary>
         /// Gets or sets the M11 element of the <see cref="Matrix"/>.
         /// </summary>
         [XmlAttribute, DataMember]
@@ -337,27 +362,6 @@ namespace MachineBuilder.Models
                 {
                     matrix = value;
                     RaisePropertyChanged("Matrix");
-                }
-            }
-        }
-
-        [XmlAttribute, DataMember]
-        public string Command
-        {
-            get { return this.command; }
-            set
-            {
-                if (this.command != value)
-                {
-                    // Stored in upper case, so a later equal string in other case still counts as
-                    // a change and parses again.
-                    this.command = value.ToUpperInvariant();
-                    // An unparsable or empty string gives the identity matrix instead of an
-                    // exception.
-                    this.Matrix = GenerateTransformFromString(value).Value;
-                    // Any command whose result is identity, for example "TX0", is stored as "I".
-                    if(this.Matrix.IsIdentity) this.command = "I";
-                    this.RaisePropertyChanged("Command");
                 }
             }
         }

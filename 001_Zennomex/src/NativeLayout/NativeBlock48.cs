@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using static NativeMethods;
+using static Zennomex.Tool.NativeMethods;
 
 namespace NativeLayout
 {

@@ -13,10 +13,26 @@ namespace MeldeRix
     {
         private unsafe misc.AutoPtrBlockUs* p;
 
+        /// <summary> An empty handle: its sixteen-byte block holds no object yet. </summary>
+        public unsafe EngineHandle()
+        {
+            p = (misc.AutoPtrBlockUs*)global::Module1.Allocate(16ul);
+            global::Module1.ResetAutoPointer((misc.mwAutoPointerBase*)p);
+        }
+
+        ~EngineHandle()
+        {
+            Dispose(false);
+        }
+
         /// <summary> Returns the reference member. </summary>
         public unsafe cncsim.mwEngine* Reference
         {
-            get; 
+            get
+            {
+                misc.autoPtrData* data = p == null ? null : *(misc.autoPtrData**)p;
+                return data == null ? null : (cncsim.mwEngine*)data->Object;
+            }
         }
 
         /// <summary>

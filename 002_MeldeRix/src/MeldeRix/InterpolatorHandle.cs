@@ -13,10 +13,26 @@ namespace MeldeRix
     {
         private unsafe misc.AutoPtrBlockUt* p;
 
+        /// <summary> An empty handle: its sixteen-byte block holds no object yet. </summary>
+        public unsafe InterpolatorHandle()
+        {
+            p = (misc.AutoPtrBlockUt*)global::Module1.Allocate(16ul);
+            global::Module1.ResetAutoPointer((misc.mwAutoPointerBase*)p);
+        }
+
+        ~InterpolatorHandle()
+        {
+            Dispose(false);
+        }
+
         /// <summary> Returns the reference member. </summary>
         public unsafe mwmel.EngineInterpolator* Reference
         {
-            get; 
+            get
+            {
+                misc.autoPtrData* data = p == null ? null : *(misc.autoPtrData**)p;
+                return data == null ? null : (mwmel.EngineInterpolator*)data->Object;
+            }
         }
 
         /// <summary>

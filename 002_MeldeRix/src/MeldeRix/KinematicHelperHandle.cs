@@ -9,10 +9,26 @@ namespace MeldeRix
     {
         private unsafe misc.AutoPtrBlockUu* p;
 
+        /// <summary> An empty handle: its sixteen-byte block holds no object yet. </summary>
+        public unsafe KinematicHelperHandle()
+        {
+            p = (misc.AutoPtrBlockUu*)global::Module1.Allocate(16ul);
+            global::Module1.ResetAutoPointer((misc.mwAutoPointerBase*)p);
+        }
+
+        ~KinematicHelperHandle()
+        {
+            Dispose(false);
+        }
+
         /// <summary> Returns the reference member. </summary>
         public unsafe cncsim.mwKinematicInterpolationHelper* Reference
         {
-            get; 
+            get
+            {
+                misc.autoPtrData* data = p == null ? null : *(misc.autoPtrData**)p;
+                return data == null ? null : (cncsim.mwKinematicInterpolationHelper*)data->Object;
+            }
         }
 
         /// <summary>

@@ -10,6 +10,23 @@ namespace MeldeRix.WrappingClasses
         private readonly EngineHandle m_engine;
         private readonly InterpolatorHandle m_native;
 
+        /// <summary>
+        /// Builds the native interpolator on the simulator's engine, which m_engine shares. m_native
+        /// takes the interpolator over from a temporary auto-pointer, which is then released.
+        /// </summary>
+        public unsafe EngineInterpolator(CNCSim.Simulator simulator, double comparisonTolerance)
+        {
+            m_engine = new EngineHandle();
+            m_engine.op_Assign(simulator.Engine);
+            m_native = new InterpolatorHandle();
+            var native = (mwmel.EngineInterpolator*)global::Module1.Allocate(8ul);
+            global::Module1.InterpolateTo(native, simulator.Engine, comparisonTolerance);
+            misc.AutoPtrBlockUt created = default;
+            global::Module1.AttachObject(&created, native);
+            m_native.op_Assign(&created);
+            global::Module1.DeleteUtBlock(&created, 0u);
+        }
+
         public void Initialize()
         {
         }

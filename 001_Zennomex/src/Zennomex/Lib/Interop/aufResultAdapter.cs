@@ -6,7 +6,7 @@ namespace Zennomex.Lib.Interop
 	/// </summary>
 	internal class ResultAdapter : global::ResultOwner, global::IResult
 	{
-		public virtual global::Zennomex.Lib.NoReturnValuePlaceholder Value
+		public virtual global::Zennomex.Lib.Interop.NoReturnValuePlaceholder Value
 		{
 			get;
 		}

@@ -685,7 +685,7 @@ namespace Zennomex.Tool.Interop
             public List<TriangleIndexDef> TriangleIndices;
         }
 
-        static public unsafe void RunSaveGeometryToMcamFileApp(ToolManager itemsToSave, System.ValueType pParent)
+        static public unsafe void RunSaveGeometryToMcamFileApp(TlMgr itemsToSave, System.ValueType pParent)
         {
             // Converts the managed parent into the native window that parents the save dialog.
             CWnd* pParentHwnd = NativeMethods.trl_GetHWND(pParent);
@@ -694,7 +694,7 @@ namespace Zennomex.Tool.Interop
             NativeMethods.trl_RunSaveGeometryToMcamFileApp(itemsToSave.GetNativeInstancePtr(), pParentHwnd);
         }
 
-        static public unsafe void RunMillSaveGeometryToMcamFileApp(ToolManager itemsToSave, System.ValueType pParent)
+        static public unsafe void RunMillSaveGeometryToMcamFileApp(TlMgr itemsToSave, System.ValueType pParent)
         {
             CWnd* pParentHwnd = NativeMethods.trl_GetHWND(pParent);
             NativeMethods.trl_RunMillSaveGeometryToMcamFileApp(itemsToSave.GetNativeInstancePtr(), pParentHwnd);

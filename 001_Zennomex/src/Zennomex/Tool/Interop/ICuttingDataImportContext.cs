@@ -103,14 +103,6 @@ public partial class CuttingDataImportContextWrapper : IDisposable
 
 namespace Zennomex.Tool.Interop
 {
-	public unsafe interface ICuttingDataImportContext
-	{
-		Zennomex.Tool.ICuttingDataImportContext* NativeContext
-		{
-			get;
-		}
-	}
-
 	internal class ICuttingDataImportContextAdapter : CuttingDataImportContextWrapper, ICuttingDataImportContext
 	{
 		public unsafe ICuttingDataImportContextAdapter(Zennomex.Tool.ICuttingDataImportContext* pNativeInstance) :

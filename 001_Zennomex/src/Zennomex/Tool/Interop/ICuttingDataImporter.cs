@@ -94,14 +94,6 @@ public partial class CuttingDataImporterWrapper2 : IDisposable
 
 namespace Zennomex.Tool.Interop
 {
-	/// <summary>
-	/// Marker interface with no members; callers reach the native importer only through the
-	/// wrapper.
-	/// </summary>
-	public interface ICuttingDataImporter
-	{
-	}
-
 	internal class ICuttingDataImporterAdapter : CuttingDataImporterWrapper2, ICuttingDataImporter
 	{
 		public unsafe ICuttingDataImporterAdapter(Zennomex.Tool.ICuttingDataImporter* pNativeInstance) :

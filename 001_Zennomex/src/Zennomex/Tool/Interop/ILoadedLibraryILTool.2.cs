@@ -5,7 +5,7 @@ namespace Zennomex.Tool.Interop;
 /// <summary>
 /// Interface for a 3DL library after it's loaded into memory.
 /// </summary>
-public interface ILoadedLibraryILTool
+public interface ILoadedLibraryILTool : ILoadedLibrary
 {
     #region Properties
     

@@ -94,14 +94,6 @@ public class LoadedLibraryILToolWrapper : IDisposable
 
 namespace Zennomex.Tool.Interop
 {
-	public interface ILoadedLibraryILTool : ILoadedLibrary
-	{
-		ITlRepositoryILTool Repository
-		{
-			get;
-		}
-	}
-
 	internal class ILoadedLibraryILToolAdapter : LoadedLibraryILToolWrapper, ILoadedLibraryILTool
 	{
 		private bool m_IsDisposed;

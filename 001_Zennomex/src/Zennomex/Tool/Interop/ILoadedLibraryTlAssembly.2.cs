@@ -5,7 +5,7 @@ namespace Zennomex.Tool.Interop;
 /// <summary>
 /// Interface for a 3DT library after it's loaded into memory.
 /// </summary>
-public interface ILoadedLibraryTlAssembly
+public interface ILoadedLibraryTlAssembly : ILoadedLibrary
 {
     #region Properties
     

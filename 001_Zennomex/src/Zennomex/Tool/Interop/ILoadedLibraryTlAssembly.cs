@@ -93,14 +93,6 @@ public class LoadedLibraryTlAssemblyWrapper : IDisposable
 
 namespace Zennomex.Tool.Interop
 {
-	public interface ILoadedLibraryTlAssembly : ILoadedLibrary
-	{
-		ITlRepositoryTlAssembly Repository
-		{
-			get;
-		}
-	}
-
 	internal class ILoadedLibraryTlAssemblyAdapter : LoadedLibraryTlAssemblyWrapper, ILoadedLibraryTlAssembly
 	{
 		private bool m_IsDisposed;

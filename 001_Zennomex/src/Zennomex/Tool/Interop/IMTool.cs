@@ -93,10 +93,6 @@ public class IMToolWrapper : IDisposable
 
 namespace Zennomex.Tool.Interop
 {
-	public interface IMTool
-	{
-	}
-
 	internal class IMToolAdapter : IMToolWrapper, IMTool
 	{
 		/// <summary>

@@ -165,7 +165,7 @@ namespace Zennomex.Tool.Interop
         /// Returns an object instead of a bool so the chosen library path can come back with the
         /// saved flag.
         /// </summary>
-        SaveToLibResult SaveToolsToLibrary(ToolManager itemsToSave, SaveToLibParams @params, ValueType parent);
+        SaveToLibResult SaveToolsToLibrary(TlMgr itemsToSave, SaveToLibParams @params, ValueType parent);
         [return: MarshalAs(UnmanagedType.U1)] bool SaveGeometryToLevel(List<TlObject> selectedObjects, ValueType parent);
         [return: MarshalAs(UnmanagedType.U1)] bool SaveGeometryToLevel(List<ILTool> selectedTools, ValueType parent);
         [return: MarshalAs(UnmanagedType.U1)] bool MillSaveGeometryToLevel(List<TlObject> selectedObjects, ValueType parent);

@@ -1,9 +1,11 @@
+// Global-namespace code (handles, NativeLayout) reaches the one NativeMethods class through this alias.
+global using NativeMethods = Zennomex.Tool.NativeMethods;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Security;
 
-namespace Zennomex.Tool.Interop
+namespace Zennomex.Tool
 {
     internal static unsafe partial class NativeMethods // TlNative
     {

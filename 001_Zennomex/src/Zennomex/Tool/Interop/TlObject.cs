@@ -26,6 +26,23 @@ namespace Zennomex.Tool.Interop
         #region Public Methods
 
 
+        /// <summary>
+        /// Two wrappers are equal when they reach the same native object; the null checks go
+        /// through object, so they do not call this operator again.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static bool operator ==(TlObject a, TlObject b)
+        {
+            if ((object)a == null || (object)b == null)
+            {
+                return (object)a == (object)b;
+            }
+            bool returnValue = Module1.aptt(a.m_pNativeInstance) == Module1.aptt(b.m_pNativeInstance);
+            System.GC.KeepAlive(a);
+            System.GC.KeepAlive(b);
+            return returnValue;
+        }
+
         [return: MarshalAs(UnmanagedType.U1)]
         public static bool operator !=(TlObject a, TlObject b)
         {

@@ -2,7 +2,7 @@ using System.Runtime;
 using System.Runtime.ExceptionServices;
 using System.Security;
 using Zennomex.Lib.Tool.Interop;
-using static NativeMethods;
+using static Zennomex.Tool.NativeMethods;
 
 namespace Zennomex.Tool.Interop
 {

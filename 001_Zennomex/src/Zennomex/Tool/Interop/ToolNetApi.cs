@@ -10,7 +10,7 @@ namespace Zennomex.Tool.Interop
             /// <summary>
             /// Constructor taking the native object proxy pointer
             /// </summary>
-            public unsafe TlToolLathe(Zennomex.Tool.Interop.TlObjectProxy* pProxy) : base(pProxy)
+            public unsafe TlToolLathe(Zennomex.Tool.TlObjectProxy* pProxy) : base(pProxy)
             {
             }
 
@@ -918,7 +918,7 @@ namespace Zennomex.Tool.Interop
             /// <summary>
             /// Constructor taking the native object proxy pointer
             /// </summary>
-            public unsafe TlToolLatheCustom(Zennomex.Tool.Interop.TlObjectProxy* pProxy) : base(pProxy)
+            public unsafe TlToolLatheCustom(Zennomex.Tool.TlObjectProxy* pProxy) : base(pProxy)
             {
             }
 
@@ -1047,7 +1047,7 @@ namespace Zennomex.Tool.Interop
             /// <summary>
             /// Constructor taking the native object proxy pointer
             /// </summary>
-            public unsafe TlAssemblyComponentTree(Zennomex.Tool.Interop.TlObjectProxy* pProxy) : base(pProxy)
+            public unsafe TlAssemblyComponentTree(Zennomex.Tool.TlObjectProxy* pProxy) : base(pProxy)
             {
             }
 
@@ -1119,7 +1119,7 @@ namespace Zennomex.Tool.Interop
             /// <summary>
             /// Constructor taking the native object proxy pointer
             /// </summary>
-            public unsafe TlProfileSegment(Zennomex.Tool.Interop.TlObjectProxy* pProxy) : base(pProxy)
+            public unsafe TlProfileSegment(Zennomex.Tool.TlObjectProxy* pProxy) : base(pProxy)
             {
             }
 
@@ -1392,7 +1392,7 @@ namespace Zennomex.Tool.Interop
             /// <summary>
             /// Constructor taking the native object proxy pointer
             /// </summary>
-            public unsafe TlHolder(Zennomex.Tool.Interop.TlObjectProxy* pProxy) : base(pProxy)
+            public unsafe TlHolder(Zennomex.Tool.TlObjectProxy* pProxy) : base(pProxy)
             {
             }
 

@@ -11,6 +11,6 @@ namespace Zennomex.Tool.Applets.MillHolderDesigner.Interop
         /// <summary>
         /// The holder to be edited.
         /// </summary>
-        public TlHolder m_spHolderToEdit;
+        public Zennomex.Tool.Interop.TlHolder m_spHolderToEdit;
     }
 }

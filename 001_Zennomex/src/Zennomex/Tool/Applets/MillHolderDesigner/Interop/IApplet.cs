@@ -13,7 +13,7 @@ namespace Zennomex.Tool.Applets.MillHolderDesigner.Interop
             /// Called with the holder when it is committed; the bool result reports whether the
             /// commit was accepted.
             /// </summary>
-            public Func<TlHolder, bool> m_CommitFunction;
+            public Func<Zennomex.Tool.Interop.TlHolder, bool> m_CommitFunction;
             /// <summary>
             /// Readonly and created with the object, so it is never null, but its contents stay
             /// mutable.

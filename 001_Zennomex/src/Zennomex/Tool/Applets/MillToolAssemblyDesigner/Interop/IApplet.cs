@@ -15,7 +15,7 @@ namespace Zennomex.Tool.Applets.MillToolAssemblyDesigner.Interop
             /// Set in the constructor, so it is always non-null.
             /// </summary>
             public readonly FunctionPanelParams m_RunParameters;
-            public Func<TlAssembly, bool> m_CommitFunction;
+            public Func<Zennomex.Tool.Interop.TlAssembly, bool> m_CommitFunction;
             /// <summary>
             /// Defaults to false.
             /// </summary>
@@ -36,7 +36,7 @@ namespace Zennomex.Tool.Applets.MillToolAssemblyDesigner.Interop
             /// <summary>
             /// Create uses the mill tool designer's CreateToolParams.
             /// </summary>
-            public MillToolDesigner.Interop.CreateToolParams m_ToolParams;
+            public ToolItemLists.Interop.CreateToolParams m_ToolParams;
 
             public CreateParams()
             {

@@ -2,6 +2,7 @@ using System;
 
 using Zennomex.Tool.Interop;
 using Zennomex.Tool.Applets.Interop;
+using Zennomex.Tool.Applets.ToolItemLists.Interop;
 
 namespace Zennomex.Tool.Applets.MillToolDesigner.Interop
 {
@@ -16,7 +17,7 @@ namespace Zennomex.Tool.Applets.MillToolDesigner.Interop
             /// <summary>
             /// Called with the tool at commit time; the bool result reports acceptance.
             /// </summary>
-            public Func<TlToolMill, bool> m_CommitFunction;
+            public Func<Zennomex.Tool.Interop.TlToolMill, bool> m_CommitFunction;
             public bool m_FromLibrary;
             public FocusBehavior m_FocusBehavior;
 

@@ -385,10 +385,10 @@ namespace Zennomex.Tool.Applets.SaveAsGeometry.Interop
 		void DeleteGeometryEntities(IReadOnlyCollection<nint> entities);
 
 		[return: MarshalAs(UnmanagedType.U1)]
-		bool SaveGeometryToLevel(IList<ILTool> toolingData, SaveToLevelParams @params);
+		bool SaveGeometryToLevel(IList<Zennomex.Tool.Interop.ILTool> toolingData, SaveToLevelParams @params);
 
 		[return: MarshalAs(UnmanagedType.U1)]
-		bool SaveGeometryToLevel(IList<TlObject> toolingData, SaveToLevelParams @params);
+		bool SaveGeometryToLevel(IList<Zennomex.Tool.Interop.TlObject> toolingData, SaveToLevelParams @params);
 
 		[return: MarshalAs(UnmanagedType.U1)]
 		bool SaveGeometryToFile(TlMgr toolingData, SaveToFileParams @params);

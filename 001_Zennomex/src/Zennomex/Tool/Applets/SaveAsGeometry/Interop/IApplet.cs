@@ -31,7 +31,7 @@ namespace Zennomex.Tool.Applets.SaveAsGeometry.Interop
         /// </summary>
         public class LatheLevelParams : IApplet.LevelParams
         {
-            public List<ILTool> m_ToolingDataToSave;
+            public List<Zennomex.Tool.Interop.ILTool> m_ToolingDataToSave;
         }
 
         public class LevelParams : IApplet.CommonParams
@@ -47,7 +47,7 @@ namespace Zennomex.Tool.Applets.SaveAsGeometry.Interop
             /// <summary>
             /// Mill tooling objects to save.
             /// </summary>
-            public List<TlObject> m_ToolingDataToSave;
+            public List<Zennomex.Tool.Interop.TlObject> m_ToolingDataToSave;
         }
 
         IAppletEngine AppletEngine

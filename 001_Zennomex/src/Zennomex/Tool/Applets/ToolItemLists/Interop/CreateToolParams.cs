@@ -8,7 +8,7 @@ namespace Zennomex.Tool.Applets.ToolItemLists.Interop
         /// <summary>
         /// FlatEndmill is used when the caller does not choose a tool type.
         /// </summary>
-        public MCToolType m_DefaultToolType = MCToolType.FlatEndmill;
+        public Zennomex.Tool.Interop.MCToolType m_DefaultToolType = Zennomex.Tool.Interop.MCToolType.FlatEndmill;
 
         public CreateToolParams()
         {

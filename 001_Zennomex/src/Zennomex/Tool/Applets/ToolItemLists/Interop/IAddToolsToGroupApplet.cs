@@ -27,12 +27,12 @@ namespace Zennomex.Tool.Applets.ToolItemLists.Interop
 
         public class ToolParams : IAddToolsToGroupApplet.ParamsBase
         {
-            public ICollection<TlToolMill> m_ToolsToAdd;
+            public ICollection<Zennomex.Tool.Interop.TlToolMill> m_ToolsToAdd;
         }
 
         public class ToolAssemblyParams : IAddToolsToGroupApplet.ParamsBase
         {
-            public ICollection<TlAssembly> m_ToolsToAdd;
+            public ICollection<Zennomex.Tool.Interop.TlAssembly> m_ToolsToAdd;
         }
     }
 }

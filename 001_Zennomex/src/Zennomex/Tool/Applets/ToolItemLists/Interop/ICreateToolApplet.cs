@@ -16,7 +16,7 @@ namespace Zennomex.Tool.Applets.ToolItemLists.Interop
             /// <summary>
             /// Receives the committed assembly, even though this applet creates a tool.
             /// </summary>
-            public Action<TlAssembly> m_OnToolCommittedCallback;
+            public Action<Zennomex.Tool.Interop.TlAssembly> m_OnToolCommittedCallback;
         }
 
     }

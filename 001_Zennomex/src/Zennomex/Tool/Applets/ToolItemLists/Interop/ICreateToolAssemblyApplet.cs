@@ -13,7 +13,7 @@ namespace Zennomex.Tool.Applets.ToolItemLists.Interop
             /// <summary>
             /// Receives the assembly once it is committed.
             /// </summary>
-            public Action<TlAssembly> m_OnToolAssemblyCommittedCallback;
+            public Action<Zennomex.Tool.Interop.TlAssembly> m_OnToolAssemblyCommittedCallback;
         }
 
     }

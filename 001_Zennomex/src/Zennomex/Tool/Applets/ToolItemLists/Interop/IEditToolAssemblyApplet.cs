@@ -10,14 +10,14 @@ namespace Zennomex.Tool.Applets.ToolItemLists.Interop
     {
         public class Params
         {
-            public TlAssembly m_spAssemblyToEdit;
+            public Zennomex.Tool.Interop.TlAssembly m_spAssemblyToEdit;
             public FocusBehavior m_FocusBehavior;
             public EditToolItemParams m_EditParams;
             /// <summary>
             /// Controls what happens to operations already using the tool.
             /// </summary>
             public UpdateMachineGroupToolParams m_UpdateParams;
-            public Action<TlAssembly> m_OnToolAssemblyCommittedCallback;
+            public Action<Zennomex.Tool.Interop.TlAssembly> m_OnToolAssemblyCommittedCallback;
         }
     }
 }

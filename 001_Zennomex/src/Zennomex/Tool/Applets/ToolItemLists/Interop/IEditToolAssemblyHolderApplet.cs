@@ -8,7 +8,7 @@ namespace Zennomex.Tool.Applets.ToolItemLists.Interop
     {
         public class Params
         {
-            public TlAssembly m_spAssemblyToEdit;
+            public Zennomex.Tool.Interop.TlAssembly m_spAssemblyToEdit;
             /// <summary>
             /// Both an index and an id can be given to select the holder; either may be null.
             /// </summary>
@@ -16,7 +16,7 @@ namespace Zennomex.Tool.Applets.ToolItemLists.Interop
             public Nullable<Guid> m_HolderId;
             public EditToolItemParams m_EditParams;
             public UpdateMachineGroupToolParams m_UpdateParams;
-            public Action<TlAssembly> m_OnToolAssemblyCommittedCallback;
+            public Action<Zennomex.Tool.Interop.TlAssembly> m_OnToolAssemblyCommittedCallback;
         }
     }
 }

@@ -9,14 +9,14 @@ namespace Zennomex.Tool.Applets.ToolItemLists.Interop
     {
         public class Params
         {
-            public TlAssembly m_spAssemblyToEdit;
+            public Zennomex.Tool.Interop.TlAssembly m_spAssemblyToEdit;
             /// <summary>
             /// Controls focus when editing the tool within the assembly.
             /// </summary>
             public FocusBehavior m_FocusBehavior;
             public EditToolItemParams m_EditParams;
             public UpdateMachineGroupToolParams m_UpdateParams;
-            public Action<TlAssembly> m_OnToolAssemblyCommittedCallback;
+            public Action<Zennomex.Tool.Interop.TlAssembly> m_OnToolAssemblyCommittedCallback;
         }
     }
 }

@@ -11,9 +11,9 @@ namespace Zennomex.Tool.Applets.ToolItemLists.Interop
             /// <summary>
             /// The edited assembly to apply to the machine group.
             /// </summary>
-            public TlAssembly m_spUpdatedTool;
+            public Zennomex.Tool.Interop.TlAssembly m_spUpdatedTool;
             public UpdateMachineGroupToolParams m_UpdateParams;
-            public Action<TlAssembly> m_OnToolCommittedCallback;
+            public Action<Zennomex.Tool.Interop.TlAssembly> m_OnToolCommittedCallback;
         }
     }
 }

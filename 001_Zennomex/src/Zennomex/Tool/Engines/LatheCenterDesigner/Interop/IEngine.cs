@@ -14,7 +14,7 @@ namespace Zennomex.Tool.Engines.LatheCenterDesigner.Interop
         /// </summary>
         public class Params
         {
-            public TlToolLatheCustom m_CenterToEdit;
+            public Zennomex.Tool.Interop.TlToolLatheCustom m_CenterToEdit;
 
             /// <summary>
             /// Callback that supplies a new tool number; may be null.
@@ -51,7 +51,7 @@ namespace Zennomex.Tool.Engines.LatheCenterDesigner.Interop
             get;
         }
 
-        TlToolLatheCustom Center
+        Zennomex.Tool.Interop.TlToolLatheCustom Center
         {
             get;
         }

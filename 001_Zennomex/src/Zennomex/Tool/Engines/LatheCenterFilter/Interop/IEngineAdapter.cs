@@ -50,13 +50,13 @@ namespace Zennomex.Tool.Engines.LatheCenterFilter.Interop
         }
 
 
-        public unsafe virtual TlLiveCenterTaperStyle Value
+        public unsafe virtual Zennomex.Tool.Interop.TlLiveCenterTaperStyle Value
         {
           get
           {
             // Reads the first 4 bytes as the enum's int value; values outside the enum pass
             // through unchecked.
-            TlLiveCenterTaperStyle res = (TlLiveCenterTaperStyle)(int)(*((int*)GetNativeInstancePtr()));
+            Zennomex.Tool.Interop.TlLiveCenterTaperStyle res = (Zennomex.Tool.Interop.TlLiveCenterTaperStyle)(int)(*((int*)GetNativeInstancePtr()));
             return res;
           }
           set
@@ -119,12 +119,12 @@ namespace Zennomex.Tool.Engines.LatheCenterFilter.Interop
         }
 
 
-        public unsafe virtual TlLiveCenterPointStyle Value
+        public unsafe virtual Zennomex.Tool.Interop.TlLiveCenterPointStyle Value
         {
           get
           {
             // Reads a 4-byte int and casts it to the enum without validation.
-            TlLiveCenterPointStyle res = (TlLiveCenterPointStyle)(int)(*((int*)GetNativeInstancePtr()));
+            Zennomex.Tool.Interop.TlLiveCenterPointStyle res = (Zennomex.Tool.Interop.TlLiveCenterPointStyle)(int)(*((int*)GetNativeInstancePtr()));
             return res;
           }
           set

@@ -1,0 +1,12 @@
+public interface IResult
+{
+	Zennomex.Lib.Interop.NoReturnValuePlaceholder Value
+	{
+		get;
+	}
+
+	IError Error
+	{
+		get;
+	}
+}

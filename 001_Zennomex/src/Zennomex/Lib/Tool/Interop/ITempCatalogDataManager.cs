@@ -1,0 +1,9 @@
+namespace Zennomex.Lib.Tool.Interop
+{
+    public interface ITempCatalogDataManager
+    {
+        public interface IScope
+        {
+        }
+    }
+}

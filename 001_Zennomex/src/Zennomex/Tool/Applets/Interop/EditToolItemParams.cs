@@ -1,0 +1,6 @@
+namespace Zennomex.Tool.Applets.Interop
+{
+    public class EditToolItemParams : DesignToolItemParams
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Zennomex.Tool.Applets.MillHolderDesigner.Interop
+{
+    public interface IAppletEngine
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Zennomex.Tool.Applets.MillToolAssemblyDesigner.Interop
+{
+    public interface IAppletEngine
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Zennomex.Tool.Applets.MillToolDesigner.Interop
+{
+    public interface IAppletEngine
+    {
+    }
+}

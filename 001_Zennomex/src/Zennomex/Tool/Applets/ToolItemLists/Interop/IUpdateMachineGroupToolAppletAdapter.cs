@@ -1,0 +1,6 @@
+namespace Zennomex.Tool.Applets.ToolItemLists.Interop
+{
+    internal partial class IUpdateMachineGroupToolAppletAdapter : IUpdateMachineGroupToolApplet
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Zennomex.Tool.Engines.CuttingDataImporter.Interop
+{
+	public interface IEngine
+	{
+		public enum ApplyAssemblyErrorCode
+		{
+		}
+	}
+}

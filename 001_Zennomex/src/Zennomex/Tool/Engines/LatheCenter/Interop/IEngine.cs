@@ -1,0 +1,6 @@
+namespace Zennomex.Tool.Engines.LatheCenter.Interop
+{
+    public interface IEngine
+    {
+    }
+}

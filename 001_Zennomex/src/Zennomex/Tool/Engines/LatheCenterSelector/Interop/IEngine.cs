@@ -1,0 +1,6 @@
+namespace Zennomex.Tool.Engines.LatheCenterSelector.Interop
+{
+    public interface IEngine
+    {
+    }
+}

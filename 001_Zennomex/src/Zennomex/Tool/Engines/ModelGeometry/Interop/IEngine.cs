@@ -1,0 +1,6 @@
+namespace Zennomex.Tool.Engines.ModelGeometry.Interop
+{
+  public interface IEngine
+  {
+  }
+}

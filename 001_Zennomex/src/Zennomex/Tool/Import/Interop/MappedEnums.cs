@@ -1,0 +1,22 @@
+namespace Zennomex.Tool.Import.Interop
+{
+    public enum MappedItemType
+    {
+    }
+
+    public enum MappedItemGroup
+    {
+    }
+
+    public enum MappedItemProperty
+    {
+    }
+
+    public enum MappedAssemblyMeasurement
+    {
+    }
+
+    public enum MappedAssemblyPerformanceParam
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace Zennomex.Tool.Interop;
+
+/// <summary>
+/// Managed face of the native bitmap factory (ITlBitmapFactoryAdapter).
+/// </summary>
+public interface ITlBitmapFactory
+{
+}

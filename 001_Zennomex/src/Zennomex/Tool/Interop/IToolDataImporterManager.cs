@@ -1,0 +1,6 @@
+namespace Zennomex.Tool.Interop
+{
+    public interface IToolDataImporterManager
+    {
+    }
+}

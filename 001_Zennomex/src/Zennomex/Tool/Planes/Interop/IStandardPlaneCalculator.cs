@@ -1,0 +1,6 @@
+namespace Zennomex.Tool.Planes.Interop
+{
+	public interface IStandardPlaneCalculator
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace MeldeRix.AbstractRendering
+{
+    public interface IVertexDataConverter
+    {
+    }
+}

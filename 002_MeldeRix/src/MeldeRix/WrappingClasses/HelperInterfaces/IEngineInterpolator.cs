@@ -1,0 +1,9 @@
+using System;
+
+namespace MeldeRix.WrappingClasses.HelperInterfaces
+{
+    public interface IEngineInterpolator : IDisposable
+    {
+        void Initialize();
+    }
+}

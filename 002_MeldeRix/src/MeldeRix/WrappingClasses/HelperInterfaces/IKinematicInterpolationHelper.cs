@@ -1,0 +1,8 @@
+using System;
+
+namespace MeldeRix.WrappingClasses.HelperInterfaces
+{
+    public interface IKinematicInterpolationHelper : IDisposable
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace MeldeRix.WrappingClasses
+{
+    public enum InterpolationMode
+    {
+        Linear,
+        Arc,
+        MultiLine,
+        MultiArc,
+    }
+}

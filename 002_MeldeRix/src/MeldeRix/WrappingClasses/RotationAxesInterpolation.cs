@@ -1,0 +1,8 @@
+namespace MeldeRix.WrappingClasses
+{
+    public enum RotationAxesInterpolation
+    {
+        IKE,
+        SLERP,
+    }
+}

@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+namespace f
+{
+    /// <summary> The module loader's state: one handle slot that holds the current load-failure message. </summary>
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    internal struct LanguageSupport
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace f
+{
+    /// <summary> How far the module's initialisation has come. </summary>
+    internal enum Progress
+    {
+        NotStarted = 0,
+    }
+}

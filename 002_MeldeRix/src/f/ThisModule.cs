@@ -1,0 +1,7 @@
+namespace f
+{
+    /// <summary> Marks this assembly's module, for method-token lookups. </summary>
+    internal static class ThisModule
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stands in for the C++/CLI compiler's module marker type; its Module is this assembly's module.
+namespace f
+{
+    internal static class ThisModule
+    {
+    }
+}
