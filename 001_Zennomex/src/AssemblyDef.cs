@@ -64,6 +64,13 @@ public unsafe class NativeObjectBase : IDisposable
     private bool m_OwnsNativeInstance;
     private Zennomex.Tool.TlToolAssemblyLatheDefView* m_pNativeInstance;
 
+    public unsafe NativeObjectBase(Zennomex.Tool.TlToolAssemblyLatheDefView* pNativeInstance)
+    {
+        m_spNativeInstance = new NativeInstanceHolder();
+        m_pNativeInstance = pNativeInstance;
+        m_OwnsNativeInstance = false;
+    }
+
     private bool m_IsDisposed;
     
     void DeleteInstance()

@@ -49,6 +49,22 @@ public sealed unsafe partial class SharedBitmapFactoryPtr : IDisposable
 		GC.KeepAlive(this);
 		return nativePointer;
 	}
+
+	internal unsafe SharedBitmapFactoryPtr(NativeBlock0902* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void atxi()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void atxh() => atxi();
 }
 
 /// <summary>
@@ -62,6 +78,12 @@ public unsafe class BitmapFactoryHandle : IDisposable
 	private readonly SharedBitmapFactoryPtr m_spNativeInstance;
 	private void* m_pNativeInstance;
 	private bool m_OwnsNativeInstance;
+
+	public unsafe BitmapFactoryHandle(void* pNativeInstance)
+	{
+		m_pNativeInstance = pNativeInstance;
+		m_OwnsNativeInstance = false;
+	}
 	private bool m_IsDisposed;
 
 	private void FullCleanup()

@@ -48,6 +48,22 @@ public sealed unsafe partial class SharedComponentDataPtr : IDisposable
 		GC.KeepAlive(this);
 		return nativePointer;
 	}
+
+	internal unsafe SharedComponentDataPtr(NativeBlock0672* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void atxo()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void atxn() => atxo();
 }
 
 /// <summary>
@@ -110,5 +126,16 @@ public unsafe class ComponentDataHandle : IDisposable
 			nativeInstance = m_pNativeInstance;
 		}
 		return nativeInstance;
+	}
+
+	public unsafe ComponentDataHandle(void* pNativeInstance)
+	{
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal ComponentDataHandle(SharedComponentDataPtr spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
 	}
 }

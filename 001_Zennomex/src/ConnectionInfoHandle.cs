@@ -51,6 +51,22 @@ public sealed unsafe partial class SharedConnectionInfoPtr : IDisposable
 		GC.KeepAlive(this);
 		return nativePointer;
 	}
+
+	internal unsafe SharedConnectionInfoPtr(NativeBlock0622* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void atxa()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void atwz() => atxa();
 }
 
 /// <summary>
@@ -117,5 +133,16 @@ public unsafe class ConnectionInfoHandle : IDisposable
 			nativeInstance = m_pNativeInstance;
 		}
 		return nativeInstance;
+	}
+
+	public unsafe ConnectionInfoHandle(void* pNativeInstance)
+	{
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal ConnectionInfoHandle(SharedConnectionInfoPtr spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
 	}
 }

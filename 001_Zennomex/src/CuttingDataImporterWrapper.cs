@@ -87,4 +87,16 @@ public class CuttingDataImporterWrapper : System.IDisposable
         }
         return pReturn;
     }
+
+    public unsafe CuttingDataImporterWrapper(NativeCuttingDataImporterManager* pNativeInstance)
+    {
+        m_spNativeInstance = new global::CuttingDataImporterHandle();
+        m_pNativeInstance = pNativeInstance;
+    }
+
+    internal CuttingDataImporterWrapper(global::CuttingDataImporterHandle spNativeInstance)
+    {
+        m_spNativeInstance = spNativeInstance;
+        m_OwnsNativeInstance = true;
+    }
 }

@@ -50,6 +50,22 @@ public sealed unsafe partial class SharedCuttingImporterPtr : IDisposable
 		GC.KeepAlive(this);
 		return nativePointer;
 	}
+
+	internal unsafe SharedCuttingImporterPtr(NativeBlock0402* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void atxe()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void atxd() => atxe();
 }
 
 /// <summary>

@@ -20,6 +20,13 @@ public class DrillCutParamsWrapper : System.IDisposable
 
     private bool m_OwnsNativeInstance;
 
+    public unsafe DrillCutParamsWrapper(Zennomex.Tool.ILToolDrillCutParams* pNativeInstance)
+    {
+        m_spNativeInstance = new global::DrillCutParamsHandle();
+        m_pNativeInstance = pNativeInstance;
+        m_OwnsNativeInstance = false;
+    }
+
     private bool m_IsDisposed;
 
     /// <summary>

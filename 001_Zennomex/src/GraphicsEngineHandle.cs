@@ -48,6 +48,22 @@ public sealed unsafe partial class SharedGraphicsEnginePtr : IDisposable
 		GC.KeepAlive(this);
 		return nativePointer;
 	}
+
+	internal unsafe SharedGraphicsEnginePtr(NativeBlock0692* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void atya()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void atxz() => atya();
 }
 
 /// <summary>
@@ -110,5 +126,16 @@ public unsafe class GraphicsEngineHandle : IDisposable
 			nativeInstance = m_pNativeInstance;
 		}
 		return nativeInstance;
+	}
+
+	public unsafe GraphicsEngineHandle(void* pNativeInstance)
+	{
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal GraphicsEngineHandle(SharedGraphicsEnginePtr spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
 	}
 }

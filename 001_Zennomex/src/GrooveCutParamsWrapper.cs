@@ -20,6 +20,13 @@ public class GrooveCutParamsWrapper : System.IDisposable
 
     private bool m_OwnsNativeInstance;
 
+    public unsafe GrooveCutParamsWrapper(Zennomex.Tool.ILToolGrooveCutParams* pNativeInstance)
+    {
+        m_spNativeInstance = new global::GrooveCutParamsHandle();
+        m_pNativeInstance = pNativeInstance;
+        m_OwnsNativeInstance = false;
+    }
+
     private bool m_IsDisposed;
 
     /// <summary>

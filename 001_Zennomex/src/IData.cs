@@ -46,6 +46,22 @@ public sealed partial class ToolAssemblyDataSharedPtr : IDisposable
         GC.KeepAlive((object)this);
         return (Zennomex.Tool.Engines.Data.ToolAssembly.IData*)ptr;
     }
+
+    internal unsafe ToolAssemblyDataSharedPtr(NativeLayout.NativeBlock0482* source = null)
+    {
+        m_pPtr = SharedPointerBlock.Take(source);
+    }
+
+    private unsafe void atvq()
+    {
+        if (m_pPtr != null)
+        {
+            reset();
+            SharedPointerBlock.Free(ref m_pPtr);
+        }
+    }
+
+    private void atvp() => atvq();
 }
 
 public partial class ToolAssemblyDataHandle : IDisposable
@@ -113,5 +129,17 @@ public partial class ToolAssemblyDataHandle : IDisposable
             pResult = this.m_pNativeInstance;
 
         return pResult;
+    }
+
+    public unsafe ToolAssemblyDataHandle(Zennomex.Tool.Engines.Data.ToolAssembly.IData* pNativeInstance)
+    {
+        m_spNativeInstance = new ToolAssemblyDataSharedPtr();
+        m_pNativeInstance = pNativeInstance;
+    }
+
+    internal ToolAssemblyDataHandle(ToolAssemblyDataSharedPtr spNativeInstance)
+    {
+        m_spNativeInstance = spNativeInstance;
+        m_OwnsNativeInstance = true;
     }
 }

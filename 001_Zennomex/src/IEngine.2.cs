@@ -49,6 +49,22 @@ public sealed partial class LatheCenterEngineSharedPtr : IDisposable
     GC.KeepAlive((object)this);
     return (Zennomex.Tool.Engines.LatheCenter.IEngine*)ptr;
   }
+
+  internal unsafe LatheCenterEngineSharedPtr(NativeLayout.NativeBlock0492* source = null)
+  {
+    m_pPtr = SharedPointerBlock.Take(source);
+  }
+
+  private unsafe void atvu()
+  {
+    if (m_pPtr != null)
+    {
+      reset();
+      SharedPointerBlock.Free(ref m_pPtr);
+    }
+  }
+
+  private void atvt() => atvu();
 }
 
 public partial class LatheCenterEngineHandle : IDisposable
@@ -115,5 +131,17 @@ public partial class LatheCenterEngineHandle : IDisposable
         res = this.m_pNativeInstance;
 
     return res;
+  }
+
+  public unsafe LatheCenterEngineHandle(Zennomex.Tool.Engines.LatheCenter.IEngine* pNativeInstance)
+  {
+    m_spNativeInstance = new LatheCenterEngineSharedPtr();
+    m_pNativeInstance = pNativeInstance;
+  }
+
+  internal LatheCenterEngineHandle(LatheCenterEngineSharedPtr spNativeInstance)
+  {
+    m_spNativeInstance = spNativeInstance;
+    m_OwnsNativeInstance = true;
   }
 }

@@ -47,6 +47,22 @@ public sealed partial class LatheCenterDesignerEngineSharedPtr : IDisposable
     GC.SuppressFinalize(this);
     GC.KeepAlive(this);
   }
+
+  internal unsafe LatheCenterDesignerEngineSharedPtr(NativeLayout.NativeBlock0502* source = null)
+  {
+    m_pPtr = SharedPointerBlock.Take(source);
+  }
+
+  private unsafe void atvy()
+  {
+    if (m_pPtr != null)
+    {
+      reset();
+      SharedPointerBlock.Free(ref m_pPtr);
+    }
+  }
+
+  private void atvx() => atvy();
 }
 
 public partial class LatheCenterDesignerEngineHandle : IDisposable
@@ -113,5 +129,17 @@ public partial class LatheCenterDesignerEngineHandle : IDisposable
       pResult = this.m_pNativeInstance;
 
     return pResult;
+  }
+
+  public unsafe LatheCenterDesignerEngineHandle(Zennomex.Tool.Engines.LatheCenterDesigner.IEngine* pNativeInstance)
+  {
+    m_spNativeInstance = new LatheCenterDesignerEngineSharedPtr();
+    m_pNativeInstance = pNativeInstance;
+  }
+
+  internal LatheCenterDesignerEngineHandle(LatheCenterDesignerEngineSharedPtr spNativeInstance)
+  {
+    m_spNativeInstance = spNativeInstance;
+    m_OwnsNativeInstance = true;
   }
 }

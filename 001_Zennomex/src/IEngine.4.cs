@@ -54,6 +54,22 @@ public sealed partial class LatheCenterFilterEngineSharedPtr : IDisposable
     GC.SuppressFinalize(this);
     GC.KeepAlive(this);
   }
+
+  internal unsafe LatheCenterFilterEngineSharedPtr(NativeLayout.NativeBlock0562* source = null)
+  {
+    m_pPtr = SharedPointerBlock.Take(source);
+  }
+
+  private unsafe void atwc()
+  {
+    if (m_pPtr != null)
+    {
+      reset();
+      SharedPointerBlock.Free(ref m_pPtr);
+    }
+  }
+
+  private void atwb() => atwc();
 }
 
 public partial class LatheCenterFilterEngineHandle : IDisposable
@@ -121,6 +137,18 @@ public partial class LatheCenterFilterEngineHandle : IDisposable
 
     return pResult;
   }
+
+  public unsafe LatheCenterFilterEngineHandle(Zennomex.Tool.Engines.LatheCenterFilter.IEngine* pNativeInstance)
+  {
+    m_spNativeInstance = new LatheCenterFilterEngineSharedPtr();
+    m_pNativeInstance = pNativeInstance;
+  }
+
+  internal LatheCenterFilterEngineHandle(LatheCenterFilterEngineSharedPtr spNativeInstance)
+  {
+    m_spNativeInstance = spNativeInstance;
+    m_OwnsNativeInstance = true;
+  }
 }
 
 public sealed partial class FilterSettingsSharedPtr : IDisposable
@@ -166,6 +194,22 @@ public sealed partial class FilterSettingsSharedPtr : IDisposable
     GC.KeepAlive((object)this);
     return (Zennomex.Tool.Engines.LatheCenterFilter.IEngine.FilterSettings*)ptr;
   }
+
+  internal unsafe FilterSettingsSharedPtr(NativeLayout.NativeBlock0552* source = null)
+  {
+    m_pPtr = SharedPointerBlock.Take(source);
+  }
+
+  private unsafe void atwg()
+  {
+    if (m_pPtr != null)
+    {
+      reset();
+      SharedPointerBlock.Free(ref m_pPtr);
+    }
+  }
+
+  private void atwf() => atwg();
 }
 
 public partial class FilterSettingsHandle : IDisposable
@@ -232,5 +276,17 @@ public partial class FilterSettingsHandle : IDisposable
       pResult = this.m_pNativeInstance;
 
     return pResult;
+  }
+
+  public unsafe FilterSettingsHandle(Zennomex.Tool.Engines.LatheCenterFilter.IEngine.FilterSettings* pNativeInstance)
+  {
+    m_spNativeInstance = new FilterSettingsSharedPtr();
+    m_pNativeInstance = pNativeInstance;
+  }
+
+  internal FilterSettingsHandle(FilterSettingsSharedPtr spNativeInstance)
+  {
+    m_spNativeInstance = spNativeInstance;
+    m_OwnsNativeInstance = true;
   }
 }

@@ -52,6 +52,22 @@ public sealed partial class LatheCenterSelectorEngineSharedPtr : IDisposable
     GC.KeepAlive((object)this);
     return (Zennomex.Tool.Engines.LatheCenterSelector.IEngine*)ptr;
   }
+
+  internal unsafe LatheCenterSelectorEngineSharedPtr(NativeLayout.NativeBlock0572* source = null)
+  {
+    m_pPtr = SharedPointerBlock.Take(source);
+  }
+
+  private unsafe void atwk()
+  {
+    if (m_pPtr != null)
+    {
+      reset();
+      SharedPointerBlock.Free(ref m_pPtr);
+    }
+  }
+
+  private void atwj() => atwk();
 }
 
 public partial class LatheCenterSelectorEngineHandle : IDisposable
@@ -118,5 +134,17 @@ public partial class LatheCenterSelectorEngineHandle : IDisposable
       pResult = this.m_pNativeInstance;
 
     return pResult;
+  }
+
+  public unsafe LatheCenterSelectorEngineHandle(Zennomex.Tool.Engines.LatheCenterSelector.IEngine* pNativeInstance)
+  {
+    m_spNativeInstance = new LatheCenterSelectorEngineSharedPtr();
+    m_pNativeInstance = pNativeInstance;
+  }
+
+  internal LatheCenterSelectorEngineHandle(LatheCenterSelectorEngineSharedPtr spNativeInstance)
+  {
+    m_spNativeInstance = spNativeInstance;
+    m_OwnsNativeInstance = true;
   }
 }

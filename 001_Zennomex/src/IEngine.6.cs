@@ -49,6 +49,22 @@ public sealed partial class WorkpieceSideConnectionEngineSharedPtr : IDisposable
     GC.KeepAlive((object)this);
     return (Zennomex.Tool.Engines.WorkpieceSideConnection.IEngine*)ptr;
   }
+
+  internal unsafe WorkpieceSideConnectionEngineSharedPtr(NativeLayout.NativeBlock0642* source = null)
+  {
+    m_pPtr = SharedPointerBlock.Take(source);
+  }
+
+  private unsafe void atws()
+  {
+    if (m_pPtr != null)
+    {
+      reset();
+      SharedPointerBlock.Free(ref m_pPtr);
+    }
+  }
+
+  private void atwr() => atws();
 }
 
 public partial class WorkpieceSideConnectionEngineHandle : IDisposable
@@ -117,6 +133,18 @@ public partial class WorkpieceSideConnectionEngineHandle : IDisposable
 
     return pResult;
   }
+
+  public unsafe WorkpieceSideConnectionEngineHandle(Zennomex.Tool.Engines.WorkpieceSideConnection.IEngine* pNativeInstance)
+  {
+    m_spNativeInstance = new WorkpieceSideConnectionEngineSharedPtr();
+    m_pNativeInstance = pNativeInstance;
+  }
+
+  internal WorkpieceSideConnectionEngineHandle(WorkpieceSideConnectionEngineSharedPtr spNativeInstance)
+  {
+    m_spNativeInstance = spNativeInstance;
+    m_OwnsNativeInstance = true;
+  }
 }
 
 public sealed partial class WorkpieceSideConnectionDataSharedPtr : IDisposable
@@ -162,4 +190,20 @@ public sealed partial class WorkpieceSideConnectionDataSharedPtr : IDisposable
     GC.KeepAlive((object)this);
     return (Zennomex.Tool.Engines.WorkpieceSideConnection.IEngine.Data*)ptr;
   }
+
+  internal unsafe WorkpieceSideConnectionDataSharedPtr(NativeLayout.NativeBlock0632* source = null)
+  {
+    m_pPtr = SharedPointerBlock.Take(source);
+  }
+
+  private unsafe void atww()
+  {
+    if (m_pPtr != null)
+    {
+      reset();
+      SharedPointerBlock.Free(ref m_pPtr);
+    }
+  }
+
+  private void atwv() => atww();
 }

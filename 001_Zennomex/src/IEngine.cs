@@ -50,6 +50,22 @@ public sealed partial class ProfileImportEngineSharedPtr : IDisposable
     GC.KeepAlive((object)this);
     return (Zennomex.Tool.Engines.ProfileImport.IEngine*)ptr;
   }
+
+  internal unsafe ProfileImportEngineSharedPtr(NativeLayout.NativeBlock0612* source = null)
+  {
+    m_pPtr = SharedPointerBlock.Take(source);
+  }
+
+  private unsafe void atwo()
+  {
+    if (m_pPtr != null)
+    {
+      reset();
+      SharedPointerBlock.Free(ref m_pPtr);
+    }
+  }
+
+  private void atwn() => atwo();
 }
 
 public partial class ProfileImportEngineHandle : IDisposable
@@ -116,5 +132,17 @@ public partial class ProfileImportEngineHandle : IDisposable
       pResult = this.m_pNativeInstance;
 
     return pResult;
+  }
+
+  public unsafe ProfileImportEngineHandle(Zennomex.Tool.Engines.ProfileImport.IEngine* pNativeInstance)
+  {
+    m_spNativeInstance = new ProfileImportEngineSharedPtr();
+    m_pNativeInstance = pNativeInstance;
+  }
+
+  internal ProfileImportEngineHandle(ProfileImportEngineSharedPtr spNativeInstance)
+  {
+    m_spNativeInstance = spNativeInstance;
+    m_OwnsNativeInstance = true;
   }
 }

@@ -48,6 +48,22 @@ public sealed unsafe partial class SharedInsertDataPtr : IDisposable
 		GC.KeepAlive(this);
 		return nativePointer;
 	}
+
+	internal unsafe SharedInsertDataPtr(NativeBlock1032* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void atyq()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void atyp() => atyq();
 }
 
 /// <summary>
@@ -110,5 +126,16 @@ public unsafe class InsertDataHandle : IDisposable
 			nativeInstance = m_pNativeInstance;
 		}
 		return nativeInstance;
+	}
+
+	public unsafe InsertDataHandle(void* pNativeInstance)
+	{
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal InsertDataHandle(SharedInsertDataPtr spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
 	}
 }

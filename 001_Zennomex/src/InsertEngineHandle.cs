@@ -48,6 +48,22 @@ public sealed unsafe partial class SharedInsertEnginePtr : IDisposable
 		GC.KeepAlive(this);
 		return nativePointer;
 	}
+
+	internal unsafe SharedInsertEnginePtr(NativeBlock1042* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void atyu()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void atyt() => atyu();
 }
 
 /// <summary>
@@ -110,5 +126,16 @@ public unsafe class InsertEngineHandle : IDisposable
 			nativeInstance = m_pNativeInstance;
 		}
 		return nativeInstance;
+	}
+
+	public unsafe InsertEngineHandle(void* pNativeInstance)
+	{
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal InsertEngineHandle(SharedInsertEnginePtr spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
 	}
 }

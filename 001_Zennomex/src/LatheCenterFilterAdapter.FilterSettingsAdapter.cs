@@ -35,6 +35,22 @@ public sealed partial class PrimaryFilterSettingsHandle : System.IDisposable
 		System.GC.SuppressFinalize(this);
 		System.GC.KeepAlive(this);
 	}
+
+	internal unsafe PrimaryFilterSettingsHandle(global::NativeLayout.NativeBlock0532* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void axqx()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void axqw() => axqx();
 }
 
 public partial class PrimaryFilterSettingsOwner : System.IDisposable
@@ -85,5 +101,17 @@ public partial class PrimaryFilterSettingsOwner : System.IDisposable
 		Dispose(true);
 		System.GC.SuppressFinalize(this);
 		System.GC.KeepAlive(this);
+	}
+
+	public unsafe PrimaryFilterSettingsOwner(global::Zennomex.Tool.Engines.LatheCenterFilter.IEngine.FilterSettings.PrimaryFilterSettings* pNativeInstance)
+	{
+		m_spNativeInstance = new global::PrimaryFilterSettingsHandle();
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal PrimaryFilterSettingsOwner(global::PrimaryFilterSettingsHandle spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
 	}
 }

@@ -35,6 +35,22 @@ public sealed partial class SecondaryFilterSettingsHandle : System.IDisposable
 		System.GC.SuppressFinalize(this);
 		System.GC.KeepAlive(this);
 	}
+
+	internal unsafe SecondaryFilterSettingsHandle(global::NativeLayout.NativeBlock051* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void axrb()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void axra() => axrb();
 }
 
 public partial class SecondaryFilterSettingsOwner : System.IDisposable
@@ -86,5 +102,17 @@ public partial class SecondaryFilterSettingsOwner : System.IDisposable
 		Dispose(true);
 		System.GC.SuppressFinalize(this);
 		System.GC.KeepAlive(this);
+	}
+
+	public unsafe SecondaryFilterSettingsOwner(global::Zennomex.Tool.Engines.LatheCenterFilter.IEngine.FilterSettings.DoubleSettingData* pNativeInstance)
+	{
+		m_spNativeInstance = new global::SecondaryFilterSettingsHandle();
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal SecondaryFilterSettingsOwner(global::SecondaryFilterSettingsHandle spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
 	}
 }

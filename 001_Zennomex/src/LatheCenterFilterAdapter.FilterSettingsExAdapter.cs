@@ -35,6 +35,22 @@ public sealed partial class TertiaryFilterSettingsHandle : System.IDisposable
 		System.GC.SuppressFinalize(this);
 		System.GC.KeepAlive(this);
 	}
+
+	internal unsafe TertiaryFilterSettingsHandle(global::NativeLayout.NativeBlock0522* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void axrf()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void axre() => axrf();
 }
 
 public partial class TertiaryFilterSettingsOwner : System.IDisposable
@@ -85,5 +101,17 @@ public partial class TertiaryFilterSettingsOwner : System.IDisposable
 		Dispose(true);
 		System.GC.SuppressFinalize(this);
 		System.GC.KeepAlive(this);
+	}
+
+	public unsafe TertiaryFilterSettingsOwner(global::Zennomex.Tool.Engines.LatheCenterFilter.IEngine.FilterSettings.PointStyleSettingData* pNativeInstance)
+	{
+		m_spNativeInstance = new global::TertiaryFilterSettingsHandle();
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal TertiaryFilterSettingsOwner(global::TertiaryFilterSettingsHandle spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
 	}
 }

@@ -35,6 +35,22 @@ public sealed partial class QuaternaryFilterSettingsHandle : System.IDisposable
 		System.GC.SuppressFinalize(this);
 		System.GC.KeepAlive(this);
 	}
+
+	internal unsafe QuaternaryFilterSettingsHandle(global::NativeLayout.NativeBlock0542* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void axrj()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void axri() => axrj();
 }
 
 public partial class QuaternaryFilterSettingsOwner : System.IDisposable
@@ -85,5 +101,17 @@ public partial class QuaternaryFilterSettingsOwner : System.IDisposable
 		Dispose(true);
 		System.GC.SuppressFinalize(this);
 		System.GC.KeepAlive(this);
+	}
+
+	public unsafe QuaternaryFilterSettingsOwner(global::Zennomex.Tool.Engines.LatheCenterFilter.IEngine.FilterSettings.IntegerSettingData* pNativeInstance)
+	{
+		m_spNativeInstance = new global::QuaternaryFilterSettingsHandle();
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal QuaternaryFilterSettingsOwner(global::QuaternaryFilterSettingsHandle spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
 	}
 }

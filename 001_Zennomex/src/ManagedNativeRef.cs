@@ -62,6 +62,13 @@ public class ToolFactoryWrapper2 : IDisposable
 	private readonly ToolFactoryHandle2 m_spNativeInstance;
 	private unsafe Zennomex.Tool.ITlToolAssemblyFactory* m_pNativeInstance;
 	private bool m_OwnsNativeInstance;
+
+	public unsafe ToolFactoryWrapper2(Zennomex.Tool.ITlToolAssemblyFactory* pNativeInstance)
+	{
+		m_spNativeInstance = new ToolFactoryHandle2();
+		m_pNativeInstance = pNativeInstance;
+		m_OwnsNativeInstance = false;
+	}
 	private bool m_IsDisposed;
 
 	[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
@@ -163,6 +170,13 @@ public class AssemblyItemFactoryWrapper : IDisposable
 	private readonly AssemblyItemFactoryHandle m_spNativeInstance;
 	private unsafe Zennomex.Tool.ITlAssemblyItemFactory* m_pNativeInstance;
 	private bool m_OwnsNativeInstance;
+
+	public unsafe AssemblyItemFactoryWrapper(Zennomex.Tool.ITlAssemblyItemFactory* pNativeInstance)
+	{
+		m_spNativeInstance = new AssemblyItemFactoryHandle();
+		m_pNativeInstance = pNativeInstance;
+		m_OwnsNativeInstance = false;
+	}
 	private bool m_IsDisposed;
 
 	[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
@@ -257,6 +271,13 @@ public class AssemblyFactoryWrapper : IDisposable
 	private readonly AssemblyFactoryHandle m_spNativeInstance;
 	private unsafe Zennomex.Tool.ITlAssemblyFactory* m_pNativeInstance;
 	private bool m_OwnsNativeInstance;
+
+	public unsafe AssemblyFactoryWrapper(Zennomex.Tool.ITlAssemblyFactory* pNativeInstance)
+	{
+		m_spNativeInstance = new AssemblyFactoryHandle();
+		m_pNativeInstance = pNativeInstance;
+		m_OwnsNativeInstance = false;
+	}
 	private bool m_IsDisposed;
 
 	[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
@@ -351,6 +372,13 @@ public class CatalogDataManagerWrapper : IDisposable
 	private readonly CatalogDataManagerHandle m_spNativeInstance;
 	private unsafe Zennomex.Tool.ICatalogDataManager* m_pNativeInstance;
 	private bool m_OwnsNativeInstance;
+
+	public unsafe CatalogDataManagerWrapper(Zennomex.Tool.ICatalogDataManager* pNativeInstance)
+	{
+		m_spNativeInstance = new CatalogDataManagerHandle();
+		m_pNativeInstance = pNativeInstance;
+		m_OwnsNativeInstance = false;
+	}
 	private bool m_IsDisposed;
 
 	[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
@@ -445,6 +473,13 @@ public class ToolDataValidatorWrapper : IDisposable
 	private readonly ToolDataValidatorHandle m_spNativeInstance;
 	private unsafe Zennomex.Tool.IToolDataValidator* m_pNativeInstance;
 	private bool m_OwnsNativeInstance;
+
+	public unsafe ToolDataValidatorWrapper(Zennomex.Tool.IToolDataValidator* pNativeInstance)
+	{
+		m_spNativeInstance = new ToolDataValidatorHandle();
+		m_pNativeInstance = pNativeInstance;
+		m_OwnsNativeInstance = false;
+	}
 	private bool m_IsDisposed;
 
 	[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
@@ -539,6 +574,13 @@ public class ToolLibraryLoaderWrapper : IDisposable
 	private readonly ToolLibraryLoaderHandle m_spNativeInstance;
 	private unsafe Zennomex.Tool.IToolLibraryLoader* m_pNativeInstance;
 	private bool m_OwnsNativeInstance;
+
+	public unsafe ToolLibraryLoaderWrapper(Zennomex.Tool.IToolLibraryLoader* pNativeInstance)
+	{
+		m_spNativeInstance = new ToolLibraryLoaderHandle();
+		m_pNativeInstance = pNativeInstance;
+		m_OwnsNativeInstance = false;
+	}
 	private bool m_IsDisposed;
 
 	[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
@@ -633,6 +675,13 @@ public class MappedToolDataTranslatorWrapper : IDisposable
 	private readonly MappedToolDataTranslatorHandle m_spNativeInstance;
 	private unsafe Zennomex.Tool.Import.IMappedToolDataTranslator* m_pNativeInstance;
 	private bool m_OwnsNativeInstance;
+
+	public unsafe MappedToolDataTranslatorWrapper(Zennomex.Tool.Import.IMappedToolDataTranslator* pNativeInstance)
+	{
+		m_spNativeInstance = new MappedToolDataTranslatorHandle();
+		m_pNativeInstance = pNativeInstance;
+		m_OwnsNativeInstance = false;
+	}
 	private bool m_IsDisposed;
 
 	[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
@@ -727,6 +776,13 @@ public class StandardPlaneCalculatorWrapper : IDisposable
 	private readonly StandardPlaneCalculatorHandle m_spNativeInstance;
 	private unsafe Zennomex.Tool.Planes.IStandardPlaneCalculator* m_pNativeInstance;
 	private bool m_OwnsNativeInstance;
+
+	public unsafe StandardPlaneCalculatorWrapper(Zennomex.Tool.Planes.IStandardPlaneCalculator* pNativeInstance)
+	{
+		m_spNativeInstance = new StandardPlaneCalculatorHandle();
+		m_pNativeInstance = pNativeInstance;
+		m_OwnsNativeInstance = false;
+	}
 	private bool m_IsDisposed;
 
 	[System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]

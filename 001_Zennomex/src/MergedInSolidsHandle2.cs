@@ -16,6 +16,13 @@ public partial class MergedInSolidsHandle2 : IDisposable
   /// </summary>
   private unsafe Zennomex.Tool.Engines.ModelGeometry.IEngine.IMergedInSolids* m_pNativeInstance;
   private bool m_OwnsNativeInstance;
+
+  public unsafe MergedInSolidsHandle2(Zennomex.Tool.Engines.ModelGeometry.IEngine.IMergedInSolids* pNativeInstance)
+  {
+    m_spNativeInstance = new MergedInSolidsHandle();
+    m_pNativeInstance = pNativeInstance;
+    m_OwnsNativeInstance = false;
+  }
   private bool m_IsDisposed;
 
   /// <summary>

@@ -50,6 +50,22 @@ public sealed partial class ComponentEngineSharedPtr : IDisposable
     GC.KeepAlive((object)this);
     return (Zennomex.Tool.Engines.ComponentModel.IEngine*)ptr;
   }
+
+  internal unsafe ComponentEngineSharedPtr(NativeLayout.NativeBlock0382* source = null)
+  {
+    m_pPtr = SharedPointerBlock.Take(source);
+  }
+
+  private unsafe void atvm()
+  {
+    if (m_pPtr != null)
+    {
+      reset();
+      SharedPointerBlock.Free(ref m_pPtr);
+    }
+  }
+
+  private void atvl() => atvm();
 }
 
 public partial class ComponentEngineHandle : IDisposable
@@ -61,6 +77,13 @@ public partial class ComponentEngineHandle : IDisposable
 
   private unsafe Zennomex.Tool.Engines.ComponentModel.IEngine* m_pNativeInstance;
   private bool m_OwnsNativeInstance;
+
+  public unsafe ComponentEngineHandle(Zennomex.Tool.Engines.ComponentModel.IEngine* pNativeInstance)
+  {
+    m_spNativeInstance = new ComponentEngineSharedPtr();
+    m_pNativeInstance = pNativeInstance;
+    m_OwnsNativeInstance = false;
+  }
   private bool m_IsDisposed;
 
   /// <summary>

@@ -49,6 +49,22 @@ public sealed unsafe partial class SharedSolidsDataPtr : IDisposable
 		GC.KeepAlive(this);
 		return nativePointer;
 	}
+
+	internal unsafe SharedSolidsDataPtr(NativeBlock0742* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void atxw()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void atxv() => atxw();
 }
 
 /// <summary>

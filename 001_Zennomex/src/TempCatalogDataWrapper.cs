@@ -20,6 +20,13 @@ public class TempCatalogDataWrapper : System.IDisposable
 
     private bool m_OwnsNativeInstance;
 
+    public unsafe TempCatalogDataWrapper(Zennomex.Lib.Tool.ITempCatalogDataManager* pNativeInstance)
+    {
+        m_spNativeInstance = new global::TempCatalogDataHandle();
+        m_pNativeInstance = pNativeInstance;
+        m_OwnsNativeInstance = false;
+    }
+
     private bool m_IsDisposed;
 
     /// <summary>

@@ -20,6 +20,13 @@ public class TempCatalogScopeWrapper : System.IDisposable
 
     private bool m_OwnsNativeInstance;
 
+    public unsafe TempCatalogScopeWrapper(Zennomex.Lib.Tool.ITempCatalogDataManager.IScope* pNativeInstance)
+    {
+        m_spNativeInstance = new global::TempCatalogScopeHandle();
+        m_pNativeInstance = pNativeInstance;
+        m_OwnsNativeInstance = false;
+    }
+
     private bool m_IsDisposed;
 
     /// <summary>

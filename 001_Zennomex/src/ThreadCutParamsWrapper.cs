@@ -20,6 +20,13 @@ public class ThreadCutParamsWrapper : System.IDisposable
 
     private bool m_OwnsNativeInstance;
 
+    public unsafe ThreadCutParamsWrapper(Zennomex.Tool.ILToolThreadCutParams* pNativeInstance)
+    {
+        m_spNativeInstance = new global::ThreadCutParamsHandle();
+        m_pNativeInstance = pNativeInstance;
+        m_OwnsNativeInstance = false;
+    }
+
     private bool m_IsDisposed;
 
     /// <summary>

@@ -48,6 +48,22 @@ public sealed unsafe partial class SharedToolAssemblyStatesPtr : IDisposable
 		GC.KeepAlive(this);
 		return nativePointer;
 	}
+
+	internal unsafe SharedToolAssemblyStatesPtr(NativeBlock1002* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void atyi()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void atyh() => atyi();
 }
 
 /// <summary>
@@ -110,5 +126,16 @@ public unsafe class ToolAssemblyStatesHandle : IDisposable
 			nativeInstance = m_pNativeInstance;
 		}
 		return nativeInstance;
+	}
+
+	public unsafe ToolAssemblyStatesHandle(void* pNativeInstance)
+	{
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal ToolAssemblyStatesHandle(SharedToolAssemblyStatesPtr spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
 	}
 }

@@ -44,4 +44,20 @@ public sealed partial class ToolDataImportContextHandle : IDisposable
 		Dispose(true);
 		GC.SuppressFinalize(this);
 	}
+
+	internal unsafe ToolDataImportContextHandle(NativeLayout.NativeBlock096* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void DestroyNative()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void FinalizeNative() => DestroyNative();
 }

@@ -45,4 +45,16 @@ public partial class ToolDataImportContextHolder : IDisposable {
     GC.SuppressFinalize(this);
     GC.KeepAlive(this);
   }
+
+  public unsafe ToolDataImportContextHolder(global::Zennomex.Tool.IToolDataImportContext* pNativeInstance)
+  {
+    m_spNativeInstance = new ToolDataImportContextHandle();
+    m_pNativeInstance = pNativeInstance;
+  }
+
+  internal ToolDataImportContextHolder(ToolDataImportContextHandle spNativeInstance)
+  {
+    m_spNativeInstance = spNativeInstance;
+    m_OwnsNativeInstance = true;
+  }
 }

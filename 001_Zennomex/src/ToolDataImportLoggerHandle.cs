@@ -39,4 +39,20 @@ public sealed partial class ToolDataImportLoggerHandle : IDisposable {
     GC.KeepAlive(this);
     return pointer;
   }
+
+  internal unsafe ToolDataImportLoggerHandle(NativeLayout.NativeBlock0972* source = null)
+  {
+    m_pPtr = SharedPointerBlock.Take(source);
+  }
+
+  private unsafe void ReleaseOnDispose()
+  {
+    if (m_pPtr != null)
+    {
+      reset();
+      SharedPointerBlock.Free(ref m_pPtr);
+    }
+  }
+
+  private void ReleaseOnFinalize() => ReleaseOnDispose();
 }

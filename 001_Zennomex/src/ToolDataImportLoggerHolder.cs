@@ -44,4 +44,16 @@ public partial class ToolDataImportLoggerHolder : IDisposable {
   public unsafe global::Zennomex.Tool.IToolDataImportLogger* GetNativeInstancePtr() {
     return m_OwnsNativeInstance ? m_spNativeInstance.@get() : m_pNativeInstance;
   }
+
+  public unsafe ToolDataImportLoggerHolder(global::Zennomex.Tool.IToolDataImportLogger* pNativeInstance)
+  {
+    m_spNativeInstance = new ToolDataImportLoggerHandle();
+    m_pNativeInstance = pNativeInstance;
+  }
+
+  internal ToolDataImportLoggerHolder(ToolDataImportLoggerHandle spNativeInstance)
+  {
+    m_spNativeInstance = spNativeInstance;
+    m_OwnsNativeInstance = true;
+  }
 }

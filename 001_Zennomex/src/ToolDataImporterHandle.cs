@@ -52,4 +52,20 @@ public sealed partial class ToolDataImporterHandle : System.IDisposable
         System.GC.KeepAlive(this);
         return returnValue;
     }
+
+    internal unsafe ToolDataImporterHandle(NativeLayout.NativeBlock073* source = null)
+    {
+        m_pPtr = SharedPointerBlock.Take(source);
+    }
+
+    private unsafe void ReleaseOnDispose()
+    {
+        if (m_pPtr != null)
+        {
+            reset();
+            SharedPointerBlock.Free(ref m_pPtr);
+        }
+    }
+
+    private void ReleaseOnFinalize() => ReleaseOnDispose();
 }

@@ -87,4 +87,16 @@ public class ToolDataImporterWrapper : System.IDisposable
         }
         return pReturn;
     }
+
+    public unsafe ToolDataImporterWrapper(NativeToolDataImporterManager* pNativeInstance)
+    {
+        m_spNativeInstance = new global::ToolDataImporterHandle();
+        m_pNativeInstance = pNativeInstance;
+    }
+
+    internal ToolDataImporterWrapper(global::ToolDataImporterHandle spNativeInstance)
+    {
+        m_spNativeInstance = spNativeInstance;
+        m_OwnsNativeInstance = true;
+    }
 }

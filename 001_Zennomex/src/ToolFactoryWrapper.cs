@@ -70,6 +70,13 @@ public class ToolFactoryWrapper : IDisposable
     /// Selects which of the two fields above supplies the pointer.
     /// </summary>
     private bool m_OwnsNativeInstance;
+
+    public unsafe ToolFactoryWrapper(Zennomex.Tool.IToolFactory* pNativeInstance)
+    {
+        m_spNativeInstance = new ToolFactoryHandle();
+        m_pNativeInstance = pNativeInstance;
+        m_OwnsNativeInstance = false;
+    }
     private bool m_IsDisposed;
     #endregion
 }

@@ -52,6 +52,7 @@ public partial class ToolManagerOwner : System.IDisposable
 	/// </summary>
 	public unsafe ToolManagerOwner(global::Zennomex.Tool.ToolManager* pNativeInstance)
 	{
+		m_spNativeInstance = new global::ToolManagerHandle();
 		m_pNativeInstance = pNativeInstance;
 	}
 

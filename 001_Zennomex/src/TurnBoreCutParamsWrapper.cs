@@ -20,6 +20,13 @@ public class TurnBoreCutParamsWrapper : System.IDisposable
 
     private bool m_OwnsNativeInstance;
 
+    public unsafe TurnBoreCutParamsWrapper(Zennomex.Tool.ILToolTurnBoreCutParams* pNativeInstance)
+    {
+        m_spNativeInstance = new global::TurnBoreCutParamsHandle();
+        m_pNativeInstance = pNativeInstance;
+        m_OwnsNativeInstance = false;
+    }
+
     private bool m_IsDisposed;
 
     /// <summary>

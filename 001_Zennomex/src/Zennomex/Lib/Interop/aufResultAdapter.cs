@@ -56,6 +56,22 @@ public sealed partial class ResultHandle : System.IDisposable
 		System.GC.SuppressFinalize(this);
 		System.GC.KeepAlive(this);
 	}
+
+	internal unsafe ResultHandle(global::NativeLayout.NativeBlock008* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void axnu()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void axnt() => axnu();
 }
 
 public partial class ResultOwner : System.IDisposable
@@ -107,5 +123,17 @@ public partial class ResultOwner : System.IDisposable
 		Dispose(true);
 		System.GC.SuppressFinalize(this);
 		System.GC.KeepAlive(this);
+	}
+
+	public unsafe ResultOwner(global::Cnc.NativeResult* pNativeInstance)
+	{
+		m_spNativeInstance = new global::ResultHandle();
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal ResultOwner(global::ResultHandle spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
 	}
 }

@@ -67,6 +67,22 @@ public sealed partial class ErrorHandle : System.IDisposable
 		System.GC.SuppressFinalize(this);
 		System.GC.KeepAlive(this);
 	}
+
+	internal unsafe ErrorHandle(global::NativeLayout.NativeBlock002* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void axny()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void axnx() => axny();
 }
 
 public partial class ErrorOwner : System.IDisposable
@@ -116,5 +132,17 @@ public partial class ErrorOwner : System.IDisposable
 		Dispose(true);
 		System.GC.SuppressFinalize(this);
 		System.GC.KeepAlive(this);
+	}
+
+	public unsafe ErrorOwner(global::Cnc.NativeError* pNativeInstance)
+	{
+		m_spNativeInstance = new global::ErrorHandle();
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal ErrorOwner(global::ErrorHandle spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
 	}
 }

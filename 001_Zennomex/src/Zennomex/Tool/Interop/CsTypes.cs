@@ -125,6 +125,7 @@ public class NativeToolSystemBase : IDisposable
     /// </summary>
     internal unsafe NativeToolSystemBase(Zennomex.Tool.IToolSystem* pNativeInstance)
     {
+        m_spNativeInstance = new ToolSystemHandle();
         m_OwnsNativeInstance = false;
         m_pNativeInstance = pNativeInstance;
     }
@@ -549,6 +550,13 @@ public class NativeTool3dBase : IDisposable
     private readonly Tool3dHandle m_spNativeInstance;
     private unsafe Zennomex.Tool.I3dLTool* m_pNativeInstance;
     private bool m_OwnsNativeInstance;
+
+    public unsafe NativeTool3dBase(Zennomex.Tool.I3dLTool* pNativeInstance)
+    {
+        m_spNativeInstance = new Tool3dHandle();
+        m_pNativeInstance = pNativeInstance;
+        m_OwnsNativeInstance = false;
+    }
     private bool m_IsDisposed = false;
 
     private void ReleaseNativeInstance()

@@ -51,6 +51,22 @@ public sealed partial class CuttingDataImportContextHandle : IDisposable
 		Dispose(true);
 		GC.SuppressFinalize(this);
 	}
+
+	internal unsafe CuttingDataImportContextHandle(NativeLayout.NativeBlock070* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void DestroyNative()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void FinalizeNative() => DestroyNative();
 }
 
 public partial class CuttingDataImportContextWrapper : IDisposable
@@ -98,6 +114,18 @@ public partial class CuttingDataImportContextWrapper : IDisposable
 	{
 		Dispose(true);
 		GC.SuppressFinalize(this);
+	}
+
+	public unsafe CuttingDataImportContextWrapper(Zennomex.Tool.ICuttingDataImportContext* pNativeInstance)
+	{
+		m_spNativeInstance = new CuttingDataImportContextHandle();
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal CuttingDataImportContextWrapper(CuttingDataImportContextHandle spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
 	}
 }
 

@@ -43,6 +43,22 @@ public sealed partial class CuttingDataImporterHandle2 : IDisposable
 		Dispose(true);
 		GC.SuppressFinalize(this);
 	}
+
+	internal unsafe CuttingDataImporterHandle2(NativeLayout.NativeBlock0712* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void DestroyNative()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void FinalizeNative() => DestroyNative();
 }
 
 public partial class CuttingDataImporterWrapper2 : IDisposable
@@ -89,6 +105,18 @@ public partial class CuttingDataImporterWrapper2 : IDisposable
 	{
 		Dispose(true);
 		GC.SuppressFinalize(this);
+	}
+
+	public unsafe CuttingDataImporterWrapper2(Zennomex.Tool.ICuttingDataImporter* pNativeInstance)
+	{
+		m_spNativeInstance = new CuttingDataImporterHandle2();
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal CuttingDataImporterWrapper2(CuttingDataImporterHandle2 spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
 	}
 }
 

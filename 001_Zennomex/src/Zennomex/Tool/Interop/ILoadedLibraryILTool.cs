@@ -50,6 +50,13 @@ public class LoadedLibraryILToolWrapper : IDisposable
 	private readonly LoadedLibraryILToolHandle m_spNativeInstance;
 	private unsafe Zennomex.Tool.ILoadedLibraryILTool2* m_pNativeInstance;
 	private bool m_OwnsNativeInstance;
+
+	public unsafe LoadedLibraryILToolWrapper(Zennomex.Tool.ILoadedLibraryILTool2* pNativeInstance)
+	{
+		m_spNativeInstance = new LoadedLibraryILToolHandle();
+		m_pNativeInstance = pNativeInstance;
+		m_OwnsNativeInstance = false;
+	}
 	private bool m_IsDisposed;
 
 	/// <summary>

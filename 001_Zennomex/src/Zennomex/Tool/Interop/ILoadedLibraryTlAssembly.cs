@@ -50,6 +50,13 @@ public class LoadedLibraryTlAssemblyWrapper : IDisposable
 	private readonly LoadedLibraryTlAssemblyHandle m_spNativeInstance;
 	private unsafe Zennomex.Tool.ILoadedLibraryTlAssembly2* m_pNativeInstance;
 	private bool m_OwnsNativeInstance;
+
+	public unsafe LoadedLibraryTlAssemblyWrapper(Zennomex.Tool.ILoadedLibraryTlAssembly2* pNativeInstance)
+	{
+		m_spNativeInstance = new LoadedLibraryTlAssemblyHandle();
+		m_pNativeInstance = pNativeInstance;
+		m_OwnsNativeInstance = false;
+	}
 	private bool m_IsDisposed;
 
 	/// <summary>

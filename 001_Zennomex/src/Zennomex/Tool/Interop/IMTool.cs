@@ -50,6 +50,13 @@ public class IMToolWrapper : IDisposable
 	private readonly IMToolHandle m_spNativeInstance;
 	private unsafe Zennomex.Tool.IMTool* m_pNativeInstance;
 	private bool m_OwnsNativeInstance;
+
+	public unsafe IMToolWrapper(Zennomex.Tool.IMTool* pNativeInstance)
+	{
+		m_spNativeInstance = new IMToolHandle();
+		m_pNativeInstance = pNativeInstance;
+		m_OwnsNativeInstance = false;
+	}
 	private bool m_IsDisposed;
 
 	/// <summary>

@@ -53,6 +53,13 @@ public partial class TlRepositoryWrapper : IDisposable
 	private readonly TlRepositoryHandle m_spNativeInstance;
 	private unsafe Zennomex.Tool.ITlRepositoryILTool2* m_pNativeInstance;
 	private bool m_OwnsNativeInstance;
+
+	public unsafe TlRepositoryWrapper(Zennomex.Tool.ITlRepositoryILTool2* pNativeInstance)
+	{
+		m_spNativeInstance = new TlRepositoryHandle();
+		m_pNativeInstance = pNativeInstance;
+		m_OwnsNativeInstance = false;
+	}
 	private bool m_IsDisposed;
 
 	protected virtual void Dispose(bool disposing)

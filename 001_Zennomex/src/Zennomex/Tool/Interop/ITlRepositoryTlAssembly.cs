@@ -50,6 +50,13 @@ public partial class TlRepositoryTlAssemblyWrapper : IDisposable
 	private readonly TlRepositoryTlAssemblyHandle m_spNativeInstance;
 	private unsafe Zennomex.Tool.ITlRepositoryTlAssembly2* m_pNativeInstance;
 	private bool m_OwnsNativeInstance;
+
+	public unsafe TlRepositoryTlAssemblyWrapper(Zennomex.Tool.ITlRepositoryTlAssembly2* pNativeInstance)
+	{
+		m_spNativeInstance = new TlRepositoryTlAssemblyHandle();
+		m_pNativeInstance = pNativeInstance;
+		m_OwnsNativeInstance = false;
+	}
 	private bool m_IsDisposed;
 
 	protected virtual void Dispose(bool disposing)

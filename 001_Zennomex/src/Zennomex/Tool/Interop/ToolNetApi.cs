@@ -1592,6 +1592,13 @@ public class EngineWrapper : System.IDisposable
 
     private unsafe Zennomex.Tool.Engines.ModelGeometry.IEngine* m_pNativeInstance;
 
+    public unsafe EngineWrapper(Zennomex.Tool.Engines.ModelGeometry.IEngine* pNativeInstance)
+    {
+        m_spNativeInstance = new EngineHandle();
+        m_pNativeInstance = pNativeInstance;
+        m_OwnsNativeInstance = false;
+    }
+
 
     private void OnDispose()
     {

@@ -64,6 +64,22 @@ public sealed partial class ToolDesignerEngineHandle: global::System.IDisposable
         GC.KeepAlive(this);
         return __unmanaged;
     }
+
+    internal unsafe ToolDesignerEngineHandle(global::NativeLayout.NativeBlock1052* source = null)
+    {
+        m_pPtr = SharedPointerBlock.Take(source);
+    }
+
+    private unsafe void Destroy()
+    {
+        if (m_pPtr != null)
+        {
+            reset();
+            SharedPointerBlock.Free(ref m_pPtr);
+        }
+    }
+
+    private void FinalizeNative() => Destroy();
 }
 
 /// <summary>
@@ -158,6 +174,18 @@ public unsafe class ToolDesignerEngineWrapper: global::System.IDisposable
         }
         return __unmanaged;
     }
+
+    public unsafe ToolDesignerEngineWrapper(global::Zennomex.Tool.IToolDesignerInsertAndDefinitionGraphicsEngine* pNativeInstance)
+    {
+        m_spNativeInstance = new global::ToolDesignerEngineHandle();
+        m_pNativeInstance = pNativeInstance;
+    }
+
+    internal ToolDesignerEngineWrapper(global::ToolDesignerEngineHandle spNativeInstance)
+    {
+        m_spNativeInstance = spNativeInstance;
+        m_OwnsNativeInstance = true;
+    }
 }
 
 public sealed partial class AssemblyFactoryHandle2: global::System.IDisposable
@@ -200,6 +228,22 @@ public sealed partial class AssemblyFactoryHandle2: global::System.IDisposable
         GC.KeepAlive(this);
         return __unmanaged;
     }
+
+    internal unsafe AssemblyFactoryHandle2(global::NativeLayout.NativeBlock0772* source = null)
+    {
+        m_pPtr = SharedPointerBlock.Take(source);
+    }
+
+    private unsafe void Destroy()
+    {
+        if (m_pPtr != null)
+        {
+            reset();
+            SharedPointerBlock.Free(ref m_pPtr);
+        }
+    }
+
+    private void FinalizeNative() => Destroy();
 }
 
 public unsafe class AssemblyFactoryWrapper2: global::System.IDisposable
@@ -258,6 +302,18 @@ public unsafe class AssemblyFactoryWrapper2: global::System.IDisposable
         }
         return __unmanaged;
     }
+
+    public unsafe AssemblyFactoryWrapper2(global::Zennomex.Tool.IGrToolAssemblyFactory* pNativeInstance)
+    {
+        m_spNativeInstance = new global::AssemblyFactoryHandle2();
+        m_pNativeInstance = pNativeInstance;
+    }
+
+    internal AssemblyFactoryWrapper2(global::AssemblyFactoryHandle2 spNativeInstance)
+    {
+        m_spNativeInstance = spNativeInstance;
+        m_OwnsNativeInstance = true;
+    }
 }
 
 public sealed partial class GraphicalDisplayHandle: global::System.IDisposable
@@ -297,6 +353,22 @@ public sealed partial class GraphicalDisplayHandle: global::System.IDisposable
         GC.KeepAlive(this);
         return __unmanaged;
     }
+
+    internal unsafe GraphicalDisplayHandle(global::NativeLayout.NativeBlock0122* source = null)
+    {
+        m_pPtr = SharedPointerBlock.Take(source);
+    }
+
+    private unsafe void Destroy()
+    {
+        if (m_pPtr != null)
+        {
+            reset();
+            SharedPointerBlock.Free(ref m_pPtr);
+        }
+    }
+
+    private void FinalizeNative() => Destroy();
 }
 
 public unsafe class GraphicalDisplayWrapper: global::System.IDisposable
@@ -355,6 +427,18 @@ public unsafe class GraphicalDisplayWrapper: global::System.IDisposable
         }
         return __unmanaged;
     }
+
+    public unsafe GraphicalDisplayWrapper(global::Zennomex.Tool.Applets.LatheCenterDesigner.IGraphicalDisplay* pNativeInstance)
+    {
+        m_spNativeInstance = new global::GraphicalDisplayHandle();
+        m_pNativeInstance = pNativeInstance;
+    }
+
+    internal GraphicalDisplayWrapper(global::GraphicalDisplayHandle spNativeInstance)
+    {
+        m_spNativeInstance = spNativeInstance;
+        m_OwnsNativeInstance = true;
+    }
 }
 
 public sealed partial class MillHolderEngineHandle: global::System.IDisposable
@@ -394,6 +478,22 @@ public sealed partial class MillHolderEngineHandle: global::System.IDisposable
         GC.KeepAlive(this);
         return __unmanaged;
     }
+
+    internal unsafe MillHolderEngineHandle(global::NativeLayout.NativeBlock0172* source = null)
+    {
+        m_pPtr = SharedPointerBlock.Take(source);
+    }
+
+    private unsafe void Destroy()
+    {
+        if (m_pPtr != null)
+        {
+            reset();
+            SharedPointerBlock.Free(ref m_pPtr);
+        }
+    }
+
+    private void FinalizeNative() => Destroy();
 }
 
 public unsafe partial class MillHolderEngineWrapper: global::System.IDisposable
@@ -451,6 +551,18 @@ public unsafe partial class MillHolderEngineWrapper: global::System.IDisposable
         }
         return __unmanaged;
     }
+
+    public unsafe MillHolderEngineWrapper(global::Zennomex.Tool.Applets.MillHolderDesigner.IAppletEngine* pNativeInstance)
+    {
+        m_spNativeInstance = new global::MillHolderEngineHandle();
+        m_pNativeInstance = pNativeInstance;
+    }
+
+    internal MillHolderEngineWrapper(global::MillHolderEngineHandle spNativeInstance)
+    {
+        m_spNativeInstance = spNativeInstance;
+        m_OwnsNativeInstance = true;
+    }
 }
 
 namespace Zennomex.Tool.Applets.MillHolderDesigner.Interop {
@@ -503,6 +615,22 @@ public sealed partial class MillHolderAppletHandle: global::System.IDisposable
         GC.KeepAlive(this);
         return __unmanaged;
     }
+
+    internal unsafe MillHolderAppletHandle(global::NativeLayout.NativeBlock0162* source = null)
+    {
+        m_pPtr = SharedPointerBlock.Take(source);
+    }
+
+    private unsafe void Destroy()
+    {
+        if (m_pPtr != null)
+        {
+            reset();
+            SharedPointerBlock.Free(ref m_pPtr);
+        }
+    }
+
+    private void FinalizeNative() => Destroy();
 }
 
 public unsafe class MillHolderAppletWrapper: global::System.IDisposable
@@ -559,6 +687,18 @@ public unsafe class MillHolderAppletWrapper: global::System.IDisposable
         }
         return __unmanaged;
     }
+
+    public unsafe MillHolderAppletWrapper(global::Zennomex.Tool.Applets.MillHolderDesigner.IApplet* pNativeInstance)
+    {
+        m_spNativeInstance = new global::MillHolderAppletHandle();
+        m_pNativeInstance = pNativeInstance;
+    }
+
+    internal MillHolderAppletWrapper(global::MillHolderAppletHandle spNativeInstance)
+    {
+        m_spNativeInstance = spNativeInstance;
+        m_OwnsNativeInstance = true;
+    }
 }
 
 public sealed partial class ComponentModelSelectorHandle: global::System.IDisposable
@@ -598,6 +738,22 @@ public sealed partial class ComponentModelSelectorHandle: global::System.IDispos
         GC.KeepAlive(this);
         return __unmanaged;
     }
+
+    internal unsafe ComponentModelSelectorHandle(global::NativeLayout.NativeBlock0092* source = null)
+    {
+        m_pPtr = SharedPointerBlock.Take(source);
+    }
+
+    private unsafe void Destroy()
+    {
+        if (m_pPtr != null)
+        {
+            reset();
+            SharedPointerBlock.Free(ref m_pPtr);
+        }
+    }
+
+    private void FinalizeNative() => Destroy();
 }
 
 public unsafe class ComponentModelSelectorWrapper: global::System.IDisposable
@@ -654,6 +810,18 @@ public unsafe class ComponentModelSelectorWrapper: global::System.IDisposable
         }
         return __unmanaged;
     }
+
+    public unsafe ComponentModelSelectorWrapper(global::Zennomex.Tool.Applets.ComponentModelSelector.IApplet* pNativeInstance)
+    {
+        m_spNativeInstance = new global::ComponentModelSelectorHandle();
+        m_pNativeInstance = pNativeInstance;
+    }
+
+    internal ComponentModelSelectorWrapper(global::ComponentModelSelectorHandle spNativeInstance)
+    {
+        m_spNativeInstance = spNativeInstance;
+        m_OwnsNativeInstance = true;
+    }
 }
 
 public sealed partial class FileProfileImporterHandle: global::System.IDisposable
@@ -693,6 +861,22 @@ public sealed partial class FileProfileImporterHandle: global::System.IDisposabl
         GC.KeepAlive(this);
         return __unmanaged;
     }
+
+    internal unsafe FileProfileImporterHandle(global::NativeLayout.NativeBlock0102* source = null)
+    {
+        m_pPtr = SharedPointerBlock.Take(source);
+    }
+
+    private unsafe void Destroy()
+    {
+        if (m_pPtr != null)
+        {
+            reset();
+            SharedPointerBlock.Free(ref m_pPtr);
+        }
+    }
+
+    private void FinalizeNative() => Destroy();
 }
 
 public unsafe class FileProfileImporterWrapper: global::System.IDisposable
@@ -749,6 +933,18 @@ public unsafe class FileProfileImporterWrapper: global::System.IDisposable
         }
         return __unmanaged;
     }
+
+    public unsafe FileProfileImporterWrapper(global::Zennomex.Tool.Applets.FileProfileImporter.IApplet* pNativeInstance)
+    {
+        m_spNativeInstance = new global::FileProfileImporterHandle();
+        m_pNativeInstance = pNativeInstance;
+    }
+
+    internal FileProfileImporterWrapper(global::FileProfileImporterHandle spNativeInstance)
+    {
+        m_spNativeInstance = spNativeInstance;
+        m_OwnsNativeInstance = true;
+    }
 }
 
 public sealed partial class LatheCenterDesignerAppletHandle: global::System.IDisposable
@@ -788,6 +984,22 @@ public sealed partial class LatheCenterDesignerAppletHandle: global::System.IDis
         GC.KeepAlive(this);
         return __unmanaged;
     }
+
+    internal unsafe LatheCenterDesignerAppletHandle(global::NativeLayout.NativeBlock0112* source = null)
+    {
+        m_pPtr = SharedPointerBlock.Take(source);
+    }
+
+    private unsafe void Destroy()
+    {
+        if (m_pPtr != null)
+        {
+            reset();
+            SharedPointerBlock.Free(ref m_pPtr);
+        }
+    }
+
+    private void FinalizeNative() => Destroy();
 }
 
 public unsafe class LatheCenterDesignerAppletWrapper: global::System.IDisposable
@@ -844,6 +1056,18 @@ public unsafe class LatheCenterDesignerAppletWrapper: global::System.IDisposable
         }
         return __unmanaged;
     }
+
+    public unsafe LatheCenterDesignerAppletWrapper(global::Zennomex.Tool.Applets.LatheCenterDesigner.IApplet* pNativeInstance)
+    {
+        m_spNativeInstance = new global::LatheCenterDesignerAppletHandle();
+        m_pNativeInstance = pNativeInstance;
+    }
+
+    internal LatheCenterDesignerAppletWrapper(global::LatheCenterDesignerAppletHandle spNativeInstance)
+    {
+        m_spNativeInstance = spNativeInstance;
+        m_OwnsNativeInstance = true;
+    }
 }
 
 public sealed partial class LatheCenterFilterAppletHandle: global::System.IDisposable
@@ -883,6 +1107,22 @@ public sealed partial class LatheCenterFilterAppletHandle: global::System.IDispo
         GC.KeepAlive(this);
         return __unmanaged;
     }
+
+    internal unsafe LatheCenterFilterAppletHandle(global::NativeLayout.NativeBlock0132* source = null)
+    {
+        m_pPtr = SharedPointerBlock.Take(source);
+    }
+
+    private unsafe void Destroy()
+    {
+        if (m_pPtr != null)
+        {
+            reset();
+            SharedPointerBlock.Free(ref m_pPtr);
+        }
+    }
+
+    private void FinalizeNative() => Destroy();
 }
 
 public unsafe class LatheCenterFilterAppletWrapper: global::System.IDisposable
@@ -938,6 +1178,18 @@ public unsafe class LatheCenterFilterAppletWrapper: global::System.IDisposable
         }
         return __unmanaged;
     }
+
+    public unsafe LatheCenterFilterAppletWrapper(global::Zennomex.Tool.Applets.LatheCenterFilter.IApplet* pNativeInstance)
+    {
+        m_spNativeInstance = new global::LatheCenterFilterAppletHandle();
+        m_pNativeInstance = pNativeInstance;
+    }
+
+    internal LatheCenterFilterAppletWrapper(global::LatheCenterFilterAppletHandle spNativeInstance)
+    {
+        m_spNativeInstance = spNativeInstance;
+        m_OwnsNativeInstance = true;
+    }
 }
 
 public sealed partial class LatheCenterSelectorAppletHandle: global::System.IDisposable
@@ -977,6 +1229,22 @@ public sealed partial class LatheCenterSelectorAppletHandle: global::System.IDis
         GC.KeepAlive(this);
         return __unmanaged;
     }
+
+    internal unsafe LatheCenterSelectorAppletHandle(global::NativeLayout.NativeBlock0142* source = null)
+    {
+        m_pPtr = SharedPointerBlock.Take(source);
+    }
+
+    private unsafe void Destroy()
+    {
+        if (m_pPtr != null)
+        {
+            reset();
+            SharedPointerBlock.Free(ref m_pPtr);
+        }
+    }
+
+    private void FinalizeNative() => Destroy();
 }
 
 public unsafe class LatheCenterSelectorAppletWrapper: global::System.IDisposable
@@ -1032,6 +1300,18 @@ public unsafe class LatheCenterSelectorAppletWrapper: global::System.IDisposable
         }
         return __unmanaged;
     }
+
+    public unsafe LatheCenterSelectorAppletWrapper(global::Zennomex.Tool.Applets.LatheCenterSelector.IApplet* pNativeInstance)
+    {
+        m_spNativeInstance = new global::LatheCenterSelectorAppletHandle();
+        m_pNativeInstance = pNativeInstance;
+    }
+
+    internal LatheCenterSelectorAppletWrapper(global::LatheCenterSelectorAppletHandle spNativeInstance)
+    {
+        m_spNativeInstance = spNativeInstance;
+        m_OwnsNativeInstance = true;
+    }
 }
 
 public sealed partial class LevelProfileImporterAppletHandle: global::System.IDisposable
@@ -1071,6 +1351,22 @@ public sealed partial class LevelProfileImporterAppletHandle: global::System.IDi
         GC.KeepAlive(this);
         return __unmanaged;
     }
+
+    internal unsafe LevelProfileImporterAppletHandle(global::NativeLayout.NativeBlock0152* source = null)
+    {
+        m_pPtr = SharedPointerBlock.Take(source);
+    }
+
+    private unsafe void Destroy()
+    {
+        if (m_pPtr != null)
+        {
+            reset();
+            SharedPointerBlock.Free(ref m_pPtr);
+        }
+    }
+
+    private void FinalizeNative() => Destroy();
 }
 
 public unsafe class LevelProfileImporterAppletWrapper: global::System.IDisposable
@@ -1126,6 +1422,18 @@ public unsafe class LevelProfileImporterAppletWrapper: global::System.IDisposabl
         }
         return __unmanaged;
     }
+
+    public unsafe LevelProfileImporterAppletWrapper(global::Zennomex.Tool.Applets.LevelProfileImporter.IApplet* pNativeInstance)
+    {
+        m_spNativeInstance = new global::LevelProfileImporterAppletHandle();
+        m_pNativeInstance = pNativeInstance;
+    }
+
+    internal LevelProfileImporterAppletWrapper(global::LevelProfileImporterAppletHandle spNativeInstance)
+    {
+        m_spNativeInstance = spNativeInstance;
+        m_OwnsNativeInstance = true;
+    }
 }
 
 public sealed partial class MillToolAssemblyDesignerAppletHandle: global::System.IDisposable
@@ -1165,6 +1473,22 @@ public sealed partial class MillToolAssemblyDesignerAppletHandle: global::System
         GC.KeepAlive(this);
         return __unmanaged;
     }
+
+    internal unsafe MillToolAssemblyDesignerAppletHandle(global::NativeLayout.NativeBlock0192* source = null)
+    {
+        m_pPtr = SharedPointerBlock.Take(source);
+    }
+
+    private unsafe void Destroy()
+    {
+        if (m_pPtr != null)
+        {
+            reset();
+            SharedPointerBlock.Free(ref m_pPtr);
+        }
+    }
+
+    private void FinalizeNative() => Destroy();
 }
 
 public unsafe class MillToolAssemblyDesignerAppletWrapper: global::System.IDisposable
@@ -1220,6 +1544,18 @@ public unsafe class MillToolAssemblyDesignerAppletWrapper: global::System.IDispo
         }
         return __unmanaged;
     }
+
+    public unsafe MillToolAssemblyDesignerAppletWrapper(global::Zennomex.Tool.Applets.MillToolAssemblyDesigner.IApplet* pNativeInstance)
+    {
+        m_spNativeInstance = new global::MillToolAssemblyDesignerAppletHandle();
+        m_pNativeInstance = pNativeInstance;
+    }
+
+    internal MillToolAssemblyDesignerAppletWrapper(global::MillToolAssemblyDesignerAppletHandle spNativeInstance)
+    {
+        m_spNativeInstance = spNativeInstance;
+        m_OwnsNativeInstance = true;
+    }
 }
 
 public sealed partial class MillToolAssemblyDesignerEngineHandle: global::System.IDisposable
@@ -1259,6 +1595,22 @@ public sealed partial class MillToolAssemblyDesignerEngineHandle: global::System
         GC.KeepAlive(this);
         return __unmanaged;
     }
+
+    internal unsafe MillToolAssemblyDesignerEngineHandle(global::NativeLayout.NativeBlock0202* source = null)
+    {
+        m_pPtr = SharedPointerBlock.Take(source);
+    }
+
+    private unsafe void Destroy()
+    {
+        if (m_pPtr != null)
+        {
+            reset();
+            SharedPointerBlock.Free(ref m_pPtr);
+        }
+    }
+
+    private void FinalizeNative() => Destroy();
 }
 
 public unsafe partial class MillToolAssemblyDesignerEngineWrapper: global::System.IDisposable
@@ -1315,6 +1667,18 @@ public unsafe partial class MillToolAssemblyDesignerEngineWrapper: global::Syste
         }
         return __unmanaged;
     }
+
+    public unsafe MillToolAssemblyDesignerEngineWrapper(global::Zennomex.Tool.Applets.MillToolAssemblyDesigner.IAppletEngine* pNativeInstance)
+    {
+        m_spNativeInstance = new global::MillToolAssemblyDesignerEngineHandle();
+        m_pNativeInstance = pNativeInstance;
+    }
+
+    internal MillToolAssemblyDesignerEngineWrapper(global::MillToolAssemblyDesignerEngineHandle spNativeInstance)
+    {
+        m_spNativeInstance = spNativeInstance;
+        m_OwnsNativeInstance = true;
+    }
 }
 
 namespace Zennomex.Tool.Applets.MillToolAssemblyDesigner.Interop {
@@ -1368,4 +1732,20 @@ public sealed partial class MillToolDesignerAppletHandle: global::System.IDispos
         GC.KeepAlive(this);
         return __unmanaged;
     }
+
+    internal unsafe MillToolDesignerAppletHandle(global::NativeLayout.NativeBlock0222* source = null)
+    {
+        m_pPtr = SharedPointerBlock.Take(source);
+    }
+
+    private unsafe void Destroy()
+    {
+        if (m_pPtr != null)
+        {
+            reset();
+            SharedPointerBlock.Free(ref m_pPtr);
+        }
+    }
+
+    private void FinalizeNative() => Destroy();
 }

@@ -81,6 +81,18 @@ public class MillToolDesignerAppletHandle2 : IDisposable
 		Zennomex.Tool.Applets.MillToolDesigner.IApplet* result = ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.GetNativeInterface());
 		return result;
 	}
+
+	public unsafe MillToolDesignerAppletHandle2(Zennomex.Tool.Applets.MillToolDesigner.IApplet* pNativeInstance)
+	{
+		m_spNativeInstance = new MillToolDesignerAppletHandle();
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal MillToolDesignerAppletHandle2(MillToolDesignerAppletHandle spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
+	}
 }
 public sealed partial class MillToolDesignerEngineSmartPtr : IDisposable
 {
@@ -128,6 +140,22 @@ public sealed partial class MillToolDesignerEngineSmartPtr : IDisposable
 		GC.KeepAlive(this);
 		return (Zennomex.Tool.Applets.MillToolDesigner.IAppletEngine*)result;
 	}
+
+	internal unsafe MillToolDesignerEngineSmartPtr(NativeBlock0232* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void Destroy()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void FinalizeNative() => Destroy();
 }
 /// <summary>
 /// Same ownership scheme as the applet handle, for the mill tool designer engine.
@@ -179,6 +207,18 @@ public class MillToolDesignerEngineHandle : IDisposable
 		Zennomex.Tool.Applets.MillToolDesigner.IAppletEngine* result = ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
 		return result;
 	}
+
+	public unsafe MillToolDesignerEngineHandle(Zennomex.Tool.Applets.MillToolDesigner.IAppletEngine* pNativeInstance)
+	{
+		m_spNativeInstance = new MillToolDesignerEngineSmartPtr();
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal MillToolDesignerEngineHandle(MillToolDesignerEngineSmartPtr spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
+	}
 }
 namespace Zennomex.Tool.Applets.MillToolDesigner.Interop
 {
@@ -228,6 +268,22 @@ public sealed partial class ToolpathSelectToolSmartPtr : IDisposable
 		GC.KeepAlive(this);
 		return (ISelectToolFromManagerApplet*)result;
 	}
+
+	internal unsafe ToolpathSelectToolSmartPtr(NativeBlock0242* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void Destroy()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void FinalizeNative() => Destroy();
 }
 /// <summary>
 /// Owning or borrowing handle for the select-tool-from-manager applet; GetNativeInstancePtr chooses
@@ -280,6 +336,18 @@ public class ToolpathSelectToolHandle : IDisposable
 		ISelectToolFromManagerApplet* result = ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
 		return result;
 	}
+
+	public unsafe ToolpathSelectToolHandle(ISelectToolFromManagerApplet* pNativeInstance)
+	{
+		m_spNativeInstance = new ToolpathSelectToolSmartPtr();
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal ToolpathSelectToolHandle(ToolpathSelectToolSmartPtr spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
+	}
 }
 public sealed partial class SaveAsGeometryAppletSmartPtr : IDisposable
 {
@@ -315,6 +383,22 @@ public sealed partial class SaveAsGeometryAppletSmartPtr : IDisposable
 		GC.KeepAlive(this);
 		return (Zennomex.Tool.Applets.SaveAsGeometry.IApplet*)result;
 	}
+
+	internal unsafe SaveAsGeometryAppletSmartPtr(NativeBlock0252* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void Destroy()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void FinalizeNative() => Destroy();
 }
 /// <summary>
 /// Owning or borrowing handle for the save-as-geometry applet, with the same dispose order as the
@@ -366,6 +450,18 @@ public class SaveAsGeometryAppletHandle : IDisposable
 	{
 		Zennomex.Tool.Applets.SaveAsGeometry.IApplet* result = ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
 		return result;
+	}
+
+	public unsafe SaveAsGeometryAppletHandle(Zennomex.Tool.Applets.SaveAsGeometry.IApplet* pNativeInstance)
+	{
+		m_spNativeInstance = new SaveAsGeometryAppletSmartPtr();
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal SaveAsGeometryAppletHandle(SaveAsGeometryAppletSmartPtr spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
 	}
 }
 namespace Zennomex.Tool.Applets.SaveAsGeometry.Interop
@@ -489,6 +585,22 @@ public sealed partial class SaveAsGeometryEngineSmartPtr : IDisposable
 		GC.KeepAlive(this);
 		return (Zennomex.Tool.Applets.SaveAsGeometry.IAppletEngine*)result;
 	}
+
+	internal unsafe SaveAsGeometryEngineSmartPtr(NativeBlock0262* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void Destroy()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void FinalizeNative() => Destroy();
 }
 /// <summary>
 /// Owning or borrowing handle for the save-as-geometry engine that the IAppletEngineAdapter below
@@ -541,6 +653,18 @@ public class SaveAsGeometryEngineHandle : IDisposable
 		Zennomex.Tool.Applets.SaveAsGeometry.IAppletEngine* result = ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
 		return result;
 	}
+
+	public unsafe SaveAsGeometryEngineHandle(Zennomex.Tool.Applets.SaveAsGeometry.IAppletEngine* pNativeInstance)
+	{
+		m_spNativeInstance = new SaveAsGeometryEngineSmartPtr();
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal SaveAsGeometryEngineHandle(SaveAsGeometryEngineSmartPtr spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
+	}
 }
 namespace Zennomex.Tool.Applets.SaveAsGeometry.Interop
 {
@@ -586,6 +710,22 @@ public sealed partial class AddToolsToGroupAppletSmartPtr : IDisposable
 		GC.KeepAlive(this);
 		return (IAddToolsToGroupApplet*)result;
 	}
+
+	internal unsafe AddToolsToGroupAppletSmartPtr(NativeBlock0282* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void Destroy()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void FinalizeNative() => Destroy();
 }
 /// <summary>
 /// Owning or borrowing handle for the add-tools-to-group applet.
@@ -636,6 +776,18 @@ public class AddToolsToGroupAppletHandle : IDisposable
 	{
 		IAddToolsToGroupApplet* result = ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
 		return result;
+	}
+
+	public unsafe AddToolsToGroupAppletHandle(IAddToolsToGroupApplet* pNativeInstance)
+	{
+		m_spNativeInstance = new AddToolsToGroupAppletSmartPtr();
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal AddToolsToGroupAppletHandle(AddToolsToGroupAppletSmartPtr spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
 	}
 }
 namespace Zennomex.Tool.Applets.ToolItemLists.Interop
@@ -690,6 +842,22 @@ public sealed partial class AddToolsToGroupEngineSmartPtr : IDisposable
 		GC.KeepAlive(this);
 		return (IAddToolsToGroupEngine*)result;
 	}
+
+	internal unsafe AddToolsToGroupEngineSmartPtr(NativeBlock0292* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void Destroy()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void FinalizeNative() => Destroy();
 }
 /// <summary>
 /// Owning or borrowing handle for the add-tools-to-group engine.
@@ -741,6 +909,18 @@ public class AddToolsToGroupEngineHandle : IDisposable
 		IAddToolsToGroupEngine* result = ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
 		return result;
 	}
+
+	public unsafe AddToolsToGroupEngineHandle(IAddToolsToGroupEngine* pNativeInstance)
+	{
+		m_spNativeInstance = new AddToolsToGroupEngineSmartPtr();
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal AddToolsToGroupEngineHandle(AddToolsToGroupEngineSmartPtr spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
+	}
 }
 public sealed partial class CreateToolAppletSmartPtr : IDisposable
 {
@@ -776,6 +956,22 @@ public sealed partial class CreateToolAppletSmartPtr : IDisposable
 		GC.KeepAlive(this);
 		return (ICreateToolApplet*)result;
 	}
+
+	internal unsafe CreateToolAppletSmartPtr(NativeBlock0302* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void Destroy()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void FinalizeNative() => Destroy();
 }
 /// <summary>
 /// Owning or borrowing handle for the create-tool applet.
@@ -827,6 +1023,18 @@ public class CreateToolAppletHandle : IDisposable
 		ICreateToolApplet* result = ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
 		return result;
 	}
+
+	public unsafe CreateToolAppletHandle(ICreateToolApplet* pNativeInstance)
+	{
+		m_spNativeInstance = new CreateToolAppletSmartPtr();
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal CreateToolAppletHandle(CreateToolAppletSmartPtr spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
+	}
 }
 public sealed partial class CreateToolAssemblyAppletSmartPtr : IDisposable
 {
@@ -862,6 +1070,22 @@ public sealed partial class CreateToolAssemblyAppletSmartPtr : IDisposable
 		GC.KeepAlive(this);
 		return (ICreateToolAssemblyApplet*)result;
 	}
+
+	internal unsafe CreateToolAssemblyAppletSmartPtr(NativeBlock0312* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void Destroy()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void FinalizeNative() => Destroy();
 }
 /// <summary>
 /// Owning or borrowing handle for the create-tool-assembly applet.
@@ -913,6 +1137,18 @@ public class CreateToolAssemblyAppletHandle : IDisposable
 		ICreateToolAssemblyApplet* result = ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
 		return result;
 	}
+
+	public unsafe CreateToolAssemblyAppletHandle(ICreateToolAssemblyApplet* pNativeInstance)
+	{
+		m_spNativeInstance = new CreateToolAssemblyAppletSmartPtr();
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal CreateToolAssemblyAppletHandle(CreateToolAssemblyAppletSmartPtr spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
+	}
 }
 public sealed partial class EditToolAssemblyAppletSmartPtr : IDisposable
 {
@@ -948,6 +1184,22 @@ public sealed partial class EditToolAssemblyAppletSmartPtr : IDisposable
 		GC.KeepAlive(this);
 		return (IEditToolAssemblyApplet*)result;
 	}
+
+	internal unsafe EditToolAssemblyAppletSmartPtr(NativeBlock0322* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void Destroy()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void FinalizeNative() => Destroy();
 }
 /// <summary>
 /// Owning or borrowing handle for the edit-tool-assembly applet.
@@ -999,6 +1251,18 @@ public class EditToolAssemblyAppletHandle : IDisposable
 		IEditToolAssemblyApplet* result = ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
 		return result;
 	}
+
+	public unsafe EditToolAssemblyAppletHandle(IEditToolAssemblyApplet* pNativeInstance)
+	{
+		m_spNativeInstance = new EditToolAssemblyAppletSmartPtr();
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal EditToolAssemblyAppletHandle(EditToolAssemblyAppletSmartPtr spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
+	}
 }
 public sealed partial class EditToolAssemblyHolderAppletSmartPtr : IDisposable
 {
@@ -1034,6 +1298,22 @@ public sealed partial class EditToolAssemblyHolderAppletSmartPtr : IDisposable
 		GC.KeepAlive(this);
 		return (IEditToolAssemblyHolderApplet*)result;
 	}
+
+	internal unsafe EditToolAssemblyHolderAppletSmartPtr(NativeBlock0332* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void Destroy()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void FinalizeNative() => Destroy();
 }
 /// <summary>
 /// Owning or borrowing handle for the holder editing applet of a tool assembly.
@@ -1085,6 +1365,18 @@ public class EditToolAssemblyHolderAppletHandle : IDisposable
 		IEditToolAssemblyHolderApplet* result = ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
 		return result;
 	}
+
+	public unsafe EditToolAssemblyHolderAppletHandle(IEditToolAssemblyHolderApplet* pNativeInstance)
+	{
+		m_spNativeInstance = new EditToolAssemblyHolderAppletSmartPtr();
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal EditToolAssemblyHolderAppletHandle(EditToolAssemblyHolderAppletSmartPtr spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
+	}
 }
 public sealed partial class EditToolAssemblyToolAppletSmartPtr : IDisposable
 {
@@ -1120,6 +1412,22 @@ public sealed partial class EditToolAssemblyToolAppletSmartPtr : IDisposable
 		GC.KeepAlive(this);
 		return (IEditToolAssemblyToolApplet*)result;
 	}
+
+	internal unsafe EditToolAssemblyToolAppletSmartPtr(NativeBlock0342* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void Destroy()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void FinalizeNative() => Destroy();
 }
 /// <summary>
 /// Owning or borrowing handle for the tool editing applet of a tool assembly.
@@ -1171,6 +1479,18 @@ public class EditToolAssemblyToolAppletHandle : IDisposable
 		IEditToolAssemblyToolApplet* result = ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
 		return result;
 	}
+
+	public unsafe EditToolAssemblyToolAppletHandle(IEditToolAssemblyToolApplet* pNativeInstance)
+	{
+		m_spNativeInstance = new EditToolAssemblyToolAppletSmartPtr();
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal EditToolAssemblyToolAppletHandle(EditToolAssemblyToolAppletSmartPtr spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
+	}
 }
 public sealed partial class MachineGroupToolListEngineSmartPtr : IDisposable
 {
@@ -1210,4 +1530,20 @@ public sealed partial class MachineGroupToolListEngineSmartPtr : IDisposable
 		GC.KeepAlive(this);
 		return (IMachineGroupToolListEngine*)result;
 	}
+
+	internal unsafe MachineGroupToolListEngineSmartPtr(NativeBlock0352* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void Destroy()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void FinalizeNative() => Destroy();
 }

@@ -96,6 +96,22 @@ public sealed partial class TurningParametersHandle : System.IDisposable
 		System.GC.SuppressFinalize(this);
 		System.GC.KeepAlive(this);
 	}
+
+	internal unsafe TurningParametersHandle(global::NativeLayout.NativeBlock0442* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void axli()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void axlh() => axli();
 }
 
 public partial class TurningParametersOwner : System.IDisposable
@@ -155,6 +171,18 @@ public partial class TurningParametersOwner : System.IDisposable
 		System.GC.SuppressFinalize(this);
 		System.GC.KeepAlive(this);
 	}
+
+	public unsafe TurningParametersOwner(global::Zennomex.Tool.Engines.Data.CuttingParameters.IToolpathData.ILatheToolpathParameters.ITurningParameters* pNativeInstance)
+	{
+		m_spNativeInstance = new global::TurningParametersHandle();
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal TurningParametersOwner(global::TurningParametersHandle spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
+	}
 }
 
 public sealed partial class FacingParametersHandle : System.IDisposable
@@ -196,6 +224,22 @@ public sealed partial class FacingParametersHandle : System.IDisposable
 		System.GC.SuppressFinalize(this);
 		System.GC.KeepAlive(this);
 	}
+
+	internal unsafe FacingParametersHandle(global::NativeLayout.NativeBlock0412* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void axlm()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void axll() => axlm();
 }
 
 public partial class FacingParametersOwner : System.IDisposable
@@ -248,6 +292,18 @@ public partial class FacingParametersOwner : System.IDisposable
 		System.GC.SuppressFinalize(this);
 		System.GC.KeepAlive(this);
 	}
+
+	public unsafe FacingParametersOwner(global::Zennomex.Tool.Engines.Data.CuttingParameters.IToolpathData.ILatheToolpathParameters.IFacingParameters* pNativeInstance)
+	{
+		m_spNativeInstance = new global::FacingParametersHandle();
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal FacingParametersOwner(global::FacingParametersHandle spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
+	}
 }
 
 public sealed partial class ThreadingParametersHandle : System.IDisposable
@@ -288,6 +344,22 @@ public sealed partial class ThreadingParametersHandle : System.IDisposable
 		System.GC.SuppressFinalize(this);
 		System.GC.KeepAlive(this);
 	}
+
+	internal unsafe ThreadingParametersHandle(global::NativeLayout.NativeBlock0432* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void axlq()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void axlp() => axlq();
 }
 
 public partial class ThreadingParametersOwner : System.IDisposable
@@ -338,6 +410,18 @@ public partial class ThreadingParametersOwner : System.IDisposable
 		System.GC.SuppressFinalize(this);
 		System.GC.KeepAlive(this);
 	}
+
+	public unsafe ThreadingParametersOwner(global::Zennomex.Tool.Engines.Data.CuttingParameters.IToolpathData.ILatheToolpathParameters.IThreadingParameters* pNativeInstance)
+	{
+		m_spNativeInstance = new global::ThreadingParametersHandle();
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal ThreadingParametersOwner(global::ThreadingParametersHandle spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
+	}
 }
 
 public sealed partial class GroovingParametersHandle : System.IDisposable
@@ -377,6 +461,22 @@ public sealed partial class GroovingParametersHandle : System.IDisposable
 		System.GC.SuppressFinalize(this);
 		System.GC.KeepAlive(this);
 	}
+
+	internal unsafe GroovingParametersHandle(global::NativeLayout.NativeBlock042* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
+
+	private unsafe void axlu()
+	{
+		if (m_pPtr != null)
+		{
+			reset();
+			SharedPointerBlock.Free(ref m_pPtr);
+		}
+	}
+
+	private void axlt() => axlu();
 }
 
 public partial class GroovingParametersOwner : System.IDisposable
@@ -426,5 +526,17 @@ public partial class GroovingParametersOwner : System.IDisposable
 		Dispose(true);
 		System.GC.SuppressFinalize(this);
 		System.GC.KeepAlive(this);
+	}
+
+	public unsafe GroovingParametersOwner(global::Zennomex.Tool.Engines.Data.CuttingParameters.IToolpathData.ILatheToolpathParameters.IGroovingParameters* pNativeInstance)
+	{
+		m_spNativeInstance = new global::GroovingParametersHandle();
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal GroovingParametersOwner(global::GroovingParametersHandle spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
 	}
 }

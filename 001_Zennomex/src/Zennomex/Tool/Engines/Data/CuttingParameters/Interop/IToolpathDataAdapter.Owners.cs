@@ -24,6 +24,11 @@ public sealed partial class LatheToolpathParametersHandle : System.IDisposable
 		System.GC.SuppressFinalize(this);
 		System.GC.KeepAlive(this);
 	}
+
+	internal unsafe LatheToolpathParametersHandle(global::NativeLayout.NativeBlock0452* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
+	}
 }
 
 public partial class LatheToolpathParametersOwner : System.IDisposable
@@ -72,6 +77,18 @@ public partial class LatheToolpathParametersOwner : System.IDisposable
 		System.GC.SuppressFinalize(this);
 		System.GC.KeepAlive(this);
 	}
+
+	public unsafe LatheToolpathParametersOwner(global::Zennomex.Tool.Engines.Data.CuttingParameters.IToolpathData.ILatheToolpathParameters* pNativeInstance)
+	{
+		m_spNativeInstance = new global::LatheToolpathParametersHandle();
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal LatheToolpathParametersOwner(global::LatheToolpathParametersHandle spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
+	}
 }
 
 public sealed partial class MillToolpathParametersHandle : System.IDisposable
@@ -96,6 +113,11 @@ public sealed partial class MillToolpathParametersHandle : System.IDisposable
 		reset();
 		System.GC.SuppressFinalize(this);
 		System.GC.KeepAlive(this);
+	}
+
+	internal unsafe MillToolpathParametersHandle(global::NativeLayout.NativeBlock046* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
 	}
 }
 
@@ -145,6 +167,18 @@ public partial class MillToolpathParametersOwner : System.IDisposable
 		System.GC.SuppressFinalize(this);
 		System.GC.KeepAlive(this);
 	}
+
+	public unsafe MillToolpathParametersOwner(global::Zennomex.Tool.Engines.Data.CuttingParameters.IToolpathData.IMillToolpathParameters* pNativeInstance)
+	{
+		m_spNativeInstance = new global::MillToolpathParametersHandle();
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal MillToolpathParametersOwner(global::MillToolpathParametersHandle spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
+	}
 }
 
 public sealed partial class ToolpathDataHandle : System.IDisposable
@@ -169,6 +203,11 @@ public sealed partial class ToolpathDataHandle : System.IDisposable
 		reset();
 		System.GC.SuppressFinalize(this);
 		System.GC.KeepAlive(this);
+	}
+
+	internal unsafe ToolpathDataHandle(global::NativeLayout.NativeBlock047* source = null)
+	{
+		m_pPtr = SharedPointerBlock.Take(source);
 	}
 }
 
@@ -217,5 +256,17 @@ public partial class ToolpathDataOwner : System.IDisposable
 		Dispose(true);
 		System.GC.SuppressFinalize(this);
 		System.GC.KeepAlive(this);
+	}
+
+	public unsafe ToolpathDataOwner(global::Zennomex.Tool.Engines.Data.CuttingParameters.IToolpathData* pNativeInstance)
+	{
+		m_spNativeInstance = new global::ToolpathDataHandle();
+		m_pNativeInstance = pNativeInstance;
+	}
+
+	internal ToolpathDataOwner(global::ToolpathDataHandle spNativeInstance)
+	{
+		m_spNativeInstance = spNativeInstance;
+		m_OwnsNativeInstance = true;
 	}
 }
