@@ -49,22 +49,6 @@ public sealed unsafe partial class SharedBitmapFactoryPtr : IDisposable
 		GC.KeepAlive(this);
 		return nativePointer;
 	}
-
-	internal unsafe SharedBitmapFactoryPtr(NativeBlock0902* source = null)
-	{
-		m_pPtr = SharedPointerBlock.Take(source);
-	}
-
-	private unsafe void atxi()
-	{
-		if (m_pPtr != null)
-		{
-			reset();
-			SharedPointerBlock.Free(ref m_pPtr);
-		}
-	}
-
-	private void atxh() => atxi();
 }
 
 /// <summary>

@@ -411,7 +411,7 @@ internal partial class Module1
         return pNative == null ? null : adtp(pNative);
     }
 
-    internal static unsafe global::Zennomex.Tool.Interop.TlAssemblyComponent WrapTlAssemblyComponent(global::Zennomex.Tool.TlAssemblyComponent* pNative) => pNative == null ? null : WrapAssemblyComponent(pNative);
+    internal static unsafe global::Zennomex.Tool.Interop.TlAssemblyComponent WrapTlAssemblyComponent(global::Zennomex.Tool.TlAssemblyComponent* pNative) => pNative == null ? null : adtd(pNative);
 
     internal static unsafe global::Zennomex.Tool.TlAssemblyComponent* ReadAssemblyComponentPointer(global::NativeLayout.NativeBlock118* _this) => (global::Zennomex.Tool.TlAssemblyComponent*)*(long*)_this;
 
@@ -515,14 +515,14 @@ internal partial class Module1
     /// </summary>
     internal static unsafe global::Zennomex.Tool.Interop.TlInsert WrapTlInsert(global::Zennomex.Tool.TlInsert* pNative) => pNative == null ? null : adtv(pNative);
 
-    internal static unsafe global::Zennomex.Tool.Interop.TlAssemblyInsert WrapTlAssemblyInsert(global::Zennomex.Tool.TlAssemblyInsert* pNative) => pNative == null ? null : WrapAssemblyInsert(pNative);
+    internal static unsafe global::Zennomex.Tool.Interop.TlAssemblyInsert WrapTlAssemblyInsert(global::Zennomex.Tool.TlAssemblyInsert* pNative) => pNative == null ? null : adtx(pNative);
 
     internal static unsafe global::Zennomex.Tool.Interop.TlTurnHolder WrapTlTurnHolder(global::Zennomex.Tool.TlTurnHolder* pNative) => pNative == null ? null : adud(pNative);
 
     internal static unsafe global::Zennomex.Tool.Interop.TlAssemblyTurnHolder WrapTlAssemblyTurnHolder(
       global::Zennomex.Tool.TlAssemblyTurnHolder* pNative)
     {
-        return pNative == null ? null : WrapAssemblyTurnHolder(pNative);
+        return pNative == null ? null : aduf(pNative);
     }
 
     internal static unsafe global::Zennomex.Tool.Interop.TlLatheDefinition WrapTlLatheDefinition(

@@ -1215,10 +1215,10 @@ internal partial class Module1
   /// Takes the raw pointer directly rather than reading it from a block. Null maps to null, and
   /// bbag runs only for non-null input.
   /// </summary>
-  internal unsafe static global::Zennomex.Tool.Interop.TlConnection WrapConnection(global::Zennomex.Tool.TlConnectionMap* pNative)
+  internal unsafe static global::Zennomex.Tool.Interop.TlConnection WrapConnection(global::Zennomex.Tool.TlConnection* pNative)
   {
     global::Zennomex.Tool.Interop.TlConnection wp_retexpr_symtmp;
-    if (pNative != (global::Zennomex.Tool.TlConnectionMap*) 0U) {
+    if (pNative != (global::Zennomex.Tool.TlConnection*) 0U) {
       wp_retexpr_symtmp = global::Module1.bbag(pNative);
     } else {
       wp_retexpr_symtmp = null;

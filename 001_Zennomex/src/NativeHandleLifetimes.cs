@@ -335,6 +335,23 @@ public sealed unsafe partial class ToolLibrarySystemHandle
         m_pPtr = (NativeLayout.NativeLibraryRef*)NativeMemory.AllocZeroed((nuint)sizeof(NativeLayout.NativeLibraryRef));
     }
 
+    public ToolLibrarySystemHandle(global::Zennomex.Tool.ToolLibrarySystem* pOwned) : this()
+    {
+        *(global::Zennomex.Tool.ToolLibrarySystem**)m_pPtr = pOwned;
+    }
+
+    /// <summary>
+    /// Destroys the library system the block holds and leaves the block empty.
+    /// </summary>
+    private static void ResetNativePointer(NativeLayout.NativeLibraryRef* pBlock)
+    {
+        var system = (global::Zennomex.Tool.ToolLibrarySystem*)pBlock->m_pObject;
+        if (system == null)
+            return;
+        global::Zennomex.Tool.NativeMethods.DestroyToolLibrarySystem(system);
+        pBlock->m_pObject = null;
+    }
+
     ~ToolLibrarySystemHandle()
     {
         Dispose(false);

@@ -50,22 +50,6 @@ public sealed partial class ComponentEngineSharedPtr : IDisposable
     GC.KeepAlive((object)this);
     return (Zennomex.Tool.Engines.ComponentModel.IEngine*)ptr;
   }
-
-  internal unsafe ComponentEngineSharedPtr(NativeLayout.NativeBlock0382* source = null)
-  {
-    m_pPtr = SharedPointerBlock.Take(source);
-  }
-
-  private unsafe void atvm()
-  {
-    if (m_pPtr != null)
-    {
-      reset();
-      SharedPointerBlock.Free(ref m_pPtr);
-    }
-  }
-
-  private void atvl() => atvm();
 }
 
 public partial class ComponentEngineHandle : IDisposable

@@ -53,20 +53,4 @@ public sealed partial class TempCatalogDataHandle : System.IDisposable
         System.GC.KeepAlive(this);
         return returnValue;
     }
-
-    internal unsafe TempCatalogDataHandle(NativeLayout.NativeBlock006* source = null)
-    {
-        m_pPtr = SharedPointerBlock.Take(source);
-    }
-
-    private unsafe void ReleaseOnDispose()
-    {
-        if (m_pPtr != null)
-        {
-            reset();
-            SharedPointerBlock.Free(ref m_pPtr);
-        }
-    }
-
-    private void ReleaseOnFinalize() => ReleaseOnDispose();
 }

@@ -52,20 +52,4 @@ public sealed partial class TempCatalogScopeHandle : System.IDisposable
         System.GC.KeepAlive(this);
         return returnValue;
     }
-
-    internal unsafe TempCatalogScopeHandle(NativeLayout.NativeBlock0052* source = null)
-    {
-        m_pPtr = SharedPointerBlock.Take(source);
-    }
-
-    private unsafe void ReleaseOnDispose()
-    {
-        if (m_pPtr != null)
-        {
-            reset();
-            SharedPointerBlock.Free(ref m_pPtr);
-        }
-    }
-
-    private void ReleaseOnFinalize() => ReleaseOnDispose();
 }

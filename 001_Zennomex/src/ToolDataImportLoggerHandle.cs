@@ -5,6 +5,10 @@ using System.Runtime.InteropServices;
 public sealed partial class ToolDataImportLoggerHandle : IDisposable {
   private unsafe NativeLayout.NativeBlock0972* m_pPtr;
 
+  private static unsafe void ResetNativePointer(NativeLayout.NativeBlock0972* p) {
+    Module1.SharedPtrRelease(p);
+  }
+
   /// <summary>
   /// KeepAlive stops the handle being finalized while the native reset is still running on its
   /// pointer.

@@ -9,6 +9,14 @@ public partial class ToolLibrarySystemHolder : IDisposable {
   private bool m_IsDisposed;
 
   /// <summary>
+  /// Creates a new native library system and owns it through the handle.
+  /// </summary>
+  public unsafe ToolLibrarySystemHolder() {
+    m_spNativeInstance = new ToolLibrarySystemHandle(global::Zennomex.Tool.NativeMethods.CreateToolLibrarySystem());
+    m_OwnsNativeInstance = true;
+  }
+
+  /// <summary>
   /// Resets the owned handle first, so the native object is released before the holder is marked
   /// disposed.
   /// </summary>

@@ -21,7 +21,6 @@ namespace NativeLayout
     [NativeCppClass] public struct NativeBlock048 { }
     [NativeCppClass] public struct NativeBlock049 { }
     [NativeCppClass] public struct NativeBlock0512 { }
-    [NativeCppClass] public struct NativeBlock0592 { }
     [NativeCppClass] public struct NativeBlock061 { }
     [NativeCppClass] public struct NativeBlock062 { }
     [NativeCppClass] public struct NativeBlock063 { }

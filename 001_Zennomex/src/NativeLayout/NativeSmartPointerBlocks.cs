@@ -95,6 +95,8 @@ namespace NativeLayout
     [StructLayout(LayoutKind.Sequential, Size = 16), NativeCppClass]
     public unsafe struct NativeBlock0582 { internal void* m_pObject; }
     [StructLayout(LayoutKind.Sequential, Size = 16), NativeCppClass]
+    public unsafe struct NativeBlock0592 { internal void* m_pObject; }
+    [StructLayout(LayoutKind.Sequential, Size = 16), NativeCppClass]
     public unsafe struct NativeBlock0612 { internal void* m_pObject; }
     [StructLayout(LayoutKind.Sequential, Size = 16), NativeCppClass]
     public unsafe struct NativeBlock0622 { internal void* m_pObject; }

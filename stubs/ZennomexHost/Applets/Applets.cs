@@ -11,8 +11,10 @@ namespace Zennomex.Tool.Applets.ComponentModelSelector
 {
 	public struct IApplet
 	{
-		public struct Results
+		public unsafe struct Results
 		{
+			public char* m_ModelDescription;
+			public bool m_ModelHasFaults;
 		}
 	}
 }

@@ -22,10 +22,6 @@ namespace Zennomex.Tool
 		}
 	}
 
-	public struct ICuttingDataImportContext
-	{
-	}
-
 	public struct ICuttingDataImporter
 	{
 	}

@@ -364,6 +364,12 @@ internal partial class Module1
 
     internal static unsafe void affx(NativeLayout.aut* self, NativeLayout.aut* source) => *(void**)self = *(void**)source;
 
+    internal static unsafe Zennomex.Tool.TlToolAssemblyComponentView* arij(Zennomex.Tool.TlToolAssemblyComponentView* location, Zennomex.Tool.TlToolAssemblyComponentView* source)
+    {
+        *location = *source;
+        return location;
+    }
+
     internal static unsafe ATL.agt* arjy(ATL.agt* self, ATL.agt* source)
     {
         *(void**)self = *(void**)source;

@@ -26,14 +26,31 @@ namespace Zennomex.Tool
         public byte IsMetric;
     }
 
-    public partial struct TlAssemblyItem
+    public unsafe partial struct TlAssemblyItem
     {
         public TlObject Object;
+        public int QuantityOnHand;
+        public byte ThruCoolant;
+        public byte IsCatalogItem;
+        public byte IsProjectionAdjustmentEditable;
+        public double GaugeDiameter;
+        public double GaugeLength;
+        public double MachineSideProjectionAdjustment;
+        public TlConnection* MachineSideConnection;
+        public TlConnectionMap* WorkpieceSideConnectionMap;
+        public TlGraphicsFileCollection GraphicsFileCollection;
     }
 
     public partial struct TlTool
     {
         public TlAssemblyItem AssemblyItem;
+        public int ToolNumber;
+        public int ToolStation;
+        public int MachineGroup;
+        public byte IsCustom;
+        public TlDisplayType DisplayType;
+        public int GeometryLevel;
+        public TlAccessoryCollection AccessoryCollection;
     }
 
     public unsafe partial struct TlToolLathe
@@ -138,7 +155,7 @@ namespace Zennomex.Tool
         public double ProjectionLengthAdjustment;
     }
 
-    public partial struct TlAssemblyInsert
+    public unsafe partial struct TlAssemblyInsert
     {
         public TlAssemblyComponent Component;
         public TlLocator CutPlaneLocator;
@@ -149,12 +166,16 @@ namespace Zennomex.Tool
         public byte IsInverted;
         public byte IsInsertFront;
         public byte IsDefinedForYAxisCutting;
+        /// <summary>The insert this component places.</summary>
+        public TlInsert* Insert;
     }
 
-    public partial struct TlAssemblyTurnHolder
+    public unsafe partial struct TlAssemblyTurnHolder
     {
         public TlAssemblyComponent Component;
         public byte IsDefinedForYAxisCutting;
+        /// <summary>The turn holder this component places.</summary>
+        public TlTurnHolder* Holder;
     }
 
     public unsafe partial struct TlAssemblyComponentTree
@@ -169,6 +190,16 @@ namespace Zennomex.Tool
     public partial struct TlAssemblyConfiguration
     {
         public TlObject Object;
+        public TlCoolant Coolant;
+        public int IndexMaterial;
+        public double FeedRate;
+        public TlFeedSpeedUnits FeedRateUnits;
+        public double PlungeRate;
+        public TlFeedSpeedUnits PlungeRateUnits;
+        public int SpindleSpeed;
+        public TlSpindleSpeedUnits SpindleSpeedUnits;
+        public double MaterialSFMAdjust;
+        public double MaterialFPTAdjust;
     }
 
     public unsafe partial struct TlLatheDefinition
@@ -190,6 +221,8 @@ namespace Zennomex.Tool
         public double ClearanceHeight;
         /// <summary>The assembly insert the definition is placed on.</summary>
         public TlAssemblyInsert* Insert;
+        public TlCuttingConfiguration* CuttingConfiguration;
+        public TlGraphicsFile* ToolImage;
     }
 
     public partial struct TlProfileSegment

@@ -5,10 +5,10 @@ using System.Runtime.CompilerServices;
 namespace Zennomex.Tool
 {
     [NativeCppClass] public struct ITool { }
-    [NativeCppClass] public struct IMTool { }
+    [NativeCppClass] public partial struct IMTool { }
     [NativeCppClass] public struct ILTool { }
-    [NativeCppClass] public struct I3dLTool { }
-    [NativeCppClass] public struct IToolSystem { }
+    [NativeCppClass] public partial struct I3dLTool { }
+    [NativeCppClass] public partial struct IToolSystem { }
     [NativeCppClass] public struct IToolFactory { }
     [NativeCppClass] public struct IToolLibraryLoader { }
     [NativeCppClass] public struct ITlToolAssemblyFactory { }
@@ -16,14 +16,14 @@ namespace Zennomex.Tool
     [NativeCppClass] public struct ITlAssemblyItemFactory { }
     [NativeCppClass] public struct IGrToolAssemblyFactory { }
     [NativeCppClass] public struct ITlBitmapFactory { }
-    [NativeCppClass] public struct ILoadedLibraryILTool2 { }
-    [NativeCppClass] public struct ILoadedLibraryTlAssembly2 { }
+    [NativeCppClass] public partial struct ILoadedLibraryILTool2 { }
+    [NativeCppClass] public partial struct ILoadedLibraryTlAssembly2 { }
     [NativeCppClass] public struct ITlRepositoryILTool2 { }
     [NativeCppClass] public struct ITlRepositoryTlAssembly2 { }
-    [NativeCppClass] public struct ILToolDrillCutParams { }
-    [NativeCppClass] public struct ILToolGrooveCutParams { }
-    [NativeCppClass] public struct ILToolThreadCutParams { }
-    [NativeCppClass] public struct ILToolTurnBoreCutParams { }
+    [NativeCppClass] public partial struct ILToolDrillCutParams { }
+    [NativeCppClass] public partial struct ILToolGrooveCutParams { }
+    [NativeCppClass] public partial struct ILToolThreadCutParams { }
+    [NativeCppClass] public partial struct ILToolTurnBoreCutParams { }
     [NativeCppClass] public struct IComponentDesignerData { }
     [NativeCppClass] public struct IComponentDesignerEngine { }
     [NativeCppClass] public struct IComponentDesignerGraphicsEngine { }

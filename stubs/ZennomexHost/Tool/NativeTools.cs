@@ -6,7 +6,7 @@ namespace Zennomex.Tool
 {
     [NativeCppClass] public partial struct TlObjectProxy { }
     [NativeCppClass] public partial struct TlObject { }
-    [NativeCppClass] public struct TlID { }
+    [NativeCppClass] public partial struct TlID { }
     [NativeCppClass] public unsafe struct TlAssembly
     {
         public TlObject Object;
@@ -138,6 +138,7 @@ namespace Zennomex.Tool
     {
         public TlToolAssembly* ToolAssembly;
         public int Slot;
+        public TlToolAssemblyType ToolAssemblyType;
         public byte IsUpperTurret;
         public byte IsLeftSpindle;
         public byte SpindleDirectionCCW;
@@ -423,7 +424,7 @@ namespace Zennomex.Tool
     }
     [NativeCppClass] public struct TlOpGroup { }
     [NativeCppClass] public struct TlOpType { }
-    [NativeCppClass] public struct TlOpParams
+    [NativeCppClass] public partial struct TlOpParams
     {
         public TlObject Object;
         public double MaterialSFMAdjust;

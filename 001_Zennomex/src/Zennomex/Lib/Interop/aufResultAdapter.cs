@@ -6,6 +6,10 @@ namespace Zennomex.Lib.Interop
 	/// </summary>
 	internal class ResultAdapter : global::ResultOwner, global::IResult
 	{
+		public unsafe ResultAdapter(global::Cnc.NativeResult* pResult) : base(pResult)
+		{
+		}
+
 		public virtual global::Zennomex.Lib.Interop.NoReturnValuePlaceholder Value
 		{
 			get;

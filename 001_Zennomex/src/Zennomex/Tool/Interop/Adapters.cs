@@ -11,6 +11,10 @@ namespace Zennomex.Tool.Interop
 	{
 		private bool m_IsDisposed;
 
+		public unsafe IToolFactoryAdapter(Zennomex.Tool.IToolFactory* pNativeInstance) : base(pNativeInstance)
+		{
+		}
+
 		[HandleProcessCorruptedStateExceptions]
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool isDisposing)
 		{
@@ -63,6 +67,10 @@ namespace Zennomex.Tool.Interop
 	{
 		private bool m_IsDisposed;
 
+		public unsafe ITlToolAssemblyFactoryAdapter(Zennomex.Tool.ITlToolAssemblyFactory* pNativeInstance) : base(pNativeInstance)
+		{
+		}
+
 		[HandleProcessCorruptedStateExceptions]
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool isDisposing)
 		{
@@ -107,6 +115,10 @@ namespace Zennomex.Tool.Interop
 	internal class IToolLibraryLoaderAdapter : ToolLibraryLoaderWrapper, IToolLibraryLoader
 	{
 		private bool m_IsDisposed;
+
+		public unsafe IToolLibraryLoaderAdapter(Zennomex.Tool.IToolLibraryLoader* pNativeInstance) : base(pNativeInstance)
+		{
+		}
 
 		[HandleProcessCorruptedStateExceptions]
 		protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool isDisposing)
@@ -154,6 +166,10 @@ namespace Zennomex.Tool.Planes.Interop
 	/// </summary>
 	internal class IStandardPlaneCalculatorImpl : StandardPlaneCalculatorWrapper, IStandardPlaneCalculator
 	{
+		public unsafe IStandardPlaneCalculatorImpl(Zennomex.Tool.Planes.IStandardPlaneCalculator* pNativeInstance) : base(pNativeInstance)
+		{
+		}
+
 		private bool m_IsDisposed;
 
 		[HandleProcessCorruptedStateExceptions]

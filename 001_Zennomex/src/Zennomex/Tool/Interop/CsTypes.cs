@@ -610,7 +610,7 @@ namespace Zennomex.Tool.Interop
     /// Keeps its own disposed flag apart from the base class flag; both are set on the explicit
     /// path.
     /// </summary>
-    internal class I3dLToolAdapter : NativeTool3dBase, I3dLTool
+    internal partial class I3dLToolAdapter : NativeTool3dBase, I3dLTool
     {
         private bool m_IsDisposed = false;
 

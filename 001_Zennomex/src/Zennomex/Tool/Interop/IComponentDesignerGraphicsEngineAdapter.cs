@@ -1,3 +1,4 @@
+using System;
 using Zennomex.Tool;
 using Zennomex.Tool.Interop;
 
@@ -9,10 +10,36 @@ namespace Zennomex.Tool.Interop
 	unsafe internal class IComponentDesignerGraphicsEngineAdapter : GraphicsEngineHandle, IComponentDesignerGraphicsEngine
 	{
 		/// <summary>
-		/// Never assigned in the shown code, so SolidsData returns null unless something else sets
-		/// this field.
+		/// Wraps the engine's own solids data; set by the constructor.
 		/// </summary>
 		private IDesignerSolidsDataAdapter m_SolidsDataAdapter;
+
+		public IComponentDesignerGraphicsEngineAdapter(void* pNativeInstance) : base(pNativeInstance)
+		{
+			m_SolidsDataAdapter = new IDesignerSolidsDataAdapter(NativeMethods.IComponentDesignerGraphicsEngine_GetSolidsData((global::Zennomex.Tool.IComponentDesignerGraphicsEngine*)pNativeInstance));
+		}
+
+		private global::Zennomex.Tool.IComponentDesignerGraphicsEngine* Native => (global::Zennomex.Tool.IComponentDesignerGraphicsEngine*)GetNativeInstancePtr();
+
+		private static TlObjectProxy* Tree(IComponentDesignerData designerData) => designerData.ComponentTree == null ? null : designerData.ComponentTree.GetNativeTlObjectPointer();
+
+		public virtual bool BuildSolids(IComponentDesignerData designerData) => NativeMethods.IComponentDesignerGraphicsEngine_BuildSolids(Native, Tree(designerData), designerData.ComponentId);
+
+		public virtual void CleanupSolids() => NativeMethods.IDesignerSolidsData_DeleteAll(NativeMethods.IComponentDesignerGraphicsEngine_GetSolidsData(Native));
+
+		public virtual void ScreenFit() => NativeMethods.IComponentDesignerGraphicsEngine_ScreenFit(Native, null);
+
+		public virtual void ScreenFitToComponent(IComponentDesignerData designerData) => NativeMethods.IComponentDesignerGraphicsEngine_ScreenFit(Native, designerData.ComponentId);
+
+		public virtual void DrawMachineSideConnectionPlaneGnomon(IComponentDesignerData designerData, double projectionAdjustment) => NativeMethods.IComponentDesignerGraphicsEngine_DrawGnomon(Native, designerData.ComponentId, null, projectionAdjustment);
+
+		public virtual void DrawWorkpieceSideConnectionPlaneGnomon(IComponentDesignerData designerData, Guid connectionId) => NativeMethods.IComponentDesignerGraphicsEngine_DrawGnomon(Native, designerData.ComponentId, connectionId, 0.0);
+
+		public virtual void CleanupConnectionPlaneGnomon() => NativeMethods.IComponentDesignerGraphicsEngine_CleanupGnomon(Native);
+
+		public virtual void SetWorkpieceSideConnectionPlaneAsCPlane(IComponentDesignerData designerData, Guid connectionId) => NativeMethods.IComponentDesignerGraphicsEngine_SetCPlane(Native, designerData.ComponentId, connectionId);
+
+		public virtual void RemoveWorkpieceSideConnectionPlaneAsCPlane() => NativeMethods.IComponentDesignerGraphicsEngine_SetCPlane(Native, Guid.Empty, null);
 
 		/// <summary>
 		/// Cleanup.

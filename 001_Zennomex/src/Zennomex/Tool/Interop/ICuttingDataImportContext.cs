@@ -138,6 +138,27 @@ namespace Zennomex.Tool.Interop
 		{
 		}
 
+		public virtual unsafe int CurrentOperationId => NativeMethods.ICuttingDataImportContext_GetCurrentOperationId(GetNativeInstancePtr());
+
+		public virtual unsafe string CurrentWorkpieceMaterialName => NativeMethods.ICuttingDataImportContext_GetCurrentWorkpieceMaterialName(GetNativeInstancePtr());
+
+		/// <summary>
+		/// The context holds a mill or a lathe tool, or none.
+		/// </summary>
+		public virtual unsafe ITool CurrentOperationTool
+		{
+			get
+			{
+				Zennomex.Tool.IMTool* pMillTool = NativeMethods.ICuttingDataImportContext_GetCurrentMillTool(GetNativeInstancePtr());
+				if (pMillTool != null)
+				{
+					return new IMToolAdapter(pMillTool);
+				}
+				Zennomex.Tool.I3dLTool* pLatheTool = NativeMethods.ICuttingDataImportContext_GetCurrentLatheTool(GetNativeInstancePtr());
+				return pLatheTool != null ? new I3dLToolAdapter(pLatheTool) : null;
+			}
+		}
+
 		/// <summary>
 		/// Gives the live native pointer, which becomes invalid once the wrapper is disposed.
 		/// </summary>

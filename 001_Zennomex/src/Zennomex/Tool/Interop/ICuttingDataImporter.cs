@@ -128,5 +128,17 @@ namespace Zennomex.Tool.Interop
 			base(pNativeInstance)
 		{
 		}
+
+		public virtual unsafe string Name => NativeMethods.ICuttingDataImporter_GetName(GetNativeInstancePtr());
+
+		public virtual unsafe bool SupportsMilling => NativeMethods.ICuttingDataImporter_SupportsMilling(GetNativeInstancePtr());
+
+		public virtual unsafe bool SupportsTurning => NativeMethods.ICuttingDataImporter_SupportsTurning(GetNativeInstancePtr());
+
+		public virtual unsafe void Import(ICuttingDataImportContext context, nint pParent)
+		{
+			NativeMethods.ICuttingDataImporter_Import(GetNativeInstancePtr(), context.NativeContext, pParent);
+			GC.KeepAlive(this);
+		}
 	}
 }

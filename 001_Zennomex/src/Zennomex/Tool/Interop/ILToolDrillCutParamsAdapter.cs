@@ -8,7 +8,7 @@ namespace Zennomex.Tool.Interop
     /// <summary>
     /// Adds a disposed flag of its own on top of the drill wrapper.
     /// </summary>
-    internal class ILToolDrillCutParamsAdapter : DrillCutParamsWrapper, ILToolDrillCutParams
+    internal partial class ILToolDrillCutParamsAdapter : DrillCutParamsWrapper, ILToolDrillCutParams
     {
         private bool m_IsDisposed = false;
 

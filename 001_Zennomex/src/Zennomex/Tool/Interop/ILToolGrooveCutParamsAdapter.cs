@@ -8,7 +8,7 @@ namespace Zennomex.Tool.Interop
     /// <summary>
     /// Adds a disposed flag of its own on top of the groove wrapper.
     /// </summary>
-    internal class ILToolGrooveCutParamsAdapter : GrooveCutParamsWrapper, ILToolGrooveCutParams
+    internal partial class ILToolGrooveCutParamsAdapter : GrooveCutParamsWrapper, ILToolGrooveCutParams
     {
         private bool m_IsDisposed = false;
 

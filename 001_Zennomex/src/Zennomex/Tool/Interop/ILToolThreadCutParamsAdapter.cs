@@ -8,7 +8,7 @@ namespace Zennomex.Tool.Interop
     /// <summary>
     /// Adds a disposed flag of its own on top of the thread wrapper.
     /// </summary>
-    internal class ILToolThreadCutParamsAdapter : ThreadCutParamsWrapper, ILToolThreadCutParams
+    internal partial class ILToolThreadCutParamsAdapter : ThreadCutParamsWrapper, ILToolThreadCutParams
     {
         private bool m_IsDisposed = false;
 

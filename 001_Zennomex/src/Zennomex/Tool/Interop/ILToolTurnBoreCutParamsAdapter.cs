@@ -8,7 +8,7 @@ namespace Zennomex.Tool.Interop
     /// <summary>
     /// Adds a disposed flag of its own on top of the turn-bore wrapper.
     /// </summary>
-    internal class ILToolTurnBoreCutParamsAdapter : TurnBoreCutParamsWrapper, ILToolTurnBoreCutParams
+    internal partial class ILToolTurnBoreCutParamsAdapter : TurnBoreCutParamsWrapper, ILToolTurnBoreCutParams
     {
         private bool m_IsDisposed = false;
 

@@ -104,7 +104,22 @@ namespace Zennomex.Tool.Interop
 	internal class ILoadedLibraryILToolAdapter : LoadedLibraryILToolWrapper, ILoadedLibraryILTool
 	{
 		private bool m_IsDisposed;
+
+		public unsafe ILoadedLibraryILToolAdapter(Zennomex.Tool.ILoadedLibraryILTool2* pNativeInstance) : base(pNativeInstance)
+		{
+		}
 		private ITlRepositoryILTool m_Repository;
+
+		/// <summary>
+		/// Writes the loaded library back to the file it was read from.
+		/// </summary>
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+		public virtual unsafe bool Save()
+		{
+			bool result = GetNativeInstancePtr()->Save();
+			GC.KeepAlive(this);
+			return result;
+		}
 
 		/// <summary>
 		/// Disposes the repository first, then the base in finally, so the library is released

@@ -103,7 +103,22 @@ namespace Zennomex.Tool.Interop
 	internal class ILoadedLibraryTlAssemblyAdapter : LoadedLibraryTlAssemblyWrapper, ILoadedLibraryTlAssembly
 	{
 		private bool m_IsDisposed;
+
+		public unsafe ILoadedLibraryTlAssemblyAdapter(Zennomex.Tool.ILoadedLibraryTlAssembly2* pNativeInstance) : base(pNativeInstance)
+		{
+		}
 		private ITlRepositoryTlAssembly m_Repository;
+
+		/// <summary>
+		/// Writes the loaded library back to the file it was read from.
+		/// </summary>
+		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+		public virtual unsafe bool Save()
+		{
+			bool result = GetNativeInstancePtr()->Save();
+			GC.KeepAlive(this);
+			return result;
+		}
 
 		/// <summary>
 		/// Releases the repository before the base library, because the library must outlive what

@@ -100,7 +100,7 @@ public class IMToolWrapper : IDisposable
 
 namespace Zennomex.Tool.Interop
 {
-	internal class IMToolAdapter : IMToolWrapper, IMTool
+	internal partial class IMToolAdapter : IMToolWrapper, IMTool
 	{
 		/// <summary>
 		/// Only marks this level disposed, then lets the base reset and release the handle.

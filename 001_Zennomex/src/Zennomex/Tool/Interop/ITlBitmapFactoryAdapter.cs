@@ -12,6 +12,10 @@ namespace Zennomex.Tool.Interop
 	/// </summary>
 	unsafe internal class ITlBitmapFactoryAdapter : BitmapFactoryHandle, ITlBitmapFactory
 	{
+		public ITlBitmapFactoryAdapter(void* pNativeInstance) : base(pNativeInstance)
+		{
+		}
+
 		/// <summary>
 		/// Set only by FullCleanup, so it records a disposing-path cleanup and is never reset once
 		/// true.

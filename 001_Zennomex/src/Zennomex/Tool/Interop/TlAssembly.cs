@@ -22,22 +22,22 @@ namespace Zennomex.Tool.Interop
         public int ToolNumber
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get => *NativeMethods.TlAssembly_getToolNumber(m_pNativeInstance); //getter
+            get => *NativeMethods.TlAssembly_getToolNumber(NativeMethods.ToAssembly(m_pNativeInstance)); //getter
         }
         public int MachineGroup
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get => *NativeMethods.TlAssembly_getMachineGroup(m_pNativeInstance); //getter
+            get => *NativeMethods.TlAssembly_getMachineGroup(NativeMethods.ToAssembly(m_pNativeInstance)); //getter
         }
         public int DiameterOffsetNum
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get => *NativeMethods.TlAssembly_getDiameterOffsetNum(m_pNativeInstance); //getter
+            get => *NativeMethods.TlAssembly_getDiameterOffsetNum(NativeMethods.ToAssembly(m_pNativeInstance)); //getter
         }
         public int LengthOffsetNum
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get => *NativeMethods.TlAssembly_getLengthOffsetNum(m_pNativeInstance); //getter
+            get => *NativeMethods.TlAssembly_getLengthOffsetNum(NativeMethods.ToAssembly(m_pNativeInstance)); //getter
         }
         /// <summary>
         /// The native getter returns a bool pointer that is read as a one-byte value, matching the
@@ -47,7 +47,7 @@ namespace Zennomex.Tool.Interop
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             [return: MarshalAs(UnmanagedType.U1)]
-            get => *((bool*)NativeMethods.TlAssembly_getDefaultAssembly(m_pNativeInstance)); //getter
+            get => *((bool*)NativeMethods.TlAssembly_getDefaultAssembly(NativeMethods.ToAssembly(m_pNativeInstance))); //getter
         }
         /// <summary>
         /// True when the assembly itself is stored in metric; this is separate from the preset unit
@@ -57,12 +57,12 @@ namespace Zennomex.Tool.Interop
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             [return: MarshalAs(UnmanagedType.U1)]
-            get => *((bool*)NativeMethods.TlAssembly_getMetric(m_pNativeInstance)); //getter
+            get => *((bool*)NativeMethods.TlAssembly_getMetric(NativeMethods.ToAssembly(m_pNativeInstance))); //getter
         }
         public double MaxRamp
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get => *NativeMethods.TlAssembly_getMaxRamp(m_pNativeInstance); //getter
+            get => *NativeMethods.TlAssembly_getMaxRamp(NativeMethods.ToAssembly(m_pNativeInstance)); //getter
         }
         /// <summary>
         /// Goes through MainTool, so this costs the same as reading that property and only reports
@@ -87,7 +87,7 @@ namespace Zennomex.Tool.Interop
         public TlAccessoryCollection AccessoryCollection
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get => TlAccessoryCollection.Create(NativeMethods.TlAssembly_getAccessoryCollection(m_pNativeInstance)); //getter
+            get => TlAccessoryCollection.Create(NativeMethods.TlAssembly_getAccessoryCollection(NativeMethods.ToAssembly(m_pNativeInstance))); //getter
         }
         /// <summary>
         /// This export takes the instance as an IntPtr rather than a typed pointer, hence the cast.
@@ -114,7 +114,7 @@ namespace Zennomex.Tool.Interop
         [return: MarshalAs(UnmanagedType.U1)]
         public bool SetAsDefaultAssembly([MarshalAs(UnmanagedType.U1)] bool value)
         {
-            return NativeMethods.TlAssembly_setDefaultAssembly(m_pNativeInstance, value);
+            return NativeMethods.TlAssembly_setDefaultAssembly(NativeMethods.ToAssembly(m_pNativeInstance), value);
         }
 
         /// <summary>
@@ -123,12 +123,12 @@ namespace Zennomex.Tool.Interop
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void SetToolNumber(int toolNum, int machineGroup)
         {
-            NativeMethods.TlAssembly_setToolNumber(m_pNativeInstance, toolNum, machineGroup);
+            NativeMethods.TlAssembly_setToolNumber(NativeMethods.ToAssembly(m_pNativeInstance), toolNum, machineGroup);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public double GetTotalHolderLength()
         {
-            return NativeMethods.TlAssembly_getTotalHolderLength(m_pNativeInstance);
+            return NativeMethods.TlAssembly_getTotalHolderLength(NativeMethods.ToAssembly(m_pNativeInstance));
         }
         /// <summary>
         /// The flag picks the unit of the returned value: true for metric, false for inch.
@@ -136,7 +136,7 @@ namespace Zennomex.Tool.Interop
         [MethodImpl(MethodImplOptions.NoInlining)]
         public double GetToolProjection([MarshalAs(UnmanagedType.U1)] bool getValueInMetric)
         {
-            return NativeMethods.TlAssembly_getToolProjection(m_pNativeInstance, getValueInMetric);
+            return NativeMethods.TlAssembly_getToolProjection(NativeMethods.ToAssembly(m_pNativeInstance), getValueInMetric);
         }
         /// <summary>
         /// Uses the preset tool unit, so the same assembly can give different numbers depending on
@@ -147,7 +147,7 @@ namespace Zennomex.Tool.Interop
         {
             byte getValueInMetric = TlExtensionMethods.IsPresetToolUnitMetric() ? (byte)1 : (byte)0;
 
-            return NativeMethods.TlAssembly_getToolProjection(m_pNativeInstance, getValueInMetric != 0);
+            return NativeMethods.TlAssembly_getToolProjection(NativeMethods.ToAssembly(m_pNativeInstance), getValueInMetric != 0);
         }
         /// <summary>
         /// Lower bound for projection in the requested unit; compare it only with values read in
@@ -156,13 +156,13 @@ namespace Zennomex.Tool.Interop
         [MethodImpl(MethodImplOptions.NoInlining)]
         public double GetToolProjectionMin([MarshalAs(UnmanagedType.U1)] bool getValueInMetric)
         {
-            return NativeMethods.TlAssembly_getToolProjectionMin(m_pNativeInstance, getValueInMetric);
+            return NativeMethods.TlAssembly_getToolProjectionMin(NativeMethods.ToAssembly(m_pNativeInstance), getValueInMetric);
         }
         public double GetToolProjectionMin()
         {
             byte getValueInMetric = TlExtensionMethods.IsPresetToolUnitMetric() ? (byte)1 : (byte)0;
 
-            return NativeMethods.TlAssembly_getToolProjectionMin(m_pNativeInstance, getValueInMetric != 0);
+            return NativeMethods.TlAssembly_getToolProjectionMin(NativeMethods.ToAssembly(m_pNativeInstance), getValueInMetric != 0);
         }
         /// <summary>
         /// Upper bound for projection in the requested unit, paired with GetToolProjectionMin.
@@ -170,13 +170,13 @@ namespace Zennomex.Tool.Interop
         [MethodImpl(MethodImplOptions.NoInlining)]
         public double GetToolProjectionMax([MarshalAs(UnmanagedType.U1)] bool getValueInMetric)
         {
-            return NativeMethods.TlAssembly_getToolProjectionMax(m_pNativeInstance, getValueInMetric);
+            return NativeMethods.TlAssembly_getToolProjectionMax(NativeMethods.ToAssembly(m_pNativeInstance), getValueInMetric);
         }
         public double GetToolProjectionMax()
         {
             byte getValueInMetric = TlExtensionMethods.IsPresetToolUnitMetric() ? (byte)1 : (byte)0;
 
-            return NativeMethods.TlAssembly_getToolProjectionMax(m_pNativeInstance, getValueInMetric != 0);
+            return NativeMethods.TlAssembly_getToolProjectionMax(NativeMethods.ToAssembly(m_pNativeInstance), getValueInMetric != 0);
         }
         /// <summary>
         /// valueIsMetric states the unit of value, and the native side takes it as given; passing a
@@ -185,7 +185,7 @@ namespace Zennomex.Tool.Interop
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void UpdateToolProjection(double value, [MarshalAs(UnmanagedType.U1)] bool valueIsMetric)
         {
-            NativeMethods.TlAssembly_UpdateToolProjection(m_pNativeInstance, value, valueIsMetric);
+            NativeMethods.TlAssembly_UpdateToolProjection(NativeMethods.ToAssembly(m_pNativeInstance), value, valueIsMetric);
         }
         /// <summary>
         /// Reads value in the preset tool unit, so it matches what the parameterless getters
@@ -195,7 +195,7 @@ namespace Zennomex.Tool.Interop
         {
             byte valueIsMetric = TlExtensionMethods.IsPresetToolUnitMetric() ? (byte)1 : (byte)0;
 
-            NativeMethods.TlAssembly_UpdateToolProjection(m_pNativeInstance, value, valueIsMetric != 0);
+            NativeMethods.TlAssembly_UpdateToolProjection(NativeMethods.ToAssembly(m_pNativeInstance), value, valueIsMetric != 0);
         }
         /// <summary>
         /// The flag picks the unit of the result: true for metric, false for inch.
@@ -203,7 +203,7 @@ namespace Zennomex.Tool.Interop
         [MethodImpl(MethodImplOptions.NoInlining)]
         public double GetToolMachineSideConnectionHeight([MarshalAs(UnmanagedType.U1)] bool getValueInMetric)
         {
-            return NativeMethods.TlAssembly_getToolMachineSideConnectionHeight(m_pNativeInstance, getValueInMetric);
+            return NativeMethods.TlAssembly_getToolMachineSideConnectionHeight(NativeMethods.ToAssembly(m_pNativeInstance), getValueInMetric);
         }
         /// <summary>
         /// Uses the preset tool unit, like the other parameterless overloads.
@@ -212,29 +212,29 @@ namespace Zennomex.Tool.Interop
         {
             byte getValueInMetric = TlExtensionMethods.IsPresetToolUnitMetric() ? (byte)1 : (byte)0;
 
-            return NativeMethods.TlAssembly_getToolMachineSideConnectionHeight(m_pNativeInstance, getValueInMetric != 0);
+            return NativeMethods.TlAssembly_getToolMachineSideConnectionHeight(NativeMethods.ToAssembly(m_pNativeInstance), getValueInMetric != 0);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public double GetToolMachineSideConnectionHeightMin([MarshalAs(UnmanagedType.U1)] bool getValueInMetric)
         {
-            return NativeMethods.TlAssembly_getToolMachineSideConnectionHeightMin(m_pNativeInstance, getValueInMetric);
+            return NativeMethods.TlAssembly_getToolMachineSideConnectionHeightMin(NativeMethods.ToAssembly(m_pNativeInstance), getValueInMetric);
         }
         public double GetToolMachineSideConnectionHeightMin()
         {
             byte getValueInMetric = TlExtensionMethods.IsPresetToolUnitMetric() ? (byte)1 : (byte)0;
 
-            return NativeMethods.TlAssembly_getToolMachineSideConnectionHeightMin(m_pNativeInstance, getValueInMetric != 0);
+            return NativeMethods.TlAssembly_getToolMachineSideConnectionHeightMin(NativeMethods.ToAssembly(m_pNativeInstance), getValueInMetric != 0);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         public double GetToolMachineSideConnectionHeightMax([MarshalAs(UnmanagedType.U1)] bool getValueInMetric)
         {
-            return NativeMethods.TlAssembly_getToolMachineSideConnectionHeightMax(m_pNativeInstance, getValueInMetric);
+            return NativeMethods.TlAssembly_getToolMachineSideConnectionHeightMax(NativeMethods.ToAssembly(m_pNativeInstance), getValueInMetric);
         }
         public double GetToolMachineSideConnectionHeightMax()
         {
             byte getValueInMetric = TlExtensionMethods.IsPresetToolUnitMetric() ? (byte)1 : (byte)0;
 
-            return NativeMethods.TlAssembly_getToolMachineSideConnectionHeightMax(m_pNativeInstance, getValueInMetric != 0);
+            return NativeMethods.TlAssembly_getToolMachineSideConnectionHeightMax(NativeMethods.ToAssembly(m_pNativeInstance), getValueInMetric != 0);
         }
         /// <summary>
         /// valueIsMetric states the unit of value in the same way as UpdateToolProjection.
@@ -242,7 +242,7 @@ namespace Zennomex.Tool.Interop
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void UpdateToolMachineSideConnectionHeight(double value, [MarshalAs(UnmanagedType.U1)] bool valueIsMetric)
         {
-            NativeMethods.TlAssembly_UpdateToolMachineSideConnectionHeight(m_pNativeInstance, value, valueIsMetric);
+            NativeMethods.TlAssembly_UpdateToolMachineSideConnectionHeight(NativeMethods.ToAssembly(m_pNativeInstance), value, valueIsMetric);
         }
         /// <summary>
         /// Reads value in the preset tool unit.
@@ -251,7 +251,7 @@ namespace Zennomex.Tool.Interop
         {
             byte valueIsMetric = TlExtensionMethods.IsPresetToolUnitMetric() ? (byte)1 : (byte)0;
 
-            NativeMethods.TlAssembly_UpdateToolMachineSideConnectionHeight(m_pNativeInstance, value, valueIsMetric != 0);
+            NativeMethods.TlAssembly_UpdateToolMachineSideConnectionHeight(NativeMethods.ToAssembly(m_pNativeInstance), value, valueIsMetric != 0);
         }
         /// <summary>
         /// The flag picks metric or inch for the result.
@@ -259,13 +259,13 @@ namespace Zennomex.Tool.Interop
         [MethodImpl(MethodImplOptions.NoInlining)]
         public double GetStickout([MarshalAs(UnmanagedType.U1)] bool getValueInMetric)
         {
-            return NativeMethods.TlAssembly_getStickout(m_pNativeInstance, getValueInMetric);
+            return NativeMethods.TlAssembly_getStickout(NativeMethods.ToAssembly(m_pNativeInstance), getValueInMetric);
         }
         public double GetStickout()
         {
             byte getValueInMetric = TlExtensionMethods.IsPresetToolUnitMetric() ? (byte)1 : (byte)0;
 
-            return NativeMethods.TlAssembly_getStickout(m_pNativeInstance, getValueInMetric != 0);
+            return NativeMethods.TlAssembly_getStickout(NativeMethods.ToAssembly(m_pNativeInstance), getValueInMetric != 0);
         }
         /// <summary>
         /// The flag picks metric or inch for the result.
@@ -273,13 +273,13 @@ namespace Zennomex.Tool.Interop
         [MethodImpl(MethodImplOptions.NoInlining)]
         public double GetComponentCScalar([MarshalAs(UnmanagedType.U1)] bool getValueInMetric)
         {
-            return NativeMethods.TlAssembly_getComponentCScalar(m_pNativeInstance, getValueInMetric);
+            return NativeMethods.TlAssembly_getComponentCScalar(NativeMethods.ToAssembly(m_pNativeInstance), getValueInMetric);
         }
         public double GetComponentCScalar()
         {
             byte getValueInMetric = TlExtensionMethods.IsPresetToolUnitMetric() ? (byte)1 : (byte)0;
 
-            return NativeMethods.TlAssembly_getComponentCScalar(m_pNativeInstance, getValueInMetric != 0);
+            return NativeMethods.TlAssembly_getComponentCScalar(NativeMethods.ToAssembly(m_pNativeInstance), getValueInMetric != 0);
         }
         /// <summary>
         /// Takes no unit flag, unlike projection and stickout, so the unit of the result is set on
@@ -288,7 +288,7 @@ namespace Zennomex.Tool.Interop
         [MethodImpl(MethodImplOptions.NoInlining)]
         public double GetGaugeLength()
         {
-            return NativeMethods.TlAssembly_getGaugeLength(m_pNativeInstance);
+            return NativeMethods.TlAssembly_getGaugeLength(NativeMethods.ToAssembly(m_pNativeInstance));
         }
         /// <summary>
         /// Returns false when the native side did not assign the offsets.
@@ -297,13 +297,13 @@ namespace Zennomex.Tool.Interop
         [return: MarshalAs(UnmanagedType.U1)]
         public bool SetOffsetsPerConfig()
         {
-            return NativeMethods.TlAssembly_SetOffsetsPerConfig(m_pNativeInstance);
+            return NativeMethods.TlAssembly_SetOffsetsPerConfig(NativeMethods.ToAssembly(m_pNativeInstance));
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         [return: MarshalAs(UnmanagedType.U1)]
         public bool SetStationPerConfig()
         {
-            return NativeMethods.TlAssembly_SetStationPerConfig(m_pNativeInstance);
+            return NativeMethods.TlAssembly_SetStationPerConfig(NativeMethods.ToAssembly(m_pNativeInstance));
         }
         /// <summary>
         /// Returns the native success flag; the assembly stays in use after its components are
@@ -313,7 +313,7 @@ namespace Zennomex.Tool.Interop
         [return: MarshalAs(UnmanagedType.U1)]
         public bool RemoveAssemblyComponents()
         {
-            return NativeMethods.TlAssembly_RemoveAssemblyComponents(m_pNativeInstance);
+            return NativeMethods.TlAssembly_RemoveAssemblyComponents(NativeMethods.ToAssembly(m_pNativeInstance));
         }
     }
 }

@@ -9,6 +9,10 @@ namespace Zennomex.Tool.Interop
     /// </summary>
     public unsafe class TlToolAssemblyLatheDefView : NativeObjectBase
     {
+        public TlToolAssemblyLatheDefView(Zennomex.Tool.TlToolAssemblyLatheDefView* pNativeInstance) : base(pNativeInstance)
+        {
+        }
+
         public TlToolAssemblyType GetTlToolAssemblyType()
         {
             var __ret = Zennomex.Tool.NativeMethods._ZNK25TlToolAssemblyLatheDefView19GetTlToolAssemblyTypeEv(GetNativeInstancePtr());
@@ -487,6 +491,9 @@ namespace Zennomex.Tool.Interop
     {
         public TlGraphicsFileCollection(TlObjectProxy* pProxy) : base(pProxy) {}
 
+        /// <summary>A new wrapper with a proxy of its own, or null for a null collection.</summary>
+        internal static TlGraphicsFileCollection Create(Zennomex.Tool.TlGraphicsFileCollection* pNative) => pNative == null ? null : new TlGraphicsFileCollection(Zennomex.Tool.ToolHost.NewProxy(pNative));
+
         public TlGraphicsFile[] GraphicsFiles
         {
             get
@@ -755,6 +762,9 @@ namespace Zennomex.Tool.Interop
     public unsafe class TlAccessoryCollection : TlObject
     {
         public TlAccessoryCollection(TlObjectProxy* pProxy) : base(pProxy) {}
+
+        /// <summary>A new wrapper with a proxy of its own, or null for a null collection.</summary>
+        internal static TlAccessoryCollection Create(Zennomex.Tool.TlAccessoryCollection* pNative) => pNative == null ? null : new TlAccessoryCollection(Zennomex.Tool.ToolHost.NewProxy(pNative));
         public TlAccessory[] AccessoryItems
         {
             get

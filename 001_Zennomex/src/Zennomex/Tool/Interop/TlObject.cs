@@ -86,7 +86,24 @@ namespace Zennomex.Tool.Interop
             m_disposed = false;
             m_pNativeInstance = pProxy;
         }
+
+        ~TlObject()
+        {
+            Dispose(false);
+        }
         #endregion
+
+        /// <summary>
+        /// Deletes the proxy this wrapper holds; the native object itself stays with its owner.
+        /// </summary>
+        private void attg()
+        {
+            if (m_pNativeInstance != null)
+            {
+                Module1.delete(m_pNativeInstance);
+                m_pNativeInstance = null;
+            }
+        }
         
         private void InternalCleanUp()
         {

@@ -15,25 +15,25 @@ namespace Zennomex.Tool.Interop
         public int ToolNumber
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get => *NativeMethods.TlTool_getToolNumber(m_pNativeInstance); //getter
+            get => *NativeMethods.TlTool_getToolNumber(NativeMethods.ToTool(m_pNativeInstance)); //getter
         }
 
 
         public int ToolStation
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get => *NativeMethods.TlTool_getToolStation(m_pNativeInstance); //getter
+            get => *NativeMethods.TlTool_getToolStation(NativeMethods.ToTool(m_pNativeInstance)); //getter
         }
         public int MachineGroup
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get => *NativeMethods.TlTool_getMachineGroup(m_pNativeInstance); //getter
+            get => *NativeMethods.TlTool_getMachineGroup(NativeMethods.ToTool(m_pNativeInstance)); //getter
         }
         public bool IsCustom
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             [return: MarshalAs(UnmanagedType.U1)]
-            get => *((bool*)NativeMethods.TlTool_getIsCustom(m_pNativeInstance));
+            get => *((bool*)NativeMethods.TlTool_getIsCustom(NativeMethods.ToTool(m_pNativeInstance)));
         }
         /// <summary>
         /// The native int is cast to the native enum first, then mapped to the managed
@@ -42,12 +42,12 @@ namespace Zennomex.Tool.Interop
         public TlDisplayType DisplayType
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get => TlExtensionMethods.ToTlDisplayType((Zennomex.Tool.TlDisplayType)(*NativeMethods.TlTool_getDisplayType(m_pNativeInstance)));
+            get => TlExtensionMethods.ToTlDisplayType((Zennomex.Tool.TlDisplayType)(*NativeMethods.TlTool_getDisplayType(NativeMethods.ToTool(m_pNativeInstance))));
         }
         public int GeometryLevel
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get => *NativeMethods.TlTool_getGeometryLevel(m_pNativeInstance);
+            get => *NativeMethods.TlTool_getGeometryLevel(NativeMethods.ToTool(m_pNativeInstance));
         }
 
         /// <summary>
@@ -56,7 +56,7 @@ namespace Zennomex.Tool.Interop
         public TlAccessoryCollection AccessoryCollection
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get => TlAccessoryCollection.Create(NativeMethods.TlTool_getAccessoryCollection(m_pNativeInstance));
+            get => TlAccessoryCollection.Create(NativeMethods.TlTool_getAccessoryCollection(NativeMethods.ToTool(m_pNativeInstance)));
         }
         /// <summary>
         /// Gives the same result as the DisplayType property.
@@ -64,7 +64,7 @@ namespace Zennomex.Tool.Interop
         [MethodImpl(MethodImplOptions.NoInlining)]
         public TlDisplayType GetDisplayType()
         {
-            return TlExtensionMethods.ToTlDisplayType((Zennomex.Tool.TlDisplayType)(*NativeMethods.TlTool_getDisplayType(m_pNativeInstance)));
+            return TlExtensionMethods.ToTlDisplayType((Zennomex.Tool.TlDisplayType)(*NativeMethods.TlTool_getDisplayType(NativeMethods.ToTool(m_pNativeInstance))));
         }
         /// <summary>
         /// Uses 0 for both extra arguments of the widest overload.

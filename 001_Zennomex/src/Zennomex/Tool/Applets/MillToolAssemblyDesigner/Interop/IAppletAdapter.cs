@@ -5,5 +5,30 @@ namespace Zennomex.Tool.Applets.MillToolAssemblyDesigner.Interop
         public unsafe IAppletAdapter(global::Zennomex.Tool.Applets.MillToolAssemblyDesigner.IApplet* pNativeInstance) : base(pNativeInstance)
         {
         }
+
+        /// <summary>
+        /// Owns the applet the host created.
+        /// </summary>
+        internal IAppletAdapter(global::MillToolAssemblyDesignerAppletHandle spNativeInstance) : base(spNativeInstance)
+        {
+        }
+
+        public static unsafe IApplet Create(IApplet.EditParams @params)
+        {
+            global::NativeLayout.NativeBlock0192 spApplet;
+            long onCommit = 0L;
+            global::NativeModule.CreateApplet(&spApplet, @params, null, onCommit);
+            return new IAppletAdapter(new global::MillToolAssemblyDesignerAppletHandle(&spApplet));
+        }
+
+        public static unsafe IApplet Create(IApplet.CreateParams @params)
+        {
+            global::NativeLayout.NativeBlock0192 spApplet;
+            long onCommit = 0L;
+            global::NativeModule.CreateApplet(&spApplet, @params, null, onCommit);
+            return new IAppletAdapter(new global::MillToolAssemblyDesignerAppletHandle(&spApplet));
+        }
+
+        public unsafe IAppletEngine AppletEngine => new IAppletEngineAdapter((global::Zennomex.Tool.Applets.MillToolAssemblyDesigner.IAppletEngine*)global::NativeModule.GetAppletEngine(GetNativeInstancePtr()));
     }
 }

@@ -674,6 +674,25 @@ namespace Zennomex.Tool.Applets.SaveAsGeometry.Interop
 			: base(pNativeInstance)
 		{
 		}
+
+		public unsafe IEnumerable<nint> GetGeometryOnLevel(int levelNumber) => NativeModule.SaveAsGeometryEngine_GetGeometryOnLevel(GetNativeInstancePtr(), levelNumber);
+
+		public unsafe void DeleteGeometryEntities(IReadOnlyCollection<nint> entities) => NativeModule.SaveAsGeometryEngine_DeleteGeometryEntities(GetNativeInstancePtr(), entities);
+
+		public unsafe bool SaveGeometryToLevel(IList<Zennomex.Tool.Interop.ILTool> toolingData, IAppletEngine.SaveToLevelParams @params)
+		{
+			return NativeModule.SaveAsGeometryEngine_SaveGeometryToLevel(GetNativeInstancePtr(), toolingData.Count, (int)@params.m_GeometryType, @params.m_LevelNumber, @params.m_LevelIncrement, @params.m_DeletePreExistingGeometry, @params.m_MakeLevelMainLevel);
+		}
+
+		public unsafe bool SaveGeometryToLevel(IList<Zennomex.Tool.Interop.TlObject> toolingData, IAppletEngine.SaveToLevelParams @params)
+		{
+			return NativeModule.SaveAsGeometryEngine_SaveGeometryToLevel(GetNativeInstancePtr(), toolingData.Count, (int)@params.m_GeometryType, @params.m_LevelNumber, @params.m_LevelIncrement, @params.m_DeletePreExistingGeometry, @params.m_MakeLevelMainLevel);
+		}
+
+		public unsafe bool SaveGeometryToFile(TlMgr toolingData, IAppletEngine.SaveToFileParams @params)
+		{
+			return @params.m_FilePath != null && NativeModule.SaveAsGeometryEngine_SaveGeometryToFile(GetNativeInstancePtr(), toolingData.GetNativeInstancePtr(), (int)@params.m_GeometryType, @params.m_FilePath.LocalPath);
+		}
 	}
 }
 public sealed partial class AddToolsToGroupAppletSmartPtr : IDisposable
@@ -794,6 +813,38 @@ namespace Zennomex.Tool.Applets.ToolItemLists.Interop
 {
 	internal class IAddToolsToGroupAppletAdapter : AddToolsToGroupAppletHandle, IAddToolsToGroupApplet
 	{
+		public unsafe IAddToolsToGroupAppletAdapter(Zennomex.Tool.Applets.ToolItemLists.IAddToolsToGroupApplet* pNativeInstance)
+			: base(pNativeInstance)
+		{
+		}
+
+		/// <summary>
+		/// Owns the applet the host created.
+		/// </summary>
+		internal IAddToolsToGroupAppletAdapter(AddToolsToGroupAppletSmartPtr spNativeInstance)
+			: base(spNativeInstance)
+		{
+		}
+
+		public static IAddToolsToGroupApplet Create(IAddToolsToGroupApplet.ToolAssemblyParams @params) => Create((IAddToolsToGroupApplet.ParamsBase)@params);
+
+		public static IAddToolsToGroupApplet Create(IAddToolsToGroupApplet.ToolParams @params) => Create((IAddToolsToGroupApplet.ParamsBase)@params);
+
+		/// <summary>
+		/// The host calls back with the ids of the items it added.
+		/// </summary>
+		private static unsafe IAddToolsToGroupApplet Create(IAddToolsToGroupApplet.ParamsBase @params)
+		{
+			NativeBlock0282 spApplet;
+			long onItemsAdded = 0L;
+			if (@params.m_OnItemsAddedCallback != null)
+			{
+				Module1.AllocItemsAddedHandle((csc*)&onItemsAdded, @params.m_OnItemsAddedCallback);
+			}
+			NativeModule.CreateApplet(&spApplet, @params, null, onItemsAdded);
+			return new IAddToolsToGroupAppletAdapter(new AddToolsToGroupAppletSmartPtr(&spApplet));
+		}
+
 		/// <summary>
 		/// Copies the added ids out of the native results into a new managed Results object; the
 		/// native results are read only and not released here.

@@ -21,6 +21,15 @@ namespace Zennomex.Tool.Engines.ComponentModel.Interop
       /// </summary>
       private Zennomex.Tool.Interop.TlAssemblyItem m_Item;
 
+      /// <summary>
+      /// Takes the native engine, its model geometry engine and its component item.
+      /// </summary>
+      public unsafe IEngineAdapter(Zennomex.Tool.Engines.ComponentModel.IEngine* pNativeInstance) : base(pNativeInstance)
+      {
+        this.m_ModelGeometryEngine = new Zennomex.Tool.Engines.ModelGeometry.Interop.IEngineAdapter(NativeMethods.ComponentModelEngine_GetModelGeometryEngine(pNativeInstance));
+        this.m_Item = Module1.WrapTlAssemblyItem(NativeMethods.ComponentModelEngine_GetComponentItem(pNativeInstance));
+      }
+
       public virtual Zennomex.Tool.Engines.ModelGeometry.Interop.IEngine GetModelGeometryEngine()
     {
       return this.m_ModelGeometryEngine;

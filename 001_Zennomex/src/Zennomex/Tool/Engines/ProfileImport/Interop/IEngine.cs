@@ -46,5 +46,20 @@ namespace Zennomex.Tool.Engines.ProfileImport.Interop
       : base(pNativeInstance)
     {
     }
+
+    /// <summary>
+    /// Copies the engine's last result.
+    /// </summary>
+    public unsafe IEngine.ResultData Result
+    {
+      get
+      {
+        var result = new IEngine.ResultData();
+        NativeMethods.ProfileImportEngine_GetResult(GetNativeInstancePtr(), out int resultCode, out result.m_ResultProfile, out result.m_TransmitFilePath, out result.m_SourceFile, out result.m_SourceLevel);
+        result.m_ResultCode = (TlProfileResultCode)resultCode;
+        GC.KeepAlive(this);
+        return result;
+      }
+    }
   }
 }

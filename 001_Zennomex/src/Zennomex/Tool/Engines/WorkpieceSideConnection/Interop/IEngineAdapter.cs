@@ -9,6 +9,10 @@ namespace Zennomex.Tool.Engines.WorkpieceSideConnection.Interop
 	/// </summary>
 	unsafe internal class IEngineAdapter : WorkpieceSideConnectionEngineHandle, IEngine
 	{
+		public IEngineAdapter(Zennomex.Tool.Engines.WorkpieceSideConnection.IEngine* pNativeInstance) : base(pNativeInstance)
+		{
+		}
+
 		/// <summary>
 		/// Adapter for class Cnc::Tool::Engines::WorkpieceSideConnection::IEngine::Data.
 		/// </summary>
@@ -44,6 +48,13 @@ namespace Zennomex.Tool.Engines.WorkpieceSideConnection.Interop
 		/// </summary>
 		public class IConnectionInfoAdapter : ConnectionInfoHandle, IEngine.IConnectionInfo
 		{
+			/// <summary>
+			/// Creates the adapter for the given native instance.
+			/// </summary>
+			public IConnectionInfoAdapter(void* pNativeInstance) : base(pNativeInstance)
+			{
+			}
+
 			/// <summary>
 			/// Name.
 			/// </summary>

@@ -75,5 +75,63 @@ namespace Zennomex.Tool.Engines.Data.ToolAssembly.Interop
       : base(pNativeInstance)
     {
     }
+
+    private unsafe Zennomex.Tool.Engines.Data.ToolAssembly.IData* Native => GetNativeInstancePtr();
+
+    public unsafe Guid Id => NativeMethods.ToolAssemblyData_Get(Native).Id;
+
+    public unsafe String ExternalId
+    {
+      get => NativeMethods.ToolAssemblyData_Get(Native).ExternalId;
+      set => NativeMethods.ToolAssemblyData_Get(Native).ExternalId = value;
+    }
+
+    public unsafe String Name
+    {
+      get => NativeMethods.ToolAssemblyData_Get(Native).Name;
+      set => NativeMethods.ToolAssemblyData_Get(Native).Name = value;
+    }
+
+    public unsafe bool IsMetric
+    {
+      get => NativeMethods.ToolAssemblyData_Get(Native).IsMetric;
+      set => NativeMethods.ToolAssemblyData_Get(Native).IsMetric = value;
+    }
+
+    public unsafe int ToolNumber
+    {
+      get => NativeMethods.ToolAssemblyData_Get(Native).ToolNumber;
+      set => NativeMethods.ToolAssemblyData_Get(Native).ToolNumber = value;
+    }
+
+    public unsafe int ToolStationNumber
+    {
+      get => NativeMethods.ToolAssemblyData_Get(Native).ToolStationNumber;
+      set => NativeMethods.ToolAssemblyData_Get(Native).ToolStationNumber = value;
+    }
+
+    /// <summary>
+    /// Copies the native assembly tree, node by node.
+    /// </summary>
+    public unsafe IData.TreeNode GenerateAssemblyTreeInformation()
+    {
+      return Copy(NativeMethods.ToolAssemblyData_Get(Native).Tree);
+    }
+
+    private static IData.TreeNode Copy(Zennomex.Tool.ToolAssemblyTreeNode native)
+    {
+      var node = new IData.TreeNode();
+      node.m_Id = native.Id;
+      node.m_Type = (IData.TreeNode.Type)native.Type;
+      node.m_Name = native.Name;
+      foreach (var child in native.Children)
+        node.m_Children.Add(Copy(child));
+      return node;
+    }
+
+    public unsafe bool UpdateTreeItemName(Guid treeItemId, String updatedName)
+    {
+      return NativeMethods.ToolAssemblyData_RenameTreeItem(Native, treeItemId, updatedName);
+    }
   }
 }

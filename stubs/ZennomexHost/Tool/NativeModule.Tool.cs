@@ -1,0 +1,121 @@
+// Stands in for the host's module-level tool-object functions that the interop code calls as
+// NativeModule.*: the casts from a proxy to the object it holds and that object's accessors.
+using Zennomex.Tool;
+
+internal static unsafe partial class NativeModule
+{
+    internal static TlCuttingConfigurationGrooving* AsCuttingConfigurationGrooving(TlObjectProxy* p) => (TlCuttingConfigurationGrooving*)p->m_pObject;
+    internal static double* TlCuttingConfigurationGrooving_GetBackoffPercent(TlCuttingConfigurationGrooving* p) => &p->BackoffPercent;
+    internal static double TlCuttingConfigurationGrooving_GetFinishDepthOfCut(TlCuttingConfigurationGrooving* p) => p->FinishDepthOfCut;
+    internal static double TlCuttingConfigurationGrooving_GetFinishDepthOfCut(TlCuttingConfigurationGrooving* p, bool getValueInMetric) => TlUnits.Get(p->FinishDepthOfCut, p, getValueInMetric);
+    internal static double TlCuttingConfigurationGrooving_GetRoughDepthOfCut(TlCuttingConfigurationGrooving* p) => p->RoughDepthOfCut;
+    internal static double TlCuttingConfigurationGrooving_GetRoughDepthOfCut(TlCuttingConfigurationGrooving* p, bool getValueInMetric) => TlUnits.Get(p->RoughDepthOfCut, p, getValueInMetric);
+    internal static double TlCuttingConfigurationGrooving_GetStockClearance(TlCuttingConfigurationGrooving* p) => p->StockClearance;
+    internal static double TlCuttingConfigurationGrooving_GetStockClearance(TlCuttingConfigurationGrooving* p, bool getValueInMetric) => TlUnits.Get(p->StockClearance, p, getValueInMetric);
+    internal static void TlCuttingConfigurationGrooving_SetFinishDepthOfCut(TlCuttingConfigurationGrooving* p, double value) => p->FinishDepthOfCut = value;
+    internal static void TlCuttingConfigurationGrooving_SetFinishDepthOfCut(TlCuttingConfigurationGrooving* p, double value, bool valueIsMetric) => p->FinishDepthOfCut = TlUnits.Set(value, p, valueIsMetric);
+    internal static void TlCuttingConfigurationGrooving_SetRoughDepthOfCut(TlCuttingConfigurationGrooving* p, double value) => p->RoughDepthOfCut = value;
+    internal static void TlCuttingConfigurationGrooving_SetRoughDepthOfCut(TlCuttingConfigurationGrooving* p, double value, bool valueIsMetric) => p->RoughDepthOfCut = TlUnits.Set(value, p, valueIsMetric);
+    internal static void TlCuttingConfigurationGrooving_SetStockClearance(TlCuttingConfigurationGrooving* p, double value) => p->StockClearance = value;
+    internal static void TlCuttingConfigurationGrooving_SetStockClearance(TlCuttingConfigurationGrooving* p, double value, bool valueIsMetric) => p->StockClearance = TlUnits.Set(value, p, valueIsMetric);
+
+    internal static TlCuttingConfigurationThreading* AsCuttingConfigurationThreading(TlObjectProxy* p) => (TlCuttingConfigurationThreading*)p->m_pObject;
+    internal static double TlCuttingConfigurationThreading_GetFinishPassAllowance(TlCuttingConfigurationThreading* p) => p->FinishPassAllowance;
+    internal static double TlCuttingConfigurationThreading_GetFinishPassAllowance(TlCuttingConfigurationThreading* p, bool getValueInMetric) => TlUnits.Get(p->FinishPassAllowance, p, getValueInMetric);
+    internal static double TlCuttingConfigurationThreading_GetFirstDepthOfCut(TlCuttingConfigurationThreading* p) => p->FirstDepthOfCut;
+    internal static double TlCuttingConfigurationThreading_GetFirstDepthOfCut(TlCuttingConfigurationThreading* p, bool getValueInMetric) => TlUnits.Get(p->FirstDepthOfCut, p, getValueInMetric);
+    internal static double TlCuttingConfigurationThreading_GetLastDepthOfCut(TlCuttingConfigurationThreading* p) => p->LastDepthOfCut;
+    internal static double TlCuttingConfigurationThreading_GetLastDepthOfCut(TlCuttingConfigurationThreading* p, bool getValueInMetric) => TlUnits.Get(p->LastDepthOfCut, p, getValueInMetric);
+    internal static double TlCuttingConfigurationThreading_GetMaxThreadPitch(TlCuttingConfigurationThreading* p) => p->MaxThreadPitch;
+    internal static double TlCuttingConfigurationThreading_GetMaxThreadPitch(TlCuttingConfigurationThreading* p, bool getValueInMetric) => TlUnits.Get(p->MaxThreadPitch, p, getValueInMetric);
+    internal static double TlCuttingConfigurationThreading_GetMinThreadPitch(TlCuttingConfigurationThreading* p) => p->MinThreadPitch;
+    internal static double TlCuttingConfigurationThreading_GetMinThreadPitch(TlCuttingConfigurationThreading* p, bool getValueInMetric) => TlUnits.Get(p->MinThreadPitch, p, getValueInMetric);
+    internal static short* TlCuttingConfigurationThreading_GetNumSpringCuts(TlCuttingConfigurationThreading* p) => &p->NumSpringCuts;
+    internal static double TlCuttingConfigurationThreading_GetPullOff(TlCuttingConfigurationThreading* p) => p->PullOff;
+    internal static double TlCuttingConfigurationThreading_GetPullOff(TlCuttingConfigurationThreading* p, bool getValueInMetric) => TlUnits.Get(p->PullOff, p, getValueInMetric);
+    internal static void TlCuttingConfigurationThreading_SetFinishPassAllowance(TlCuttingConfigurationThreading* p, double value) => p->FinishPassAllowance = value;
+    internal static void TlCuttingConfigurationThreading_SetFinishPassAllowance(TlCuttingConfigurationThreading* p, double value, bool valueIsMetric) => p->FinishPassAllowance = TlUnits.Set(value, p, valueIsMetric);
+    internal static void TlCuttingConfigurationThreading_SetFirstDepthOfCut(TlCuttingConfigurationThreading* p, double value) => p->FirstDepthOfCut = value;
+    internal static void TlCuttingConfigurationThreading_SetFirstDepthOfCut(TlCuttingConfigurationThreading* p, double value, bool valueIsMetric) => p->FirstDepthOfCut = TlUnits.Set(value, p, valueIsMetric);
+    internal static void TlCuttingConfigurationThreading_SetLastDepthOfCut(TlCuttingConfigurationThreading* p, double value) => p->LastDepthOfCut = value;
+    internal static void TlCuttingConfigurationThreading_SetLastDepthOfCut(TlCuttingConfigurationThreading* p, double value, bool valueIsMetric) => p->LastDepthOfCut = TlUnits.Set(value, p, valueIsMetric);
+    internal static void TlCuttingConfigurationThreading_SetMaxThreadPitch(TlCuttingConfigurationThreading* p, double value) => p->MaxThreadPitch = value;
+    internal static void TlCuttingConfigurationThreading_SetMaxThreadPitch(TlCuttingConfigurationThreading* p, double value, bool valueIsMetric) => p->MaxThreadPitch = TlUnits.Set(value, p, valueIsMetric);
+    internal static void TlCuttingConfigurationThreading_SetMinThreadPitch(TlCuttingConfigurationThreading* p, double value) => p->MinThreadPitch = value;
+    internal static void TlCuttingConfigurationThreading_SetMinThreadPitch(TlCuttingConfigurationThreading* p, double value, bool valueIsMetric) => p->MinThreadPitch = TlUnits.Set(value, p, valueIsMetric);
+    internal static void TlCuttingConfigurationThreading_SetPullOff(TlCuttingConfigurationThreading* p, double value) => p->PullOff = value;
+    internal static void TlCuttingConfigurationThreading_SetPullOff(TlCuttingConfigurationThreading* p, double value, bool valueIsMetric) => p->PullOff = TlUnits.Set(value, p, valueIsMetric);
+
+    internal static TlCuttingConfigurationTurningBoring* AsCuttingConfigurationTurningBoring(TlObjectProxy* p) => (TlCuttingConfigurationTurningBoring*)p->m_pObject;
+    internal static double TlCuttingConfigurationTurningBoring_GetFacingRetractionAmount(TlCuttingConfigurationTurningBoring* p) => p->FacingRetractionAmount;
+    internal static double TlCuttingConfigurationTurningBoring_GetFacingRetractionAmount(TlCuttingConfigurationTurningBoring* p, bool getValueInMetric) => TlUnits.Get(p->FacingRetractionAmount, p, getValueInMetric);
+    internal static double TlCuttingConfigurationTurningBoring_GetFacingXOvercutAmount(TlCuttingConfigurationTurningBoring* p) => p->FacingXOvercutAmount;
+    internal static double TlCuttingConfigurationTurningBoring_GetFacingXOvercutAmount(TlCuttingConfigurationTurningBoring* p, bool getValueInMetric) => TlUnits.Get(p->FacingXOvercutAmount, p, getValueInMetric);
+    internal static double TlCuttingConfigurationTurningBoring_GetFinishDepthOfCut(TlCuttingConfigurationTurningBoring* p) => p->FinishDepthOfCut;
+    internal static double TlCuttingConfigurationTurningBoring_GetFinishDepthOfCut(TlCuttingConfigurationTurningBoring* p, bool getValueInMetric) => TlUnits.Get(p->FinishDepthOfCut, p, getValueInMetric);
+    internal static double TlCuttingConfigurationTurningBoring_GetRoughDepthOfCut(TlCuttingConfigurationTurningBoring* p) => p->RoughDepthOfCut;
+    internal static double TlCuttingConfigurationTurningBoring_GetRoughDepthOfCut(TlCuttingConfigurationTurningBoring* p, bool getValueInMetric) => TlUnits.Get(p->RoughDepthOfCut, p, getValueInMetric);
+    internal static double TlCuttingConfigurationTurningBoring_GetRoughOverlapAmount(TlCuttingConfigurationTurningBoring* p) => p->RoughOverlapAmount;
+    internal static double TlCuttingConfigurationTurningBoring_GetRoughOverlapAmount(TlCuttingConfigurationTurningBoring* p, bool getValueInMetric) => TlUnits.Get(p->RoughOverlapAmount, p, getValueInMetric);
+    internal static void TlCuttingConfigurationTurningBoring_SetFacingRetractionAmount(TlCuttingConfigurationTurningBoring* p, double value) => p->FacingRetractionAmount = value;
+    internal static void TlCuttingConfigurationTurningBoring_SetFacingRetractionAmount(TlCuttingConfigurationTurningBoring* p, double value, bool valueIsMetric) => p->FacingRetractionAmount = TlUnits.Set(value, p, valueIsMetric);
+    internal static void TlCuttingConfigurationTurningBoring_SetFacingXOvercutAmount(TlCuttingConfigurationTurningBoring* p, double value) => p->FacingXOvercutAmount = value;
+    internal static void TlCuttingConfigurationTurningBoring_SetFacingXOvercutAmount(TlCuttingConfigurationTurningBoring* p, double value, bool valueIsMetric) => p->FacingXOvercutAmount = TlUnits.Set(value, p, valueIsMetric);
+    internal static void TlCuttingConfigurationTurningBoring_SetFinishDepthOfCut(TlCuttingConfigurationTurningBoring* p, double value) => p->FinishDepthOfCut = value;
+    internal static void TlCuttingConfigurationTurningBoring_SetFinishDepthOfCut(TlCuttingConfigurationTurningBoring* p, double value, bool valueIsMetric) => p->FinishDepthOfCut = TlUnits.Set(value, p, valueIsMetric);
+    internal static void TlCuttingConfigurationTurningBoring_SetRoughDepthOfCut(TlCuttingConfigurationTurningBoring* p, double value) => p->RoughDepthOfCut = value;
+    internal static void TlCuttingConfigurationTurningBoring_SetRoughDepthOfCut(TlCuttingConfigurationTurningBoring* p, double value, bool valueIsMetric) => p->RoughDepthOfCut = TlUnits.Set(value, p, valueIsMetric);
+    internal static void TlCuttingConfigurationTurningBoring_SetRoughOverlapAmount(TlCuttingConfigurationTurningBoring* p, double value) => p->RoughOverlapAmount = value;
+    internal static void TlCuttingConfigurationTurningBoring_SetRoughOverlapAmount(TlCuttingConfigurationTurningBoring* p, double value, bool valueIsMetric) => p->RoughOverlapAmount = TlUnits.Set(value, p, valueIsMetric);
+
+    internal static TlHolderLatheLiveCenter* AsHolderLatheLiveCenter(TlObjectProxy* p) => (TlHolderLatheLiveCenter*)p->m_pObject;
+    internal static double TlHolderLatheLiveCenter_GetCompressionLength(TlHolderLatheLiveCenter* p) => p->CompressionLength;
+    internal static double TlHolderLatheLiveCenter_GetCompressionLength(TlHolderLatheLiveCenter* p, bool getValueInMetric) => TlUnits.Get(p->CompressionLength, p, getValueInMetric);
+    internal static int* TlHolderLatheLiveCenter_GetMaxRPM(TlHolderLatheLiveCenter* p) => &p->MaxRPM;
+    internal static double* TlHolderLatheLiveCenter_GetMaxWorkpieceWeight(TlHolderLatheLiveCenter* p) => &p->MaxWorkpieceWeight;
+    internal static global::TlLiveCenterPointStyle* TlHolderLatheLiveCenter_GetPointStyle(TlHolderLatheLiveCenter* p) => &p->PointStyle;
+    internal static double* TlHolderLatheLiveCenter_GetTaperSize(TlHolderLatheLiveCenter* p) => &p->TaperSize;
+    internal static global::TlLiveCenterTaperStyle* TlHolderLatheLiveCenter_GetTaperStyle(TlHolderLatheLiveCenter* p) => &p->TaperStyle;
+    internal static void TlHolderLatheLiveCenter_SetCompressionLength(TlHolderLatheLiveCenter* p, double value) => p->CompressionLength = value;
+    internal static void TlHolderLatheLiveCenter_SetCompressionLength(TlHolderLatheLiveCenter* p, double value, bool valueIsMetric) => p->CompressionLength = TlUnits.Set(value, p, valueIsMetric);
+
+    internal static TlHolemakingOpParams* AsHolemakingOpParams(TlObjectProxy* p) => (TlHolemakingOpParams*)p->m_pObject;
+    internal static int* TlHolemakingOpParams_GetCannedCycleType(TlHolemakingOpParams* p) => &p->CannedCycleType;
+    internal static double* TlHolemakingOpParams_GetChipBreak(TlHolemakingOpParams* p) => &p->ChipBreak;
+    internal static double* TlHolemakingOpParams_GetDwell(TlHolemakingOpParams* p) => &p->Dwell;
+    internal static double* TlHolemakingOpParams_GetPeck1(TlHolemakingOpParams* p) => &p->Peck1;
+    internal static double* TlHolemakingOpParams_GetPeck2(TlHolemakingOpParams* p) => &p->Peck2;
+    internal static double* TlHolemakingOpParams_GetPeckClear(TlHolemakingOpParams* p) => &p->PeckClear;
+
+    internal static TlInsertGrooving* AsInsertGrooving(TlObjectProxy* p) => (TlInsertGrooving*)p->m_pObject;
+    internal static double* TlInsertGrooving_GetBackoffPercent(TlInsertGrooving* p) => &p->BackoffPercent;
+    internal static double TlInsertGrooving_GetCutLength(TlInsertGrooving* p) => p->CutLength;
+    internal static double TlInsertGrooving_GetCutLength(TlInsertGrooving* p, bool getValueInMetric) => TlUnits.Get(p->CutLength, p, getValueInMetric);
+    internal static double* TlInsertGrooving_GetEndAngle(TlInsertGrooving* p) => &p->EndAngle;
+    internal static double TlInsertGrooving_GetEndLength(TlInsertGrooving* p) => p->EndLength;
+    internal static double TlInsertGrooving_GetEndLength(TlInsertGrooving* p, bool getValueInMetric) => TlUnits.Get(p->EndLength, p, getValueInMetric);
+    internal static double TlInsertGrooving_GetFinishDepthOfCut(TlInsertGrooving* p) => p->FinishDepthOfCut;
+    internal static double TlInsertGrooving_GetFinishDepthOfCut(TlInsertGrooving* p, bool getValueInMetric) => TlUnits.Get(p->FinishDepthOfCut, p, getValueInMetric);
+    internal static double TlInsertGrooving_GetNotchPointLocation(TlInsertGrooving* p) => p->NotchPointLocation;
+    internal static double TlInsertGrooving_GetNotchPointLocation(TlInsertGrooving* p, bool getValueInMetric) => TlUnits.Get(p->NotchPointLocation, p, getValueInMetric);
+    internal static double TlInsertGrooving_GetRoughDepthOfCut(TlInsertGrooving* p) => p->RoughDepthOfCut;
+    internal static double TlInsertGrooving_GetRoughDepthOfCut(TlInsertGrooving* p, bool getValueInMetric) => TlUnits.Get(p->RoughDepthOfCut, p, getValueInMetric);
+    internal static double TlInsertGrooving_GetShankWidth(TlInsertGrooving* p) => p->ShankWidth;
+    internal static double TlInsertGrooving_GetShankWidth(TlInsertGrooving* p, bool getValueInMetric) => TlUnits.Get(p->ShankWidth, p, getValueInMetric);
+    internal static double TlInsertGrooving_GetStockClearance(TlInsertGrooving* p) => p->StockClearance;
+    internal static double TlInsertGrooving_GetStockClearance(TlInsertGrooving* p, bool getValueInMetric) => TlUnits.Get(p->StockClearance, p, getValueInMetric);
+    internal static void TlInsertGrooving_SetCutLength(TlInsertGrooving* p, double value) => p->CutLength = value;
+    internal static void TlInsertGrooving_SetCutLength(TlInsertGrooving* p, double value, bool valueIsMetric) => p->CutLength = TlUnits.Set(value, p, valueIsMetric);
+    internal static void TlInsertGrooving_SetEndLength(TlInsertGrooving* p, double value) => p->EndLength = value;
+    internal static void TlInsertGrooving_SetEndLength(TlInsertGrooving* p, double value, bool valueIsMetric) => p->EndLength = TlUnits.Set(value, p, valueIsMetric);
+    internal static void TlInsertGrooving_SetFinishDepthOfCut(TlInsertGrooving* p, double value) => p->FinishDepthOfCut = value;
+    internal static void TlInsertGrooving_SetFinishDepthOfCut(TlInsertGrooving* p, double value, bool valueIsMetric) => p->FinishDepthOfCut = TlUnits.Set(value, p, valueIsMetric);
+    internal static void TlInsertGrooving_SetNotchPointLocation(TlInsertGrooving* p, double value) => p->NotchPointLocation = value;
+    internal static void TlInsertGrooving_SetNotchPointLocation(TlInsertGrooving* p, double value, bool valueIsMetric) => p->NotchPointLocation = TlUnits.Set(value, p, valueIsMetric);
+    internal static void TlInsertGrooving_SetRoughDepthOfCut(TlInsertGrooving* p, double value) => p->RoughDepthOfCut = value;
+    internal static void TlInsertGrooving_SetRoughDepthOfCut(TlInsertGrooving* p, double value, bool valueIsMetric) => p->RoughDepthOfCut = TlUnits.Set(value, p, valueIsMetric);
+    internal static void TlInsertGrooving_SetShankWidth(TlInsertGrooving* p, double value) => p->ShankWidth = value;
+    internal static void TlInsertGrooving_SetShankWidth(TlInsertGrooving* p, double value, bool valueIsMetric) => p->ShankWidth = TlUnits.Set(value, p, valueIsMetric);
+    internal static void TlInsertGrooving_SetStockClearance(TlInsertGrooving* p, double value) => p->StockClearance = value;
+    internal static void TlInsertGrooving_SetStockClearance(TlInsertGrooving* p, double value, bool valueIsMetric) => p->StockClearance = TlUnits.Set(value, p, valueIsMetric);
+}
