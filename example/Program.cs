@@ -17,8 +17,11 @@ namespace Example
                 case "machine": return MachineJob.Run(input);
                 case "mouse": return MouseJob.Run();
                 case "sim": return SimJob.Run(input);
+                case "tools": return ToolsJob.Run(input);
+                case "applet": return AppletJob.Run();
+                case "import": return ImportJob.Run();
                 default:
-                    Console.Error.WriteLine("usage: example license | machine FILE | mouse | sim [COLOUR,COLOUR,UNIT,TOLERANCE]");
+                    Console.Error.WriteLine("usage: example license | machine FILE | mouse | sim [COLOUR,COLOUR,UNIT,TOLERANCE] | tools LIBRARY | applet | import");
                     return 2;
             }
         }

@@ -1,8 +1,9 @@
 // Stands in for the host's applet factory and function panel (Zennomex::Tool::Applets): CreateApplet
 // makes the native applet (with an applet engine for the designers and save-as-geometry), keeps the
 // parameters, engine and commit callback the library hands it, and fills the caller's shared
-// pointer. There is no screen: AppletHost.Run plays the user on an applet with the next answer the
-// example or a test handed through AppletHost.Hand, and cancels (no callback) when none was handed.
+// pointer; when the last pointer goes, the applet releases its commit callback and engine. There
+// is no screen: AppletHost.Run plays the user on an applet with the next answer the example or a
+// test handed through AppletHost.Hand, and cancels (no callback) when none was handed.
 // The save-as-geometry engine keeps the geometry it saves per level, in memory.
 using System;
 using System.Collections.Generic;
@@ -55,6 +56,41 @@ internal static unsafe partial class NativeModule
 		}
 		HostApplets[(IntPtr)applet] = state;
 		MakeShared(spResult, applet);
+	}
+
+	/// <summary>
+	/// Destroys a host applet when its last shared pointer goes: its commit callback and its engine go with it.
+	/// </summary>
+	internal static void DestroyApplet(void* applet)
+	{
+		if (!HostApplets.Remove((IntPtr)applet, out HostApplet state))
+			return;
+		long onCommit = state.OnCommit;
+		if (onCommit != 0)
+		{
+			switch (state.Params)
+			{
+				case Zennomex.Tool.Applets.ComponentModelSelector.Interop.IApplet.Params:
+					Module1.ReleaseCallbackHandle((Zennomex.Tool.Applets.ComponentModelSelector.Interop.hd.__l5.cfi*)&onCommit);
+					break;
+				case Zennomex.Tool.Applets.LatheCenterDesigner.Interop.IApplet.CreateParams:
+					Module1.ReleaseDesignerCallback((Zennomex.Tool.Applets.LatheCenterDesigner.Interop.he.__l5.cgf*)&onCommit);
+					break;
+				case Zennomex.Tool.Applets.LatheCenterDesigner.Interop.IApplet.EditParams:
+					Module1.ReleaseDesignerCallback((Zennomex.Tool.Applets.LatheCenterDesigner.Interop.hf.__l5.cgi*)&onCommit);
+					break;
+				case Zennomex.Tool.Applets.ToolItemLists.Interop.IAddToolsToGroupApplet.ParamsBase:
+					Module1.DestroyItemsAddedCallback((Zennomex.Tool.Applets.ToolItemLists.Interop.hs.__l5.csj*)&onCommit);
+					break;
+				case Zennomex.Tool.Applets.MillToolDesigner.Interop.IApplet.CreateParams:
+					Module1.ReleaseHmL5ToolFilter((Zennomex.Tool.Applets.MillToolDesigner.Interop.hm.__l5.cmj*)&onCommit);
+					break;
+				case Zennomex.Tool.Applets.MillToolDesigner.Interop.IApplet.EditParams:
+					Module1.ReleaseHnL5ToolFilter((Zennomex.Tool.Applets.MillToolDesigner.Interop.hn.__l5.cmt*)&onCommit);
+					break;
+			}
+		}
+		NativeMemory.Free((void*)state.AppletEngine);
 	}
 
 	internal static void* GetAppletEngine(void* applet) => (void*)HostApplets[(IntPtr)applet].AppletEngine;
@@ -150,8 +186,12 @@ namespace ZennomexHost
 					return AddToGroup(p, state);
 				case Zennomex.Tool.Applets.MillHolderDesigner.Interop.IApplet.ParamsBase p:
 					return answer is Zennomex.Tool.Interop.TlHolder holder && p.m_CommitFunction != null && p.m_CommitFunction(holder);
-				case Zennomex.Tool.Applets.MillToolDesigner.Interop.IApplet.ParamsBase p:
-					return answer is Zennomex.Tool.Interop.TlToolMill tool && p.m_CommitFunction != null && p.m_CommitFunction(tool);
+				case Zennomex.Tool.Applets.MillToolDesigner.Interop.IApplet.CreateParams:
+					return answer is Zennomex.Tool.Interop.TlToolMill created && onCommit != 0
+						&& Module1.InvokeHmL5ToolFilter((Zennomex.Tool.Applets.MillToolDesigner.Interop.hm.__l5.cmj*)&onCommit, (Zennomex.Tool.TlToolMill*)ObjectOf(created));
+				case Zennomex.Tool.Applets.MillToolDesigner.Interop.IApplet.EditParams:
+					return answer is Zennomex.Tool.Interop.TlToolMill edited && onCommit != 0
+						&& Module1.InvokeHnL5ToolFilter((Zennomex.Tool.Applets.MillToolDesigner.Interop.hn.__l5.cmt*)&onCommit, (Zennomex.Tool.TlToolMill*)ObjectOf(edited));
 				case Zennomex.Tool.Applets.MillToolAssemblyDesigner.Interop.IApplet.ParamsBase p:
 					return answer is Zennomex.Tool.Interop.TlAssembly assembly && p.m_CommitFunction != null && p.m_CommitFunction(assembly);
 				case Zennomex.Tool.Applets.ToolItemLists.Interop.ICreateToolApplet.Params p:
@@ -205,7 +245,7 @@ namespace ZennomexHost
 			var ids = new List<Guid>();
 			foreach (var item in items)
 			{
-				void* obj = ((Zennomex.Tool.TlObjectProxy*)item.GetNativeTlObjectPointer())->m_pObject;
+				void* obj = ObjectOf(item);
 				Zennomex.Tool.ToolSystemState.Identify(obj);
 				ids.Add(Zennomex.Tool.ToolSystemState.Header(obj)->ID.Value);
 			}
@@ -218,6 +258,8 @@ namespace ZennomexHost
 			}
 			return true;
 		}
+
+		private static void* ObjectOf(Zennomex.Tool.Interop.TlObject item) => ((Zennomex.Tool.TlObjectProxy*)item.GetNativeTlObjectPointer())->m_pObject;
 
 		private static void* NativeOf(IToolingApplet applet) => applet switch
 		{

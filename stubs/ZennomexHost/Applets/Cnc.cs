@@ -18,17 +18,24 @@ namespace Cnc
 	{
 	}
 
+	/// <summary>An error code with its text, kept inline (up to 43 characters).</summary>
 	[StructLayout(LayoutKind.Sequential, Size = 96)]
-	public struct NativeError
+	public unsafe struct NativeError
 	{
+		public int Code;
+		public byte TextIsLocalized;
+		public fixed char Text[44];
 	}
 
 	public struct ResultBase
 	{
 	}
 
+	/// <summary>A result without a value: success, or the error it holds.</summary>
 	public struct NativeResult
 	{
+		public byte Failed;
+		public NativeError Error;
 	}
 }
 

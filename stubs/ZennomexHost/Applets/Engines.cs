@@ -18,10 +18,15 @@ namespace Zennomex.Tool.Engines.ComponentModel
 
 namespace Zennomex.Tool.Engines.CuttingDataImporter
 {
+	/// <summary>The engine the host makes for one import run: it applies assemblies to the run's operation.</summary>
 	public struct IEngine
 	{
+		public int OperationId;
+
 		public enum ApplyAssemblyErrorCode
 		{
+			NoCurrentOperation = 1,
+			AssemblyNotFound = 2
 		}
 	}
 }
@@ -85,6 +90,11 @@ namespace Zennomex.Tool.Engines.LatheCenterFilter
 	{
 		public struct FilterSettings
 		{
+			public PrimaryFilterSettings Primary;
+			public DoubleSettingData TaperSize;
+			public PointStyleSettingData PointStyle;
+			public IntegerSettingData MaxRPM;
+
 			public struct PrimaryFilterSettings
 			{
 				public int TaperStyle;
@@ -237,7 +247,7 @@ namespace ZennomexHost
 	/// <summary>
 	/// The host hands engines to add-ins; these make the ones the applet factories and adapters take.
 	/// </summary>
-	public static unsafe class EngineHost
+	public static unsafe partial class EngineHost
 	{
 		private static T* New<T>() where T : unmanaged => (T*)NativeMemory.AllocZeroed((nuint)sizeof(T));
 

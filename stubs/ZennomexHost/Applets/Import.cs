@@ -69,13 +69,18 @@ namespace ZennomexHost
 	public static unsafe class CuttingDataImportHost
 	{
 		/// <summary>
-		/// Runs the importer registered under the id; false when no importer has that id.
+		/// Runs the importer registered under the id, for an operation that uses the tool given (if any);
+		/// false when no importer has that id.
 		/// </summary>
-		public static bool Import(Guid importerId, int operationId, string workpieceMaterialName, nint parentWindow = 0)
+		public static bool Import(Guid importerId, int operationId, string workpieceMaterialName, nint parentWindow = 0, Zennomex.Tool.Interop.ITool operationTool = null)
 		{
 			if (!Zennomex.Tool.NativeMethods.CuttingDataImporters.TryGetValue(importerId, out IntPtr importer))
 				return false;
 			var context = new Zennomex.Tool.ICuttingDataImportContext { CurrentOperationId = operationId };
+			if (operationTool is Zennomex.Tool.Interop.IMToolAdapter millTool)
+				context.CurrentMillTool = millTool.GetNativeInstancePtr();
+			else if (operationTool is Zennomex.Tool.Interop.I3dLToolAdapter latheTool)
+				context.CurrentLatheTool = latheTool.GetNativeInstancePtr();
 			fixed (char* name = workpieceMaterialName)
 			{
 				context.CurrentWorkpieceMaterialName = name;

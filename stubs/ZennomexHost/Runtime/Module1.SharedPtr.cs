@@ -12,6 +12,7 @@ internal partial class Module1
         long* count = (long*)words[1];
         if (count != null && --*count == 0L)
         {
+            NativeModule.DestroyApplet(words[0]);
             NativeMemory.Free(words[0]);
             NativeMemory.Free(count);
         }

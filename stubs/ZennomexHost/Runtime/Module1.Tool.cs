@@ -395,7 +395,8 @@ internal partial class Module1
 
     // ---- TlObject ----
 
-    internal static unsafe void aswz(TlObject* self) => self->ID = default;
+    /// <summary>Clears the slot and ID, so the tool system gives the object new ones when it is added.</summary>
+    internal static unsafe void aswz(TlObject* self) => *self = new TlObject { IsMetric = self->IsMetric };
 
     // ---- TlAssemblyComponent ----
 

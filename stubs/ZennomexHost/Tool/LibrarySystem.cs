@@ -25,8 +25,8 @@ namespace Zennomex.Tool
         private static readonly Type[] s_millKinds =
         {
             typeof(TlToolMill), typeof(TlToolDrill), typeof(TlToolBoring), typeof(TlToolCenterDrill), typeof(TlToolCounterBore),
-            typeof(TlToolEndmill), typeof(TlToolSlotMill), typeof(TlToolBarrelMill), typeof(TlToolFeedMill), typeof(TlToolReamer),
-            typeof(TlToolThreading),
+            typeof(TlToolThreading), typeof(TlToolSlotMill), typeof(TlToolBarrelMill), typeof(TlToolFeedMill), typeof(TlToolReamer),
+            typeof(TlToolEndmill),
         };
 
         internal string Path;
@@ -35,6 +35,11 @@ namespace Zennomex.Tool
         internal string LastError;
 
         internal static void SetToolKind(void* tool, Type kind) => s_toolKinds[(IntPtr)tool] = kind;
+
+        /// <summary>A mill tool type number is the index of its kind: 0 plain mill, 1 drill, ... 10 threading.</summary>
+        internal static Type MillKind(int type) => type >= 0 && type < s_millKinds.Length ? s_millKinds[type] : typeof(TlToolMill);
+
+        internal static int MillType(void* tool) => s_toolKinds.TryGetValue((IntPtr)tool, out var k) ? Array.IndexOf(s_millKinds, k) : 0;
 
         internal bool Open(string path, bool updateLibrary, bool reportErrors)
         {

@@ -15,6 +15,9 @@ namespace Zennomex.Tool
 
         internal static TlTool* ToTool(TlObjectProxy* p) => (TlTool*)p->m_pObject;
 
+        /// <summary>The mill tool's type number: the kind it was created or read as (see ToolLibraryFile.MillKind).</summary>
+        internal static int TlToolMill_getType(TlObjectProxy* p) => ToolLibraryFile.MillType(p->m_pObject);
+
         public static partial int* TlAssembly_getToolNumber(TlAssembly* This) => &This->ToolNumber;
 
         public static partial int* TlAssembly_getMachineGroup(TlAssembly* This) => &This->MachineGroup;

@@ -72,6 +72,7 @@ namespace Zennomex.Tool
                 Math.Max(Math.Max(sizeof(TlToolEndmill), sizeof(TlToolSlotMill)), Math.Max(Math.Max(sizeof(TlToolBarrelMill), sizeof(TlToolFeedMill)), Math.Max(sizeof(TlToolReamer), sizeof(TlToolThreading)))));
             var tool = (TlToolMill*)NativeMemory.AllocZeroed(size);
             tool->Tool.AssemblyItem.Object.IsMetric = (byte)(Zennomex.Tool.Interop.TlExtensionMethods.IsPresetToolUnitMetric() ? 1 : 0);
+            ToolLibraryFile.SetToolKind(tool, ToolLibraryFile.MillKind(initialType));
             return tool;
         }
     }

@@ -8,6 +8,18 @@ namespace Zennomex.Lib.Interop
 	{
 		public unsafe ResultAdapter(global::Cnc.NativeResult* pResult) : base(pResult)
 		{
+			(Value, Error) = Read(pResult);
+		}
+
+		internal unsafe ResultAdapter(global::ResultHandle spResult) : base(spResult)
+		{
+			(Value, Error) = Read(GetNativeInstancePtr());
+		}
+
+		private static unsafe (global::Zennomex.Lib.Interop.NoReturnValuePlaceholder, global::IError) Read(global::Cnc.NativeResult* pResult)
+		{
+			global::Cnc.NativeError* pError = global::Zennomex.Tool.NativeMethods.NativeResult_GetError(pResult);
+			return pError == null ? (new global::Zennomex.Lib.Interop.NoReturnValuePlaceholder(), null) : (null, new ErrorAdapter(pError));
 		}
 
 		public virtual global::Zennomex.Lib.Interop.NoReturnValuePlaceholder Value

@@ -7,6 +7,9 @@ namespace Zennomex.Lib.Interop
 		/// </summary>
 		public unsafe ErrorAdapter(global::Cnc.NativeError* pError) : base(pError)
 		{
+			ErrorCode = (global::Zennomex.Tool.Engines.CuttingDataImporter.Interop.IEngine.ApplyAssemblyErrorCode)global::Zennomex.Tool.NativeMethods.NativeError_GetCode(pError);
+			Text = global::Zennomex.Tool.NativeMethods.NativeError_GetText(pError);
+			TextIsLocalized = global::Zennomex.Tool.NativeMethods.NativeError_GetTextIsLocalized(pError);
 		}
 
 		public virtual global::Zennomex.Tool.Engines.CuttingDataImporter.Interop.IEngine.ApplyAssemblyErrorCode ErrorCode

@@ -42,7 +42,7 @@ namespace Zennomex.Tool.Interop
             if (typeof(T) == typeof(TlAssembly)) return (T)(object)new TlAssembly(proxy);
             if (typeof(T) == typeof(TlToolLathe)) return (T)(object)new TlToolLathe(proxy);
             if (typeof(T) == typeof(TlToolAssembly)) return (T)(object)new TlToolAssembly(proxy);
-            if (typeof(T) == typeof(TlToolMill)) return (T)(object)new TlToolMill(proxy);
+            if (typeof(T) == typeof(TlToolMill)) return (T)(object)TlToolMill.Wrap(proxy);
             if (typeof(T) == typeof(TlHolder)) return (T)(object)new TlHolder(proxy);
             return (T)(object)new TlCutParam(proxy);
         }

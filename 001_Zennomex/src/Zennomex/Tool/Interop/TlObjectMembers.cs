@@ -13,7 +13,7 @@ namespace Zennomex.Tool.Interop
         public TlToolMill MainTool
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
-            get { TlObjectProxy* p = NativeMethods.TlAssembly_getMainTool(NativeMethods.ToAssembly(m_pNativeInstance)); GC.KeepAlive(this); return p == null ? null : new TlToolMill(p); }
+            get { TlObjectProxy* p = NativeMethods.TlAssembly_getMainTool(NativeMethods.ToAssembly(m_pNativeInstance)); GC.KeepAlive(this); return p == null ? null : TlToolMill.Wrap(p); }
         }
 
         public TlHolder MainHolder

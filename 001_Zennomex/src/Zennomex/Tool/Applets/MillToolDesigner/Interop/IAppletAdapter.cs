@@ -17,6 +17,10 @@ namespace Zennomex.Tool.Applets.MillToolDesigner.Interop
         {
             global::NativeLayout.NativeBlock0222 spApplet;
             long onCommit = 0L;
+            if (@params.m_CommitFunction != null)
+            {
+                global::Module1.AllocToolFilterHandle((global::cmk*)&onCommit, @params.m_CommitFunction);
+            }
             global::NativeModule.CreateApplet(&spApplet, @params, null, onCommit);
             return new IAppletAdapter(new global::MillToolDesignerAppletHandle(&spApplet));
         }
@@ -25,6 +29,10 @@ namespace Zennomex.Tool.Applets.MillToolDesigner.Interop
         {
             global::NativeLayout.NativeBlock0222 spApplet;
             long onCommit = 0L;
+            if (@params.m_CommitFunction != null)
+            {
+                global::Module1.AllocToolFilterHandle((global::cmk*)&onCommit, @params.m_CommitFunction);
+            }
             global::NativeModule.CreateApplet(&spApplet, @params, null, onCommit);
             return new IAppletAdapter(new global::MillToolDesignerAppletHandle(&spApplet));
         }

@@ -13,5 +13,13 @@ namespace Zennomex.Tool.Engines.CuttingDataImporter.Interop
 		public IEngineAdapter(void* pNativeInstance) : base(pNativeInstance)
 		{
 		}
+
+		public virtual global::IResult ApplyAssembly(Zennomex.Tool.Interop.TlAssembly assembly)
+		{
+			NativeLayout.NativeBlock008 result = default;
+			NativeMethods.CuttingDataImporterEngine_ApplyAssembly((Zennomex.Tool.Engines.CuttingDataImporter.IEngine*)GetNativeInstancePtr(), assembly == null ? null : assembly.GetNativeTlObjectPointer(), &result);
+			System.GC.KeepAlive(this);
+			return new Zennomex.Lib.Interop.ResultAdapter(new global::ResultHandle(&result));
+		}
 	}
 }

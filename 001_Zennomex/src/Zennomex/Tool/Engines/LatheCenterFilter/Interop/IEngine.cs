@@ -9,6 +9,12 @@ namespace Zennomex.Tool.Engines.LatheCenterFilter.Interop
     {
       IFilterSettings.ITaperStyleSetting TaperStyle { get; }
 
+      IFilterSettings.IDoubleSetting TaperSize { get; }
+
+      IFilterSettings.IPointStyleSetting PointStyle { get; }
+
+      IFilterSettings.IIntegerSetting MaxRPM { get; }
+
       public interface ITaperStyleSetting
       {
         Zennomex.Tool.Interop.TlLiveCenterTaperStyle Value { get; set; }

@@ -37,6 +37,12 @@ namespace Zennomex.Tool.Engines.LatheCenterFilter.Interop
         }
       }
 
+      public virtual unsafe IEngine.IFilterSettings.IDoubleSetting TaperSize => new DoubleSetting(NativeMethods.FilterSettings_TaperSize(GetNativeInstancePtr()));
+
+      public virtual unsafe IEngine.IFilterSettings.IPointStyleSetting PointStyle => new PointStyleSetting(NativeMethods.FilterSettings_PointStyle(GetNativeInstancePtr()));
+
+      public virtual unsafe IEngine.IFilterSettings.IIntegerSetting MaxRPM => new IntegerSetting(NativeMethods.FilterSettings_MaxRPM(GetNativeInstancePtr()));
+
       public class TaperStyleSetting : PrimaryFilterSettingsOwner, IEngine.IFilterSettings.ITaperStyleSetting
       {
 
