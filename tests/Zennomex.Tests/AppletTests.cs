@@ -8,6 +8,7 @@ using ToolDialogs = Zennomex.Tool.ToolDialogs;
 using ToolHost = Zennomex.Tool.ToolHost;
 using ComponentModelSelector = Zennomex.Tool.Applets.ComponentModelSelector.Interop;
 using LevelProfileImporter = Zennomex.Tool.Applets.LevelProfileImporter.Interop;
+using MillToolAssemblyDesigner = Zennomex.Tool.Applets.MillToolAssemblyDesigner.Interop;
 using MillToolDesigner = Zennomex.Tool.Applets.MillToolDesigner.Interop;
 using ToolItemLists = Zennomex.Tool.Applets.ToolItemLists.Interop;
 
@@ -31,6 +32,18 @@ namespace Zennomex.Tests
             AppletHost.Hand(tool);
             Assert.True(AppletHost.Run(designer));
             Assert.True(received == tool);
+            ((IDisposable)designer).Dispose();
+        }
+
+        [Fact]
+        public unsafe void AssemblyDesignerCommitReachesCommitFunction()
+        {
+            var assembly = new TlAssembly(ToolHost.NewProxy(NativeMemory.AllocZeroed((nuint)sizeof(Zennomex.Tool.TlAssembly))));
+            TlAssembly received = null;
+            var designer = FactoryMethods.CreateIMillToolAssemblyDesignerApplet(new MillToolAssemblyDesigner.IApplet.EditParams { m_CommitFunction = a => (received = a) != null });
+            AppletHost.Hand(assembly);
+            Assert.True(AppletHost.Run(designer));
+            Assert.True(received == assembly);
             ((IDisposable)designer).Dispose();
         }
 

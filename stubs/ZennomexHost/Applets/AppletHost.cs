@@ -88,6 +88,9 @@ internal static unsafe partial class NativeModule
 				case Zennomex.Tool.Applets.MillToolDesigner.Interop.IApplet.EditParams:
 					Module1.ReleaseHnL5ToolFilter((Zennomex.Tool.Applets.MillToolDesigner.Interop.hn.__l5.cmt*)&onCommit);
 					break;
+				case Zennomex.Tool.Applets.MillToolAssemblyDesigner.Interop.IApplet.ParamsBase:
+					GCHandle.FromIntPtr((IntPtr)onCommit).Free();
+					break;
 			}
 		}
 		NativeMemory.Free((void*)state.AppletEngine);
@@ -192,8 +195,12 @@ namespace ZennomexHost
 				case Zennomex.Tool.Applets.MillToolDesigner.Interop.IApplet.EditParams:
 					return answer is Zennomex.Tool.Interop.TlToolMill edited && onCommit != 0
 						&& Module1.InvokeHnL5ToolFilter((Zennomex.Tool.Applets.MillToolDesigner.Interop.hn.__l5.cmt*)&onCommit, (Zennomex.Tool.TlToolMill*)ObjectOf(edited));
-				case Zennomex.Tool.Applets.MillToolAssemblyDesigner.Interop.IApplet.ParamsBase p:
-					return answer is Zennomex.Tool.Interop.TlAssembly assembly && p.m_CommitFunction != null && p.m_CommitFunction(assembly);
+				case Zennomex.Tool.Applets.MillToolAssemblyDesigner.Interop.IApplet.CreateParams:
+					return answer is Zennomex.Tool.Interop.TlAssembly createdAssembly && onCommit != 0
+						&& Module1.InvokeHiFilterOnAssembly((Zennomex.Tool.Applets.MillToolAssemblyDesigner.Interop.hi.__l5.cjx*)&onCommit, (Zennomex.Tool.TlAssembly*)ObjectOf(createdAssembly));
+				case Zennomex.Tool.Applets.MillToolAssemblyDesigner.Interop.IApplet.EditParams:
+					return answer is Zennomex.Tool.Interop.TlAssembly editedAssembly && onCommit != 0
+						&& Module1.InvokeHjFilterOnAssembly((Zennomex.Tool.Applets.MillToolAssemblyDesigner.Interop.hj.__l5.ckj*)&onCommit, (Zennomex.Tool.TlAssembly*)ObjectOf(editedAssembly));
 				case Zennomex.Tool.Applets.ToolItemLists.Interop.ICreateToolApplet.Params p:
 					return Commit(p.m_OnToolCommittedCallback, answer as Zennomex.Tool.Interop.TlAssembly);
 				case Zennomex.Tool.Applets.ToolItemLists.Interop.ICreateToolAssemblyApplet.Params p:

@@ -16,7 +16,7 @@ namespace Zennomex.Tool.Applets.MillToolAssemblyDesigner.Interop
         public static unsafe IApplet Create(IApplet.EditParams @params)
         {
             global::NativeLayout.NativeBlock0192 spApplet;
-            long onCommit = 0L;
+            long onCommit = @params.m_CommitFunction != null ? (long)global::System.Runtime.InteropServices.GCHandle.ToIntPtr(global::System.Runtime.InteropServices.GCHandle.Alloc(@params.m_CommitFunction)) : 0L;
             global::NativeModule.CreateApplet(&spApplet, @params, null, onCommit);
             return new IAppletAdapter(new global::MillToolAssemblyDesignerAppletHandle(&spApplet));
         }
@@ -24,7 +24,7 @@ namespace Zennomex.Tool.Applets.MillToolAssemblyDesigner.Interop
         public static unsafe IApplet Create(IApplet.CreateParams @params)
         {
             global::NativeLayout.NativeBlock0192 spApplet;
-            long onCommit = 0L;
+            long onCommit = @params.m_CommitFunction != null ? (long)global::System.Runtime.InteropServices.GCHandle.ToIntPtr(global::System.Runtime.InteropServices.GCHandle.Alloc(@params.m_CommitFunction)) : 0L;
             global::NativeModule.CreateApplet(&spApplet, @params, null, onCommit);
             return new IAppletAdapter(new global::MillToolAssemblyDesignerAppletHandle(&spApplet));
         }
