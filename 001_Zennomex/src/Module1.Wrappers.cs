@@ -10,7 +10,53 @@ internal unsafe partial class Module1
 {
     internal static Zennomex.Tool.Interop.TlAssembly basn(Zennomex.Tool.TlAssembly* pNative) => new Zennomex.Tool.Interop.TlAssembly(Zennomex.Tool.ToolHost.NewProxy(pNative));
 
-    internal static Zennomex.Tool.Interop.TlToolLathe baso(Zennomex.Tool.TlToolLathe* pNative) => new Zennomex.Tool.Interop.TlToolLathe(Zennomex.Tool.ToolHost.NewProxy(pNative));
+    internal static Zennomex.Tool.Interop.TlToolLathe baso(Zennomex.Tool.TlToolLathe* pNative) => WrapToolLathe(Zennomex.Tool.ToolHost.NewProxy(pNative));
+
+    /// <summary>A custom lathe tool gets the custom wrapper, any other the ISO one.</summary>
+    internal static Zennomex.Tool.Interop.TlToolLathe WrapToolLathe(Zennomex.Tool.TlObjectProxy* proxy)
+    {
+        bool custom = *NativeMethods.TlTool_getIsCustom(NativeMethods.ToTool(proxy));
+        return custom ? new Zennomex.Tool.Interop.TlToolLatheCustom(proxy) : new Zennomex.Tool.Interop.TlToolLatheISO(proxy);
+    }
+
+    /// <summary>
+    /// The wrappers below take the class the host made the object as (NativeMethods.IsKindOf);
+    /// an object of another class gets the base wrapper.
+    /// </summary>
+    internal static Zennomex.Tool.Interop.TlInsert WrapInsert(Zennomex.Tool.TlObjectProxy* proxy) => WrapInsertKind(proxy) ?? new Zennomex.Tool.Interop.TlInsert(proxy);
+
+    private static Zennomex.Tool.Interop.TlInsert WrapInsertKind(Zennomex.Tool.TlObjectProxy* proxy)
+    {
+        void* p = proxy->m_pObject;
+        if (NativeMethods.IsKindOf<Zennomex.Tool.TlInsertTurningBoring>(p)) return new Zennomex.Tool.Interop.TlInsertTurningBoring(proxy);
+        if (NativeMethods.IsKindOf<Zennomex.Tool.TlInsertGrooving>(p)) return new Zennomex.Tool.Interop.TlInsertGrooving(proxy);
+        if (NativeMethods.IsKindOf<Zennomex.Tool.TlInsertThreading>(p)) return new Zennomex.Tool.Interop.TlInsertThreading(proxy);
+        if (NativeMethods.IsKindOf<Zennomex.Tool.TlInsertLatheDrill>(p)) return new Zennomex.Tool.Interop.TlInsertLatheDrill(proxy);
+        return null;
+    }
+
+    internal static Zennomex.Tool.Interop.TlAssemblyItem WrapAssemblyItem(Zennomex.Tool.TlObjectProxy* proxy)
+    {
+        if (NativeMethods.IsKindOf<Zennomex.Tool.TlTurnHolder>(proxy->m_pObject)) return new Zennomex.Tool.Interop.TlTurnHolder(proxy);
+        return WrapInsertKind(proxy) ?? new Zennomex.Tool.Interop.TlAssemblyItem(proxy);
+    }
+
+    internal static Zennomex.Tool.Interop.TlAssemblyComponent WrapAssemblyComponent(Zennomex.Tool.TlObjectProxy* proxy)
+    {
+        void* p = proxy->m_pObject;
+        if (NativeMethods.IsKindOf<Zennomex.Tool.TlAssemblyInsert>(p)) return new Zennomex.Tool.Interop.TlAssemblyInsert(proxy);
+        if (NativeMethods.IsKindOf<Zennomex.Tool.TlAssemblyTurnHolder>(p)) return new Zennomex.Tool.Interop.TlAssemblyTurnHolder(proxy);
+        return new Zennomex.Tool.Interop.TlAssemblyComponent(proxy);
+    }
+
+    internal static Zennomex.Tool.Interop.TlCuttingConfiguration WrapCuttingConfiguration(Zennomex.Tool.TlObjectProxy* proxy)
+    {
+        void* p = proxy->m_pObject;
+        if (NativeMethods.IsKindOf<Zennomex.Tool.TlCuttingConfigurationTurningBoring>(p)) return new Zennomex.Tool.Interop.TlCuttingConfigurationTurningBoring(proxy);
+        if (NativeMethods.IsKindOf<Zennomex.Tool.TlCuttingConfigurationGrooving>(p)) return new Zennomex.Tool.Interop.TlCuttingConfigurationGrooving(proxy);
+        if (NativeMethods.IsKindOf<Zennomex.Tool.TlCuttingConfigurationThreading>(p)) return new Zennomex.Tool.Interop.TlCuttingConfigurationThreading(proxy);
+        return new Zennomex.Tool.Interop.TlCuttingConfiguration(proxy);
+    }
 
     internal static Zennomex.Tool.Interop.TlAssemblyItem bazp(Zennomex.Tool.TlAssemblyItem* pNative) => new Zennomex.Tool.Interop.TlAssemblyItem(Zennomex.Tool.ToolHost.NewProxy(pNative));
 
@@ -18,7 +64,7 @@ internal unsafe partial class Module1
 
     internal static Zennomex.Tool.Interop.TlToolMill adsu(Zennomex.Tool.TlToolMill* pNative) => new Zennomex.Tool.Interop.TlToolMill(Zennomex.Tool.ToolHost.NewProxy(pNative));
 
-    internal static Zennomex.Tool.Interop.TlAssemblyComponent adtd(Zennomex.Tool.TlAssemblyComponent* pNative) => new Zennomex.Tool.Interop.TlAssemblyComponent(Zennomex.Tool.ToolHost.NewProxy(pNative));
+    internal static Zennomex.Tool.Interop.TlAssemblyComponent adtd(Zennomex.Tool.TlAssemblyComponent* pNative) => WrapAssemblyComponent(Zennomex.Tool.ToolHost.NewProxy(pNative));
 
     /// <summary>
     /// The tree's address arrives as a 64-bit value; zero gives null.
@@ -33,7 +79,7 @@ internal unsafe partial class Module1
 
     internal static Zennomex.Tool.Interop.TlToolAssembly adts(Zennomex.Tool.TlToolAssembly* pNative) => new Zennomex.Tool.Interop.TlToolAssembly(Zennomex.Tool.ToolHost.NewProxy(pNative));
 
-    internal static Zennomex.Tool.Interop.TlInsert adtv(Zennomex.Tool.TlInsert* pNative) => new Zennomex.Tool.Interop.TlInsert(Zennomex.Tool.ToolHost.NewProxy(pNative));
+    internal static Zennomex.Tool.Interop.TlInsert adtv(Zennomex.Tool.TlInsert* pNative) => WrapInsert(Zennomex.Tool.ToolHost.NewProxy(pNative));
 
     internal static Zennomex.Tool.Interop.TlAssemblyInsert adtx(Zennomex.Tool.TlAssemblyInsert* pNative) => new Zennomex.Tool.Interop.TlAssemblyInsert(Zennomex.Tool.ToolHost.NewProxy(pNative));
 
@@ -43,7 +89,7 @@ internal unsafe partial class Module1
 
     internal static Zennomex.Tool.Interop.TlLatheDefinition aduh(Zennomex.Tool.TlLatheDefinition* pNative) => new Zennomex.Tool.Interop.TlLatheDefinition(Zennomex.Tool.ToolHost.NewProxy(pNative));
 
-    internal static Zennomex.Tool.Interop.TlCuttingConfiguration aduj(Zennomex.Tool.TlCuttingConfiguration* pNative) => new Zennomex.Tool.Interop.TlCuttingConfiguration(Zennomex.Tool.ToolHost.NewProxy(pNative));
+    internal static Zennomex.Tool.Interop.TlCuttingConfiguration aduj(Zennomex.Tool.TlCuttingConfiguration* pNative) => WrapCuttingConfiguration(Zennomex.Tool.ToolHost.NewProxy(pNative));
 
     internal static Zennomex.Tool.Interop.TlLocator adgu(Zennomex.Tool.TlLocator* pNative) => new Zennomex.Tool.Interop.TlLocator(Zennomex.Tool.ToolHost.NewProxy(pNative));
 

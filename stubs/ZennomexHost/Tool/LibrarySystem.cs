@@ -19,7 +19,7 @@ namespace Zennomex.Tool
         /// <summary>The library opened last, which the library pickers list.</summary>
         internal static ToolLibraryFile Current;
 
-        /// <summary>The struct each mill tool object was read or created as.</summary>
+        /// <summary>The struct each tool object (mill tool, lathe tool part) was read or created as.</summary>
         private static readonly Dictionary<IntPtr, Type> s_toolKinds = new Dictionary<IntPtr, Type>();
 
         private static readonly Type[] s_millKinds =
@@ -38,6 +38,8 @@ namespace Zennomex.Tool
 
         /// <summary>A mill tool type number is the index of its kind: 0 plain mill, 1 drill, ... 10 threading.</summary>
         internal static Type MillKind(int type) => type >= 0 && type < s_millKinds.Length ? s_millKinds[type] : typeof(TlToolMill);
+
+        internal static bool IsKind(void* obj, Type kind) => s_toolKinds.TryGetValue((IntPtr)obj, out var k) && k == kind;
 
         internal static int MillType(void* tool) => s_toolKinds.TryGetValue((IntPtr)tool, out var k) ? Array.IndexOf(s_millKinds, k) : 0;
 

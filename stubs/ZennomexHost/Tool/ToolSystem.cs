@@ -163,7 +163,7 @@ namespace Zennomex.Tool
             switch ((ToolList)list)
             {
                 case ToolList.Assemblies: size = sizeof(TlAssembly); break;
-                case ToolList.LatheTools: size = sizeof(TlToolLathe); break;
+                case ToolList.LatheTools: size = ((TlTool*)obj)->IsCustom != 0 ? sizeof(TlToolLatheCustom) : sizeof(TlToolLathe); break;
                 case ToolList.Tools3d: size = sizeof(TlToolAssembly); break;
                 default: return null;
             }
@@ -256,10 +256,17 @@ namespace Zennomex.Tool
             return true;
         }
 
-        /// <summary>The create dialog: on OK a new, empty object of the list's kind.</summary>
+        /// <summary>
+        /// The create dialog: on OK a new object of the list's kind. The user may pick the kind of
+        /// a legacy lathe tool (an LHolderToolTypes, else initialType) or build a 3-D lathe tool
+        /// of a TlToolAssemblyType, whose tool assembly joins the part's 3-D tools.
+        /// </summary>
         public void* Create(int list, int initialType)
         {
-            if (!ToolDialogs.Confirm())
+            var latheKind = (LHolderToolTypes)initialType;
+            TlToolAssemblyType assemblyKind = default;
+            bool built3d = list == (int)ToolList.LTools && ToolDialogs.Next(out assemblyKind);
+            if (!built3d && !(list == (int)ToolList.LatheTools && ToolDialogs.Next(out latheKind)) && !ToolDialogs.Confirm())
                 return null;
             void* obj;
             switch ((ToolList)list)
@@ -267,7 +274,7 @@ namespace Zennomex.Tool
                 case ToolList.Holders: obj = NativeMemory.AllocZeroed((nuint)sizeof(TlHolder)); break;
                 case ToolList.MillTools: obj = ToolSystemState.NewMillTool(initialType); break;
                 case ToolList.Assemblies: obj = NativeMemory.AllocZeroed((nuint)sizeof(TlAssembly)); break;
-                case ToolList.LatheTools: obj = NativeMemory.AllocZeroed((nuint)sizeof(TlToolLathe)); break;
+                case ToolList.LatheTools: obj = LatheToolFactory.NewLegacyTool(latheKind); break;
                 case ToolList.Tools3d: obj = NativeMemory.AllocZeroed((nuint)sizeof(TlToolAssembly)); break;
                 default:
                     var ltool = (I3dLTool*)NativeMemory.AllocZeroed((nuint)sizeof(I3dLTool));
@@ -275,6 +282,13 @@ namespace Zennomex.Tool
                     ltool->IsMetric = (byte)(Zennomex.Tool.Interop.TlExtensionMethods.IsPresetToolUnitMetric() ? 1 : 0);
                     ltool->DrillCutParams.IsMetric = ltool->GrooveCutParams.IsMetric = ltool->IsMetric;
                     ltool->ThreadCutParams.IsMetric = ltool->TurnBoreCutParams.IsMetric = ltool->IsMetric;
+                    if (built3d)
+                    {
+                        ltool->ToolAssemblyView = LatheToolFactory.NewAssemblyView(assemblyKind);
+                        ltool->ToolAssemblyType = (int)assemblyKind;
+                        ltool->LToolType = (int)LatheToolFactory.InsertKind(assemblyKind);
+                        Add(ltool->ToolAssemblyView->ToolAssembly, (int)ToolList.Tools3d);
+                    }
                     obj = ltool;
                     break;
             }

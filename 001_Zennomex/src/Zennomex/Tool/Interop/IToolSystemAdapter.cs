@@ -40,7 +40,7 @@ namespace Zennomex.Tool.Interop
                 return (T)(object)new I3dLToolAdapter((Zennomex.Tool.I3dLTool*)obj);
             TlObjectProxy* proxy = Proxy(obj);
             if (typeof(T) == typeof(TlAssembly)) return (T)(object)new TlAssembly(proxy);
-            if (typeof(T) == typeof(TlToolLathe)) return (T)(object)new TlToolLathe(proxy);
+            if (typeof(T) == typeof(TlToolLathe)) return (T)(object)Module1.WrapToolLathe(proxy);
             if (typeof(T) == typeof(TlToolAssembly)) return (T)(object)new TlToolAssembly(proxy);
             if (typeof(T) == typeof(TlToolMill)) return (T)(object)TlToolMill.Wrap(proxy);
             if (typeof(T) == typeof(TlHolder)) return (T)(object)new TlHolder(proxy);

@@ -3,6 +3,19 @@ namespace Zennomex.Tool.Interop {
   public partial class TlHolderLathe {
     private static unsafe Zennomex.Tool.TlHolderLathe* Native(TlObjectProxy* p) => (Zennomex.Tool.TlHolderLathe*)p->m_pObject;
 
+    /// <summary>A new wrapper of the holder class its Type names.</summary>
+    internal static unsafe TlHolderLathe Wrap(TlObjectProxy* p) {
+      switch (*cliwrap_TlHolderLathe_get_Type(p)) {
+        case Zennomex.Tool.LHolderToolTypes.GeneralTurning: return new TlHolderLatheTurning(p);
+        case Zennomex.Tool.LHolderToolTypes.Threading: return new TlHolderLatheThreading(p);
+        case Zennomex.Tool.LHolderToolTypes.Grooving: return new TlHolderLatheGrooving(p);
+        case Zennomex.Tool.LHolderToolTypes.Boring: return new TlHolderLatheBoring(p);
+        case Zennomex.Tool.LHolderToolTypes.Drilling: return new TlHolderLatheDrill(p);
+        case Zennomex.Tool.LHolderToolTypes.LiveCenter: return new TlHolderLatheLiveCenter(p);
+        default: return new TlHolderLathe(p);
+      }
+    }
+
     private static unsafe double cliwrap_TlHolderLathe_GetChamferHeight(TlObjectProxy* p, bool getValueInMetric) => TlUnits.Get(Native(p)->ChamferHeight, Native(p), getValueInMetric);
     private static unsafe double cliwrap_TlHolderLathe_GetChamferWidth(TlObjectProxy* p, bool getValueInMetric) => TlUnits.Get(Native(p)->ChamferWidth, Native(p), getValueInMetric);
     private static unsafe double cliwrap_TlHolderLathe_GetHeadLength(TlObjectProxy* p, bool getValueInMetric) => TlUnits.Get(Native(p)->HeadLength, Native(p), getValueInMetric);

@@ -6,7 +6,7 @@ namespace Zennomex.Tool.Interop
 {
     /// <summary>
     /// The sub-object members of the partial Tl* classes. Each read asks the native object for the
-    /// sub-object and wraps it in a new managed object, or gives null when there is none.
+    /// sub-object and wraps it in a new managed object of its class, or gives null when there is none.
     /// </summary>
     public unsafe partial class TlAssembly
     {
@@ -58,12 +58,12 @@ namespace Zennomex.Tool.Interop
     {
         public TlInsert MainInsert
         {
-            get { TlObjectProxy* p = NativeMethods.TlToolLathe_getMainInsert((Zennomex.Tool.TlToolLathe*)Module1.aptt(m_pNativeInstance)); GC.KeepAlive(this); return p == null ? null : new TlInsert(p); }
+            get { TlObjectProxy* p = NativeMethods.TlToolLathe_getMainInsert((Zennomex.Tool.TlToolLathe*)Module1.aptt(m_pNativeInstance)); GC.KeepAlive(this); return p == null ? null : Module1.WrapInsert(p); }
         }
 
         public TlHolderLathe MainHolder
         {
-            get { TlObjectProxy* p = NativeMethods.TlToolLathe_getMainHolder((Zennomex.Tool.TlToolLathe*)Module1.aptt(m_pNativeInstance)); GC.KeepAlive(this); return p == null ? null : new TlHolderLathe(p); }
+            get { TlObjectProxy* p = NativeMethods.TlToolLathe_getMainHolder((Zennomex.Tool.TlToolLathe*)Module1.aptt(m_pNativeInstance)); GC.KeepAlive(this); return p == null ? null : TlHolderLathe.Wrap(p); }
         }
     }
 
@@ -74,7 +74,7 @@ namespace Zennomex.Tool.Interop
         /// </summary>
         public TlAssemblyComponent Root
         {
-            get { TlObjectProxy* p = NativeMethods.TlAssemblyComponentTree_getRoot((Zennomex.Tool.TlAssemblyComponentTree*)Module1.aptt(m_pNativeInstance)); GC.KeepAlive(this); return p == null ? null : new TlAssemblyComponent(p); }
+            get { TlObjectProxy* p = NativeMethods.TlAssemblyComponentTree_getRoot((Zennomex.Tool.TlAssemblyComponentTree*)Module1.aptt(m_pNativeInstance)); GC.KeepAlive(this); return p == null ? null : Module1.WrapAssemblyComponent(p); }
         }
     }
 
@@ -82,7 +82,7 @@ namespace Zennomex.Tool.Interop
     {
         public TlAssemblyItem Item
         {
-            get { TlObjectProxy* p = NativeMethods.TlAssemblyComponent_getItem((Zennomex.Tool.TlAssemblyComponent*)Module1.aptt(m_pNativeInstance)); GC.KeepAlive(this); return p == null ? null : new TlAssemblyItem(p); }
+            get { TlObjectProxy* p = NativeMethods.TlAssemblyComponent_getItem((Zennomex.Tool.TlAssemblyComponent*)Module1.aptt(m_pNativeInstance)); GC.KeepAlive(this); return p == null ? null : Module1.WrapAssemblyItem(p); }
         }
     }
 
@@ -98,7 +98,7 @@ namespace Zennomex.Tool.Interop
     {
         public TlCuttingConfiguration CuttingConfiguration
         {
-            get { TlObjectProxy* p = NativeMethods.TlLatheDefinition_getCuttingConfiguration((Zennomex.Tool.TlLatheDefinition*)Module1.aptt(m_pNativeInstance)); GC.KeepAlive(this); return p == null ? null : new TlCuttingConfiguration(p); }
+            get { TlObjectProxy* p = NativeMethods.TlLatheDefinition_getCuttingConfiguration((Zennomex.Tool.TlLatheDefinition*)Module1.aptt(m_pNativeInstance)); GC.KeepAlive(this); return p == null ? null : Module1.WrapCuttingConfiguration(p); }
         }
 
         public TlGraphicsFile ToolImage
