@@ -72,7 +72,7 @@ public sealed unsafe partial class SharedComponentDataPtr : IDisposable
 public unsafe class ComponentDataHandle : IDisposable
 {
 	/// <summary>
-	/// Null unless assigned elsewhere; null makes Dispose skip the native release.
+	/// Null for borrowed handles; null makes Dispose skip the native release.
 	/// </summary>
 	private readonly SharedComponentDataPtr m_spNativeInstance;
 	private void* m_pNativeInstance;

@@ -75,7 +75,7 @@ public sealed unsafe partial class SharedConnectionInfoPtr : IDisposable
 public unsafe class ConnectionInfoHandle : IDisposable
 {
 	/// <summary>
-	/// Null unless set elsewhere; every use below is null-conditional except the owned branch of
+	/// Null for borrowed handles; every use below is null-conditional except the owned branch of
 	/// GetNativeInstancePtr.
 	/// </summary>
 	private readonly SharedConnectionInfoPtr m_spNativeInstance;

@@ -72,7 +72,7 @@ public sealed unsafe partial class SharedGraphicsEnginePtr : IDisposable
 public unsafe class GraphicsEngineHandle : IDisposable
 {
 	/// <summary>
-	/// Null unless set elsewhere, which makes disposal a no-op.
+	/// Null for borrowed handles, which makes disposal a no-op.
 	/// </summary>
 	private readonly SharedGraphicsEnginePtr m_spNativeInstance;
 	private void* m_pNativeInstance;

@@ -72,7 +72,7 @@ public sealed unsafe partial class SharedInsertDataPtr : IDisposable
 public unsafe class InsertDataHandle : IDisposable
 {
 	/// <summary>
-	/// Null unless set elsewhere, which makes disposal skip native work.
+	/// Null for borrowed handles, which makes disposal skip native work.
 	/// </summary>
 	private readonly SharedInsertDataPtr m_spNativeInstance;
 	private void* m_pNativeInstance;

@@ -72,7 +72,7 @@ public sealed unsafe partial class SharedInsertEnginePtr : IDisposable
 public unsafe class InsertEngineHandle : IDisposable
 {
 	/// <summary>
-	/// Null unless assigned elsewhere; null skips the native release.
+	/// Null for borrowed handles; null skips the native release.
 	/// </summary>
 	private readonly SharedInsertEnginePtr m_spNativeInstance;
 	private void* m_pNativeInstance;

@@ -72,7 +72,7 @@ public sealed unsafe partial class SharedToolAssemblyStatesPtr : IDisposable
 public unsafe class ToolAssemblyStatesHandle : IDisposable
 {
 	/// <summary>
-	/// Null unless set elsewhere, which skips the native release.
+	/// Null for borrowed handles, which skips the native release.
 	/// </summary>
 	private readonly SharedToolAssemblyStatesPtr m_spNativeInstance;
 	private void* m_pNativeInstance;

@@ -72,7 +72,7 @@ public sealed unsafe partial class SharedToolDesignerPtr : IDisposable
 public unsafe class ToolDesignerHandle : IDisposable
 {
 	/// <summary>
-	/// Null unless assigned elsewhere; all disposal uses are null-conditional.
+	/// Null for borrowed handles; all disposal uses are null-conditional.
 	/// </summary>
 	private readonly SharedToolDesignerPtr m_spNativeInstance;
 	private void* m_pNativeInstance;

@@ -72,7 +72,7 @@ public sealed unsafe partial class SharedToolGraphicsPtr : IDisposable
 public unsafe class ToolGraphicsHandle : IDisposable
 {
 	/// <summary>
-	/// Null unless assigned elsewhere; disposal is then a no-op.
+	/// Null for borrowed handles; disposal is then a no-op.
 	/// </summary>
 	private readonly SharedToolGraphicsPtr m_spNativeInstance;
 	private void* m_pNativeInstance;

@@ -13,7 +13,7 @@ namespace Zennomex.Tool.Engines.ComponentModel.Interop
   internal class IEngineAdapter : ComponentEngineHandle, IEngine
   {
       /// <summary>
-      /// Returned as is; it may be null if never assigned.
+      /// Returned as is.
       /// </summary>
       private Zennomex.Tool.Engines.ModelGeometry.Interop.IEngine m_ModelGeometryEngine;
       /// <summary>
