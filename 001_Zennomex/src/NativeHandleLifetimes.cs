@@ -1,12 +1,11 @@
 // Construction and release of the tool-model smart-pointer handles: each handle allocates its empty
 // block, and a release resets what the block holds and frees the block.
-using System.Runtime.InteropServices;
 
 public sealed unsafe partial class ToolSystemHandle
 {
     public ToolSystemHandle()
     {
-        m_pPtr = (NativeLayout.NativeBlock1082*)NativeMemory.AllocZeroed((nuint)sizeof(NativeLayout.NativeBlock1082));
+        m_pPtr = SharedPointerBlock.Take<NativeLayout.NativeBlock1082>(null);
     }
 
     ~ToolSystemHandle()
@@ -19,8 +18,7 @@ public sealed unsafe partial class ToolSystemHandle
         if (m_pPtr == null)
             return;
         reset();
-        NativeMemory.Free(m_pPtr);
-        m_pPtr = null;
+        SharedPointerBlock.Free(ref m_pPtr);
     }
 
     private void FinalizeNative()
@@ -33,7 +31,7 @@ public sealed unsafe partial class Tool3dHandle
 {
     public Tool3dHandle()
     {
-        m_pPtr = (NativeLayout.NativeBlock0652*)NativeMemory.AllocZeroed((nuint)sizeof(NativeLayout.NativeBlock0652));
+        m_pPtr = SharedPointerBlock.Take<NativeLayout.NativeBlock0652>(null);
     }
 
     ~Tool3dHandle()
@@ -46,8 +44,7 @@ public sealed unsafe partial class Tool3dHandle
         if (m_pPtr == null)
             return;
         reset();
-        NativeMemory.Free(m_pPtr);
-        m_pPtr = null;
+        SharedPointerBlock.Free(ref m_pPtr);
     }
 
     private void FinalizeNative()
@@ -60,7 +57,7 @@ public sealed unsafe partial class IMToolHandle
 {
     public IMToolHandle()
     {
-        m_pPtr = (NativeLayout.NativeBlock0872*)NativeMemory.AllocZeroed((nuint)sizeof(NativeLayout.NativeBlock0872));
+        m_pPtr = SharedPointerBlock.Take<NativeLayout.NativeBlock0872>(null);
     }
 
     private void DestroyNative()
@@ -68,8 +65,7 @@ public sealed unsafe partial class IMToolHandle
         if (m_pPtr == null)
             return;
         reset();
-        NativeMemory.Free(m_pPtr);
-        m_pPtr = null;
+        SharedPointerBlock.Free(ref m_pPtr);
     }
 
     private void FinalizeNative()
@@ -82,7 +78,7 @@ public sealed unsafe partial class LoadedLibraryILToolHandle
 {
     public LoadedLibraryILToolHandle()
     {
-        m_pPtr = (NativeLayout.NativeBlock084*)NativeMemory.AllocZeroed((nuint)sizeof(NativeLayout.NativeBlock084));
+        m_pPtr = SharedPointerBlock.Take<NativeLayout.NativeBlock084>(null);
     }
 
     private void DestroyNative()
@@ -90,8 +86,7 @@ public sealed unsafe partial class LoadedLibraryILToolHandle
         if (m_pPtr == null)
             return;
         reset();
-        NativeMemory.Free(m_pPtr);
-        m_pPtr = null;
+        SharedPointerBlock.Free(ref m_pPtr);
     }
 
     private void FinalizeNative()
@@ -104,7 +99,7 @@ public sealed unsafe partial class LoadedLibraryTlAssemblyHandle
 {
     public LoadedLibraryTlAssemblyHandle()
     {
-        m_pPtr = (NativeLayout.NativeBlock0852*)NativeMemory.AllocZeroed((nuint)sizeof(NativeLayout.NativeBlock0852));
+        m_pPtr = SharedPointerBlock.Take<NativeLayout.NativeBlock0852>(null);
     }
 
     private void DestroyNative()
@@ -112,8 +107,7 @@ public sealed unsafe partial class LoadedLibraryTlAssemblyHandle
         if (m_pPtr == null)
             return;
         reset();
-        NativeMemory.Free(m_pPtr);
-        m_pPtr = null;
+        SharedPointerBlock.Free(ref m_pPtr);
     }
 
     private void FinalizeNative()
@@ -126,7 +120,7 @@ public sealed unsafe partial class TlRepositoryHandle
 {
     public TlRepositoryHandle()
     {
-        m_pPtr = (NativeLayout.NativeBlock091*)NativeMemory.AllocZeroed((nuint)sizeof(NativeLayout.NativeBlock091));
+        m_pPtr = SharedPointerBlock.Take<NativeLayout.NativeBlock091>(null);
     }
 
     private void DestroyNative()
@@ -134,8 +128,7 @@ public sealed unsafe partial class TlRepositoryHandle
         if (m_pPtr == null)
             return;
         reset();
-        NativeMemory.Free(m_pPtr);
-        m_pPtr = null;
+        SharedPointerBlock.Free(ref m_pPtr);
     }
 
     private void FinalizeNative()
@@ -148,7 +141,7 @@ public sealed unsafe partial class TlRepositoryTlAssemblyHandle
 {
     public TlRepositoryTlAssemblyHandle()
     {
-        m_pPtr = (NativeLayout.NativeBlock0922*)NativeMemory.AllocZeroed((nuint)sizeof(NativeLayout.NativeBlock0922));
+        m_pPtr = SharedPointerBlock.Take<NativeLayout.NativeBlock0922>(null);
     }
 
     private void DestroyNative()
@@ -156,8 +149,7 @@ public sealed unsafe partial class TlRepositoryTlAssemblyHandle
         if (m_pPtr == null)
             return;
         reset();
-        NativeMemory.Free(m_pPtr);
-        m_pPtr = null;
+        SharedPointerBlock.Free(ref m_pPtr);
     }
 
     private void FinalizeNative()
@@ -170,7 +162,7 @@ public sealed unsafe partial class DrillCutParamsHandle
 {
     public DrillCutParamsHandle()
     {
-        m_pPtr = (NativeLayout.NativeBlock0802*)NativeMemory.AllocZeroed((nuint)sizeof(NativeLayout.NativeBlock0802));
+        m_pPtr = SharedPointerBlock.Take<NativeLayout.NativeBlock0802>(null);
     }
 
     ~DrillCutParamsHandle()
@@ -183,8 +175,7 @@ public sealed unsafe partial class DrillCutParamsHandle
         if (m_pPtr == null)
             return;
         reset();
-        NativeMemory.Free(m_pPtr);
-        m_pPtr = null;
+        SharedPointerBlock.Free(ref m_pPtr);
     }
 
     private void ReleaseOnFinalize()
@@ -197,7 +188,7 @@ public sealed unsafe partial class GrooveCutParamsHandle
 {
     public GrooveCutParamsHandle()
     {
-        m_pPtr = (NativeLayout.NativeBlock081*)NativeMemory.AllocZeroed((nuint)sizeof(NativeLayout.NativeBlock081));
+        m_pPtr = SharedPointerBlock.Take<NativeLayout.NativeBlock081>(null);
     }
 
     ~GrooveCutParamsHandle()
@@ -210,8 +201,7 @@ public sealed unsafe partial class GrooveCutParamsHandle
         if (m_pPtr == null)
             return;
         reset();
-        NativeMemory.Free(m_pPtr);
-        m_pPtr = null;
+        SharedPointerBlock.Free(ref m_pPtr);
     }
 
     private void ReleaseOnFinalize()
@@ -224,7 +214,7 @@ public sealed unsafe partial class ThreadCutParamsHandle
 {
     public ThreadCutParamsHandle()
     {
-        m_pPtr = (NativeLayout.NativeBlock082*)NativeMemory.AllocZeroed((nuint)sizeof(NativeLayout.NativeBlock082));
+        m_pPtr = SharedPointerBlock.Take<NativeLayout.NativeBlock082>(null);
     }
 
     ~ThreadCutParamsHandle()
@@ -237,8 +227,7 @@ public sealed unsafe partial class ThreadCutParamsHandle
         if (m_pPtr == null)
             return;
         reset();
-        NativeMemory.Free(m_pPtr);
-        m_pPtr = null;
+        SharedPointerBlock.Free(ref m_pPtr);
     }
 
     private void ReleaseOnFinalize()
@@ -251,7 +240,7 @@ public sealed unsafe partial class TurnBoreCutParamsHandle
 {
     public TurnBoreCutParamsHandle()
     {
-        m_pPtr = (NativeLayout.NativeBlock083*)NativeMemory.AllocZeroed((nuint)sizeof(NativeLayout.NativeBlock083));
+        m_pPtr = SharedPointerBlock.Take<NativeLayout.NativeBlock083>(null);
     }
 
     ~TurnBoreCutParamsHandle()
@@ -264,8 +253,7 @@ public sealed unsafe partial class TurnBoreCutParamsHandle
         if (m_pPtr == null)
             return;
         reset();
-        NativeMemory.Free(m_pPtr);
-        m_pPtr = null;
+        SharedPointerBlock.Free(ref m_pPtr);
     }
 
     private void ReleaseOnFinalize()
@@ -278,7 +266,7 @@ public sealed unsafe partial class TempCatalogDataHandle
 {
     public TempCatalogDataHandle()
     {
-        m_pPtr = (NativeLayout.NativeBlock006*)NativeMemory.AllocZeroed((nuint)sizeof(NativeLayout.NativeBlock006));
+        m_pPtr = SharedPointerBlock.Take<NativeLayout.NativeBlock006>(null);
     }
 
     ~TempCatalogDataHandle()
@@ -291,8 +279,7 @@ public sealed unsafe partial class TempCatalogDataHandle
         if (m_pPtr == null)
             return;
         reset();
-        NativeMemory.Free(m_pPtr);
-        m_pPtr = null;
+        SharedPointerBlock.Free(ref m_pPtr);
     }
 
     private void ReleaseOnFinalize()
@@ -305,7 +292,7 @@ public sealed unsafe partial class TempCatalogScopeHandle
 {
     public TempCatalogScopeHandle()
     {
-        m_pPtr = (NativeLayout.NativeBlock0052*)NativeMemory.AllocZeroed((nuint)sizeof(NativeLayout.NativeBlock0052));
+        m_pPtr = SharedPointerBlock.Take<NativeLayout.NativeBlock0052>(null);
     }
 
     ~TempCatalogScopeHandle()
@@ -318,8 +305,7 @@ public sealed unsafe partial class TempCatalogScopeHandle
         if (m_pPtr == null)
             return;
         reset();
-        NativeMemory.Free(m_pPtr);
-        m_pPtr = null;
+        SharedPointerBlock.Free(ref m_pPtr);
     }
 
     private void ReleaseOnFinalize()
@@ -332,7 +318,7 @@ public sealed unsafe partial class ToolLibrarySystemHandle
 {
     public ToolLibrarySystemHandle()
     {
-        m_pPtr = (NativeLayout.NativeLibraryRef*)NativeMemory.AllocZeroed((nuint)sizeof(NativeLayout.NativeLibraryRef));
+        m_pPtr = SharedPointerBlock.Take<NativeLayout.NativeLibraryRef>(null);
     }
 
     public ToolLibrarySystemHandle(global::Zennomex.Tool.ToolLibrarySystem* pOwned) : this()
@@ -362,8 +348,7 @@ public sealed unsafe partial class ToolLibrarySystemHandle
         if (m_pPtr == null)
             return;
         reset();
-        NativeMemory.Free(m_pPtr);
-        m_pPtr = null;
+        SharedPointerBlock.Free(ref m_pPtr);
     }
 
     private void ReleaseOnFinalize()
@@ -376,7 +361,7 @@ public sealed unsafe partial class ToolFactoryHandle2
 {
     public ToolFactoryHandle2()
     {
-        m_pPtr = (NativeLayout.NativeBlock0932*)NativeMemory.AllocZeroed((nuint)sizeof(NativeLayout.NativeBlock0932));
+        m_pPtr = SharedPointerBlock.Take<NativeLayout.NativeBlock0932>(null);
     }
 
     ~ToolFactoryHandle2()
@@ -389,8 +374,7 @@ public sealed unsafe partial class ToolFactoryHandle2
         if (m_pPtr == null)
             return;
         reset();
-        NativeMemory.Free(m_pPtr);
-        m_pPtr = null;
+        SharedPointerBlock.Free(ref m_pPtr);
     }
 
     private void DisposeNativeResources()
@@ -403,7 +387,7 @@ public sealed unsafe partial class AssemblyFactoryHandle
 {
     public AssemblyFactoryHandle()
     {
-        m_pPtr = (NativeLayout.NativeBlock0882*)NativeMemory.AllocZeroed((nuint)sizeof(NativeLayout.NativeBlock0882));
+        m_pPtr = SharedPointerBlock.Take<NativeLayout.NativeBlock0882>(null);
     }
 
     ~AssemblyFactoryHandle()
@@ -416,8 +400,7 @@ public sealed unsafe partial class AssemblyFactoryHandle
         if (m_pPtr == null)
             return;
         reset();
-        NativeMemory.Free(m_pPtr);
-        m_pPtr = null;
+        SharedPointerBlock.Free(ref m_pPtr);
     }
 
     private void DisposeNativeResources()
@@ -430,7 +413,7 @@ public sealed unsafe partial class AssemblyItemFactoryHandle
 {
     public AssemblyItemFactoryHandle()
     {
-        m_pPtr = (NativeLayout.NativeBlock0892*)NativeMemory.AllocZeroed((nuint)sizeof(NativeLayout.NativeBlock0892));
+        m_pPtr = SharedPointerBlock.Take<NativeLayout.NativeBlock0892>(null);
     }
 
     ~AssemblyItemFactoryHandle()
@@ -443,8 +426,7 @@ public sealed unsafe partial class AssemblyItemFactoryHandle
         if (m_pPtr == null)
             return;
         reset();
-        NativeMemory.Free(m_pPtr);
-        m_pPtr = null;
+        SharedPointerBlock.Free(ref m_pPtr);
     }
 
     private void DisposeNativeResources()
@@ -457,7 +439,7 @@ public sealed unsafe partial class CatalogDataManagerHandle
 {
     public CatalogDataManagerHandle()
     {
-        m_pPtr = (NativeLayout.NativeBlock0662*)NativeMemory.AllocZeroed((nuint)sizeof(NativeLayout.NativeBlock0662));
+        m_pPtr = SharedPointerBlock.Take<NativeLayout.NativeBlock0662>(null);
     }
 
     ~CatalogDataManagerHandle()
@@ -470,8 +452,7 @@ public sealed unsafe partial class CatalogDataManagerHandle
         if (m_pPtr == null)
             return;
         reset();
-        NativeMemory.Free(m_pPtr);
-        m_pPtr = null;
+        SharedPointerBlock.Free(ref m_pPtr);
     }
 
     private void DisposeNativeResources()
@@ -484,7 +465,7 @@ public sealed unsafe partial class ToolDataValidatorHandle
 {
     public ToolDataValidatorHandle()
     {
-        m_pPtr = (NativeLayout.NativeBlock0992*)NativeMemory.AllocZeroed((nuint)sizeof(NativeLayout.NativeBlock0992));
+        m_pPtr = SharedPointerBlock.Take<NativeLayout.NativeBlock0992>(null);
     }
 
     ~ToolDataValidatorHandle()
@@ -497,8 +478,7 @@ public sealed unsafe partial class ToolDataValidatorHandle
         if (m_pPtr == null)
             return;
         reset();
-        NativeMemory.Free(m_pPtr);
-        m_pPtr = null;
+        SharedPointerBlock.Free(ref m_pPtr);
     }
 
     private void DisposeNativeResources()
@@ -511,7 +491,7 @@ public sealed unsafe partial class ToolLibraryLoaderHandle
 {
     public ToolLibraryLoaderHandle()
     {
-        m_pPtr = (NativeLayout.NativeBlock1072*)NativeMemory.AllocZeroed((nuint)sizeof(NativeLayout.NativeBlock1072));
+        m_pPtr = SharedPointerBlock.Take<NativeLayout.NativeBlock1072>(null);
     }
 
     ~ToolLibraryLoaderHandle()
@@ -524,8 +504,7 @@ public sealed unsafe partial class ToolLibraryLoaderHandle
         if (m_pPtr == null)
             return;
         reset();
-        NativeMemory.Free(m_pPtr);
-        m_pPtr = null;
+        SharedPointerBlock.Free(ref m_pPtr);
     }
 
     private void DisposeNativeResources()
@@ -538,7 +517,7 @@ public sealed unsafe partial class MappedToolDataTranslatorHandle
 {
     public MappedToolDataTranslatorHandle()
     {
-        m_pPtr = (NativeLayout.NativeBlock1092*)NativeMemory.AllocZeroed((nuint)sizeof(NativeLayout.NativeBlock1092));
+        m_pPtr = SharedPointerBlock.Take<NativeLayout.NativeBlock1092>(null);
     }
 
     ~MappedToolDataTranslatorHandle()
@@ -551,8 +530,7 @@ public sealed unsafe partial class MappedToolDataTranslatorHandle
         if (m_pPtr == null)
             return;
         reset();
-        NativeMemory.Free(m_pPtr);
-        m_pPtr = null;
+        SharedPointerBlock.Free(ref m_pPtr);
     }
 
     private void DisposeNativeResources()
@@ -565,7 +543,7 @@ public sealed unsafe partial class StandardPlaneCalculatorHandle
 {
     public StandardPlaneCalculatorHandle()
     {
-        m_pPtr = (NativeLayout.NativeBlock1102*)NativeMemory.AllocZeroed((nuint)sizeof(NativeLayout.NativeBlock1102));
+        m_pPtr = SharedPointerBlock.Take<NativeLayout.NativeBlock1102>(null);
     }
 
     ~StandardPlaneCalculatorHandle()
@@ -578,8 +556,7 @@ public sealed unsafe partial class StandardPlaneCalculatorHandle
         if (m_pPtr == null)
             return;
         reset();
-        NativeMemory.Free(m_pPtr);
-        m_pPtr = null;
+        SharedPointerBlock.Free(ref m_pPtr);
     }
 
     private void DisposeNativeResources()
@@ -592,7 +569,7 @@ public sealed unsafe partial class NativeInstanceHolder
 {
     public NativeInstanceHolder()
     {
-        m_pPtr = (NativeLayout.NativeInstanceData*)NativeMemory.AllocZeroed((nuint)sizeof(NativeLayout.NativeInstanceData));
+        m_pPtr = SharedPointerBlock.Take<NativeLayout.NativeInstanceData>(null);
     }
 
     ~NativeInstanceHolder()
@@ -605,8 +582,7 @@ public sealed unsafe partial class NativeInstanceHolder
         if (m_pPtr == null)
             return;
         reset();
-        NativeMemory.Free(m_pPtr);
-        m_pPtr = null;
+        SharedPointerBlock.Free(ref m_pPtr);
     }
 
     private void FinalizeInstance()
@@ -619,7 +595,7 @@ public sealed unsafe partial class SharedBitmapFactoryPtr
 {
     public SharedBitmapFactoryPtr()
     {
-        m_pPtr = (NativeLayout.NativeBlock0902*)NativeMemory.AllocZeroed((nuint)sizeof(NativeLayout.NativeBlock0902));
+        m_pPtr = SharedPointerBlock.Take<NativeLayout.NativeBlock0902>(null);
     }
 
     ~SharedBitmapFactoryPtr()
@@ -632,8 +608,7 @@ public sealed unsafe partial class SharedBitmapFactoryPtr
         if (m_pPtr == null)
             return;
         reset();
-        NativeMemory.Free(m_pPtr);
-        m_pPtr = null;
+        SharedPointerBlock.Free(ref m_pPtr);
     }
 
     private void atxh()
@@ -646,7 +621,7 @@ public sealed unsafe partial class ComponentEngineSharedPtr
 {
     public ComponentEngineSharedPtr()
     {
-        m_pPtr = (NativeLayout.NativeBlock0382*)NativeMemory.AllocZeroed((nuint)sizeof(NativeLayout.NativeBlock0382));
+        m_pPtr = SharedPointerBlock.Take<NativeLayout.NativeBlock0382>(null);
     }
 
     ~ComponentEngineSharedPtr()
@@ -659,8 +634,7 @@ public sealed unsafe partial class ComponentEngineSharedPtr
         if (m_pPtr == null)
             return;
         reset();
-        NativeMemory.Free(m_pPtr);
-        m_pPtr = null;
+        SharedPointerBlock.Free(ref m_pPtr);
     }
 
     private void atvl()
@@ -673,7 +647,7 @@ public sealed unsafe partial class ToolManagerHandle
 {
     public ToolManagerHandle()
     {
-        m_pPtr = (NativeLayout.ToolManagerPtr*)NativeMemory.AllocZeroed((nuint)sizeof(NativeLayout.ToolManagerPtr));
+        m_pPtr = SharedPointerBlock.Take<NativeLayout.ToolManagerPtr>(null);
     }
 
     ~ToolManagerHandle()
@@ -686,8 +660,7 @@ public sealed unsafe partial class ToolManagerHandle
         if (m_pPtr == null)
             return;
         reset();
-        NativeMemory.Free(m_pPtr);
-        m_pPtr = null;
+        SharedPointerBlock.Free(ref m_pPtr);
     }
 
     private void axsf()
@@ -700,7 +673,7 @@ public sealed unsafe partial class ToolFactoryHandle
 {
     public ToolFactoryHandle()
     {
-        m_pPtr = (NativeLayout.NativeBlock1062*)NativeMemory.AllocZeroed((nuint)sizeof(NativeLayout.NativeBlock1062));
+        m_pPtr = SharedPointerBlock.Take<NativeLayout.NativeBlock1062>(null);
     }
 
     ~ToolFactoryHandle()
@@ -713,8 +686,7 @@ public sealed unsafe partial class ToolFactoryHandle
         if (m_pPtr == null)
             return;
         reset();
-        NativeMemory.Free(m_pPtr);
-        m_pPtr = null;
+        SharedPointerBlock.Free(ref m_pPtr);
     }
 
     private void atth()
@@ -727,7 +699,7 @@ public sealed unsafe partial class EngineHandle
 {
     public EngineHandle()
     {
-        m_pPtr = (NativeLayout.NativeBlock0582*)NativeMemory.AllocZeroed((nuint)sizeof(NativeLayout.NativeBlock0582));
+        m_pPtr = SharedPointerBlock.Take<NativeLayout.NativeBlock0582>(null);
     }
 
     ~EngineHandle()
@@ -740,8 +712,7 @@ public sealed unsafe partial class EngineHandle
         if (m_pPtr == null)
             return;
         reset();
-        NativeMemory.Free(m_pPtr);
-        m_pPtr = null;
+        SharedPointerBlock.Free(ref m_pPtr);
     }
 
     private void OnFinalize()
@@ -754,7 +725,7 @@ public sealed unsafe partial class MergedInSolidsHandle
 {
     public MergedInSolidsHandle()
     {
-        m_pPtr = (NativeLayout.NativeBlock0592*)NativeMemory.AllocZeroed((nuint)sizeof(NativeLayout.NativeBlock0592));
+        m_pPtr = SharedPointerBlock.Take<NativeLayout.NativeBlock0592>(null);
     }
 
     ~MergedInSolidsHandle()
@@ -767,8 +738,7 @@ public sealed unsafe partial class MergedInSolidsHandle
         if (m_pPtr == null)
             return;
         reset();
-        NativeMemory.Free(m_pPtr);
-        m_pPtr = null;
+        SharedPointerBlock.Free(ref m_pPtr);
     }
 
     private void OnFinalize()
