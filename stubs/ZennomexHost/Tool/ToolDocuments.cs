@@ -3,7 +3,8 @@
 // stored in the unit IsMetric names and converted when another unit is asked for.
 namespace Zennomex.Tool
 {
-    public unsafe partial struct ILToolDrillCutParams
+    /// <summary> What the four lathe cut-parameter objects share; each holds it as its first field. </summary>
+    public unsafe struct ILToolCutParams
     {
         public short PreXCoolant;
         public fixed short CannedTxtCoolant[4];
@@ -16,12 +17,6 @@ namespace Zennomex.Tool
         public int SpindleSpeedUnits;
         public double FeedPerRevPercentage;
         public double CuttingSpeedPercentage;
-        public double Peck1;
-        public double Peck2;
-        public double PeckClearance;
-        public double Retract;
-        public double Dwell;
-        public byte Cycle;
         public byte IsMetric;
 
         public short GetPreXCoolant() => PreXCoolant;
@@ -50,22 +45,34 @@ namespace Zennomex.Tool
         public void SetFeedPerRevPercentage(double value) { FeedPerRevPercentage = value; }
         public double GetCuttingSpeedPercentage() => CuttingSpeedPercentage;
         public void SetCuttingSpeedPercentage(double value) { CuttingSpeedPercentage = value; }
+    }
+
+    public unsafe partial struct ILToolDrillCutParams
+    {
+        public ILToolCutParams CutParams;
+        public double Peck1;
+        public double Peck2;
+        public double PeckClearance;
+        public double Retract;
+        public double Dwell;
+        public byte Cycle;
+
         public double GetPeck1() => Peck1;
         public void SetPeck1(double value) { Peck1 = value; }
-        public double GetPeck1(bool metric) => ToolHost.FromStored(Peck1, metric, IsMetric != 0);
-        public void SetPeck1(double value, bool metric) { value = ToolHost.ToStored(value, metric, IsMetric != 0); Peck1 = value; }
+        public double GetPeck1(bool metric) => ToolHost.FromStored(Peck1, metric, CutParams.IsMetric != 0);
+        public void SetPeck1(double value, bool metric) { value = ToolHost.ToStored(value, metric, CutParams.IsMetric != 0); Peck1 = value; }
         public double GetPeck2() => Peck2;
         public void SetPeck2(double value) { Peck2 = value; }
-        public double GetPeck2(bool metric) => ToolHost.FromStored(Peck2, metric, IsMetric != 0);
-        public void SetPeck2(double value, bool metric) { value = ToolHost.ToStored(value, metric, IsMetric != 0); Peck2 = value; }
+        public double GetPeck2(bool metric) => ToolHost.FromStored(Peck2, metric, CutParams.IsMetric != 0);
+        public void SetPeck2(double value, bool metric) { value = ToolHost.ToStored(value, metric, CutParams.IsMetric != 0); Peck2 = value; }
         public double GetPeckClearance() => PeckClearance;
         public void SetPeckClearance(double value) { PeckClearance = value; }
-        public double GetPeckClearance(bool metric) => ToolHost.FromStored(PeckClearance, metric, IsMetric != 0);
-        public void SetPeckClearance(double value, bool metric) { value = ToolHost.ToStored(value, metric, IsMetric != 0); PeckClearance = value; }
+        public double GetPeckClearance(bool metric) => ToolHost.FromStored(PeckClearance, metric, CutParams.IsMetric != 0);
+        public void SetPeckClearance(double value, bool metric) { value = ToolHost.ToStored(value, metric, CutParams.IsMetric != 0); PeckClearance = value; }
         public double GetRetract() => Retract;
         public void SetRetract(double value) { Retract = value; }
-        public double GetRetract(bool metric) => ToolHost.FromStored(Retract, metric, IsMetric != 0);
-        public void SetRetract(double value, bool metric) { value = ToolHost.ToStored(value, metric, IsMetric != 0); Retract = value; }
+        public double GetRetract(bool metric) => ToolHost.FromStored(Retract, metric, CutParams.IsMetric != 0);
+        public void SetRetract(double value, bool metric) { value = ToolHost.ToStored(value, metric, CutParams.IsMetric != 0); Retract = value; }
         public double GetDwell() => Dwell;
         public void SetDwell(double value) { Dwell = value; }
         public byte GetCycle() => Cycle;
@@ -74,78 +81,31 @@ namespace Zennomex.Tool
 
     public unsafe partial struct ILToolGrooveCutParams
     {
-        public short PreXCoolant;
-        public fixed short CannedTxtCoolant[4];
-        public int Material;
-        public double FeedRate;
-        public int FeedRateUnits;
-        public double PlungeRate;
-        public int PlungeRateUnits;
-        public int SpindleSpeed;
-        public int SpindleSpeedUnits;
-        public double FeedPerRevPercentage;
-        public double CuttingSpeedPercentage;
+        public ILToolCutParams CutParams;
         public double StockClearance;
         public double BackoffPercent;
         public double RoughDepthOfCut;
         public double FinishDepthOfCut;
-        public byte IsMetric;
 
-        public short GetPreXCoolant() => PreXCoolant;
-        public void SetPreXCoolant(short value) { PreXCoolant = value; }
-        public short[] GetCannedTxtCoolant() => new short[] { CannedTxtCoolant[0], CannedTxtCoolant[1], CannedTxtCoolant[2], CannedTxtCoolant[3] };
-        public void SetCannedTxtCoolant(short[] value) { for (int i = 0; i < 4; i++) CannedTxtCoolant[i] = value != null && i < value.Length ? value[i] : (short)0; }
-        public int GetMaterial() => Material;
-        public void SetMaterial(int value) { Material = value; }
-        public double GetFeedRate() => FeedRate;
-        public void SetFeedRate(double value) { FeedRate = value; }
-        public double GetFeedRate(bool metric) => ToolHost.FromStored(FeedRate, metric, IsMetric != 0);
-        public void SetFeedRate(double value, bool metric) { value = ToolHost.ToStored(value, metric, IsMetric != 0); FeedRate = value; }
-        public int GetFeedRateUnits() => FeedRateUnits;
-        public void SetFeedRateUnits(int value) { FeedRateUnits = value; }
-        public double GetPlungeRate() => PlungeRate;
-        public void SetPlungeRate(double value) { PlungeRate = value; }
-        public double GetPlungeRate(bool metric) => ToolHost.FromStored(PlungeRate, metric, IsMetric != 0);
-        public void SetPlungeRate(double value, bool metric) { value = ToolHost.ToStored(value, metric, IsMetric != 0); PlungeRate = value; }
-        public int GetPlungeRateUnits() => PlungeRateUnits;
-        public void SetPlungeRateUnits(int value) { PlungeRateUnits = value; }
-        public int GetSpindleSpeed() => SpindleSpeed;
-        public void SetSpindleSpeed(int value) { SpindleSpeed = value; }
-        public int GetSpindleSpeedUnits() => SpindleSpeedUnits;
-        public void SetSpindleSpeedUnits(int value) { SpindleSpeedUnits = value; }
-        public double GetFeedPerRevPercentage() => FeedPerRevPercentage;
-        public void SetFeedPerRevPercentage(double value) { FeedPerRevPercentage = value; }
-        public double GetCuttingSpeedPercentage() => CuttingSpeedPercentage;
-        public void SetCuttingSpeedPercentage(double value) { CuttingSpeedPercentage = value; }
         public double GetStockClearance() => StockClearance;
         public void SetStockClearance(double value) { StockClearance = value; }
-        public double GetStockClearance(bool metric) => ToolHost.FromStored(StockClearance, metric, IsMetric != 0);
-        public void SetStockClearance(double value, bool metric) { value = ToolHost.ToStored(value, metric, IsMetric != 0); StockClearance = value; }
+        public double GetStockClearance(bool metric) => ToolHost.FromStored(StockClearance, metric, CutParams.IsMetric != 0);
+        public void SetStockClearance(double value, bool metric) { value = ToolHost.ToStored(value, metric, CutParams.IsMetric != 0); StockClearance = value; }
         public double GetBackoffPercent() => BackoffPercent;
         public void SetBackoffPercent(double value) { BackoffPercent = value; }
         public double GetRoughDepthOfCut() => RoughDepthOfCut;
         public void SetRoughDepthOfCut(double value) { RoughDepthOfCut = value; }
-        public double GetRoughDepthOfCut(bool metric) => ToolHost.FromStored(RoughDepthOfCut, metric, IsMetric != 0);
-        public void SetRoughDepthOfCut(double value, bool metric) { value = ToolHost.ToStored(value, metric, IsMetric != 0); RoughDepthOfCut = value; }
+        public double GetRoughDepthOfCut(bool metric) => ToolHost.FromStored(RoughDepthOfCut, metric, CutParams.IsMetric != 0);
+        public void SetRoughDepthOfCut(double value, bool metric) { value = ToolHost.ToStored(value, metric, CutParams.IsMetric != 0); RoughDepthOfCut = value; }
         public double GetFinishDepthOfCut() => FinishDepthOfCut;
         public void SetFinishDepthOfCut(double value) { FinishDepthOfCut = value; }
-        public double GetFinishDepthOfCut(bool metric) => ToolHost.FromStored(FinishDepthOfCut, metric, IsMetric != 0);
-        public void SetFinishDepthOfCut(double value, bool metric) { value = ToolHost.ToStored(value, metric, IsMetric != 0); FinishDepthOfCut = value; }
+        public double GetFinishDepthOfCut(bool metric) => ToolHost.FromStored(FinishDepthOfCut, metric, CutParams.IsMetric != 0);
+        public void SetFinishDepthOfCut(double value, bool metric) { value = ToolHost.ToStored(value, metric, CutParams.IsMetric != 0); FinishDepthOfCut = value; }
     }
 
     public unsafe partial struct ILToolThreadCutParams
     {
-        public short PreXCoolant;
-        public fixed short CannedTxtCoolant[4];
-        public int Material;
-        public double FeedRate;
-        public int FeedRateUnits;
-        public double PlungeRate;
-        public int PlungeRateUnits;
-        public int SpindleSpeed;
-        public int SpindleSpeedUnits;
-        public double FeedPerRevPercentage;
-        public double CuttingSpeedPercentage;
+        public ILToolCutParams CutParams;
         public double FirstDepthOfCut;
         public double LastDepthOfCut;
         public double FinishPassAllowance;
@@ -153,128 +113,64 @@ namespace Zennomex.Tool
         public short NumSpringCuts;
         public double MinThreadPitch;
         public double MaxThreadPitch;
-        public byte IsMetric;
 
-        public short GetPreXCoolant() => PreXCoolant;
-        public void SetPreXCoolant(short value) { PreXCoolant = value; }
-        public short[] GetCannedTxtCoolant() => new short[] { CannedTxtCoolant[0], CannedTxtCoolant[1], CannedTxtCoolant[2], CannedTxtCoolant[3] };
-        public void SetCannedTxtCoolant(short[] value) { for (int i = 0; i < 4; i++) CannedTxtCoolant[i] = value != null && i < value.Length ? value[i] : (short)0; }
-        public int GetMaterial() => Material;
-        public void SetMaterial(int value) { Material = value; }
-        public double GetFeedRate() => FeedRate;
-        public void SetFeedRate(double value) { FeedRate = value; }
-        public double GetFeedRate(bool metric) => ToolHost.FromStored(FeedRate, metric, IsMetric != 0);
-        public void SetFeedRate(double value, bool metric) { value = ToolHost.ToStored(value, metric, IsMetric != 0); FeedRate = value; }
-        public int GetFeedRateUnits() => FeedRateUnits;
-        public void SetFeedRateUnits(int value) { FeedRateUnits = value; }
-        public double GetPlungeRate() => PlungeRate;
-        public void SetPlungeRate(double value) { PlungeRate = value; }
-        public double GetPlungeRate(bool metric) => ToolHost.FromStored(PlungeRate, metric, IsMetric != 0);
-        public void SetPlungeRate(double value, bool metric) { value = ToolHost.ToStored(value, metric, IsMetric != 0); PlungeRate = value; }
-        public int GetPlungeRateUnits() => PlungeRateUnits;
-        public void SetPlungeRateUnits(int value) { PlungeRateUnits = value; }
-        public int GetSpindleSpeed() => SpindleSpeed;
-        public void SetSpindleSpeed(int value) { SpindleSpeed = value; }
-        public int GetSpindleSpeedUnits() => SpindleSpeedUnits;
-        public void SetSpindleSpeedUnits(int value) { SpindleSpeedUnits = value; }
-        public double GetFeedPerRevPercentage() => FeedPerRevPercentage;
-        public void SetFeedPerRevPercentage(double value) { FeedPerRevPercentage = value; }
-        public double GetCuttingSpeedPercentage() => CuttingSpeedPercentage;
-        public void SetCuttingSpeedPercentage(double value) { CuttingSpeedPercentage = value; }
         public double GetFirstDepthOfCut() => FirstDepthOfCut;
         public void SetFirstDepthOfCut(double value) { FirstDepthOfCut = value; }
-        public double GetFirstDepthOfCut(bool metric) => ToolHost.FromStored(FirstDepthOfCut, metric, IsMetric != 0);
-        public void SetFirstDepthOfCut(double value, bool metric) { value = ToolHost.ToStored(value, metric, IsMetric != 0); FirstDepthOfCut = value; }
+        public double GetFirstDepthOfCut(bool metric) => ToolHost.FromStored(FirstDepthOfCut, metric, CutParams.IsMetric != 0);
+        public void SetFirstDepthOfCut(double value, bool metric) { value = ToolHost.ToStored(value, metric, CutParams.IsMetric != 0); FirstDepthOfCut = value; }
         public double GetLastDepthOfCut() => LastDepthOfCut;
         public void SetLastDepthOfCut(double value) { LastDepthOfCut = value; }
-        public double GetLastDepthOfCut(bool metric) => ToolHost.FromStored(LastDepthOfCut, metric, IsMetric != 0);
-        public void SetLastDepthOfCut(double value, bool metric) { value = ToolHost.ToStored(value, metric, IsMetric != 0); LastDepthOfCut = value; }
+        public double GetLastDepthOfCut(bool metric) => ToolHost.FromStored(LastDepthOfCut, metric, CutParams.IsMetric != 0);
+        public void SetLastDepthOfCut(double value, bool metric) { value = ToolHost.ToStored(value, metric, CutParams.IsMetric != 0); LastDepthOfCut = value; }
         public double GetFinishPassAllowance() => FinishPassAllowance;
         public void SetFinishPassAllowance(double value) { FinishPassAllowance = value; }
-        public double GetFinishPassAllowance(bool metric) => ToolHost.FromStored(FinishPassAllowance, metric, IsMetric != 0);
-        public void SetFinishPassAllowance(double value, bool metric) { value = ToolHost.ToStored(value, metric, IsMetric != 0); FinishPassAllowance = value; }
+        public double GetFinishPassAllowance(bool metric) => ToolHost.FromStored(FinishPassAllowance, metric, CutParams.IsMetric != 0);
+        public void SetFinishPassAllowance(double value, bool metric) { value = ToolHost.ToStored(value, metric, CutParams.IsMetric != 0); FinishPassAllowance = value; }
         public double GetPullOff() => PullOff;
         public void SetPullOff(double value) { PullOff = value; }
-        public double GetPullOff(bool metric) => ToolHost.FromStored(PullOff, metric, IsMetric != 0);
-        public void SetPullOff(double value, bool metric) { value = ToolHost.ToStored(value, metric, IsMetric != 0); PullOff = value; }
+        public double GetPullOff(bool metric) => ToolHost.FromStored(PullOff, metric, CutParams.IsMetric != 0);
+        public void SetPullOff(double value, bool metric) { value = ToolHost.ToStored(value, metric, CutParams.IsMetric != 0); PullOff = value; }
         public short GetNumSpringCuts() => NumSpringCuts;
         public void SetNumSpringCuts(short value) { NumSpringCuts = value; }
         public double GetMinThreadPitch() => MinThreadPitch;
         public void SetMinThreadPitch(double value) { MinThreadPitch = value; }
-        public double GetMinThreadPitch(bool metric) => ToolHost.FromStored(MinThreadPitch, metric, IsMetric != 0);
-        public void SetMinThreadPitch(double value, bool metric) { value = ToolHost.ToStored(value, metric, IsMetric != 0); MinThreadPitch = value; }
+        public double GetMinThreadPitch(bool metric) => ToolHost.FromStored(MinThreadPitch, metric, CutParams.IsMetric != 0);
+        public void SetMinThreadPitch(double value, bool metric) { value = ToolHost.ToStored(value, metric, CutParams.IsMetric != 0); MinThreadPitch = value; }
         public double GetMaxThreadPitch() => MaxThreadPitch;
         public void SetMaxThreadPitch(double value) { MaxThreadPitch = value; }
-        public double GetMaxThreadPitch(bool metric) => ToolHost.FromStored(MaxThreadPitch, metric, IsMetric != 0);
-        public void SetMaxThreadPitch(double value, bool metric) { value = ToolHost.ToStored(value, metric, IsMetric != 0); MaxThreadPitch = value; }
+        public double GetMaxThreadPitch(bool metric) => ToolHost.FromStored(MaxThreadPitch, metric, CutParams.IsMetric != 0);
+        public void SetMaxThreadPitch(double value, bool metric) { value = ToolHost.ToStored(value, metric, CutParams.IsMetric != 0); MaxThreadPitch = value; }
     }
 
     public unsafe partial struct ILToolTurnBoreCutParams
     {
-        public short PreXCoolant;
-        public fixed short CannedTxtCoolant[4];
-        public int Material;
-        public double FeedRate;
-        public int FeedRateUnits;
-        public double PlungeRate;
-        public int PlungeRateUnits;
-        public int SpindleSpeed;
-        public int SpindleSpeedUnits;
-        public double FeedPerRevPercentage;
-        public double CuttingSpeedPercentage;
+        public ILToolCutParams CutParams;
         public double RoughDepthOfCut;
         public double FinishDepthOfCut;
         public double RoughOverlapAmount;
         public double FacingRetractionAmount;
         public double FacingXOvercutAmount;
-        public byte IsMetric;
 
-        public short GetPreXCoolant() => PreXCoolant;
-        public void SetPreXCoolant(short value) { PreXCoolant = value; }
-        public short[] GetCannedTxtCoolant() => new short[] { CannedTxtCoolant[0], CannedTxtCoolant[1], CannedTxtCoolant[2], CannedTxtCoolant[3] };
-        public void SetCannedTxtCoolant(short[] value) { for (int i = 0; i < 4; i++) CannedTxtCoolant[i] = value != null && i < value.Length ? value[i] : (short)0; }
-        public int GetMaterial() => Material;
-        public void SetMaterial(int value) { Material = value; }
-        public double GetFeedRate() => FeedRate;
-        public void SetFeedRate(double value) { FeedRate = value; }
-        public double GetFeedRate(bool metric) => ToolHost.FromStored(FeedRate, metric, IsMetric != 0);
-        public void SetFeedRate(double value, bool metric) { value = ToolHost.ToStored(value, metric, IsMetric != 0); FeedRate = value; }
-        public int GetFeedRateUnits() => FeedRateUnits;
-        public void SetFeedRateUnits(int value) { FeedRateUnits = value; }
-        public double GetPlungeRate() => PlungeRate;
-        public void SetPlungeRate(double value) { PlungeRate = value; }
-        public double GetPlungeRate(bool metric) => ToolHost.FromStored(PlungeRate, metric, IsMetric != 0);
-        public void SetPlungeRate(double value, bool metric) { value = ToolHost.ToStored(value, metric, IsMetric != 0); PlungeRate = value; }
-        public int GetPlungeRateUnits() => PlungeRateUnits;
-        public void SetPlungeRateUnits(int value) { PlungeRateUnits = value; }
-        public int GetSpindleSpeed() => SpindleSpeed;
-        public void SetSpindleSpeed(int value) { SpindleSpeed = value; }
-        public int GetSpindleSpeedUnits() => SpindleSpeedUnits;
-        public void SetSpindleSpeedUnits(int value) { SpindleSpeedUnits = value; }
-        public double GetFeedPerRevPercentage() => FeedPerRevPercentage;
-        public void SetFeedPerRevPercentage(double value) { FeedPerRevPercentage = value; }
-        public double GetCuttingSpeedPercentage() => CuttingSpeedPercentage;
-        public void SetCuttingSpeedPercentage(double value) { CuttingSpeedPercentage = value; }
         public double GetRoughDepthOfCut() => RoughDepthOfCut;
         public void SetRoughDepthOfCut(double value) { RoughDepthOfCut = value; }
-        public double GetRoughDepthOfCut(bool metric) => ToolHost.FromStored(RoughDepthOfCut, metric, IsMetric != 0);
-        public void SetRoughDepthOfCut(double value, bool metric) { value = ToolHost.ToStored(value, metric, IsMetric != 0); RoughDepthOfCut = value; }
+        public double GetRoughDepthOfCut(bool metric) => ToolHost.FromStored(RoughDepthOfCut, metric, CutParams.IsMetric != 0);
+        public void SetRoughDepthOfCut(double value, bool metric) { value = ToolHost.ToStored(value, metric, CutParams.IsMetric != 0); RoughDepthOfCut = value; }
         public double GetFinishDepthOfCut() => FinishDepthOfCut;
         public void SetFinishDepthOfCut(double value) { FinishDepthOfCut = value; }
-        public double GetFinishDepthOfCut(bool metric) => ToolHost.FromStored(FinishDepthOfCut, metric, IsMetric != 0);
-        public void SetFinishDepthOfCut(double value, bool metric) { value = ToolHost.ToStored(value, metric, IsMetric != 0); FinishDepthOfCut = value; }
+        public double GetFinishDepthOfCut(bool metric) => ToolHost.FromStored(FinishDepthOfCut, metric, CutParams.IsMetric != 0);
+        public void SetFinishDepthOfCut(double value, bool metric) { value = ToolHost.ToStored(value, metric, CutParams.IsMetric != 0); FinishDepthOfCut = value; }
         public double GetRoughOverlapAmount() => RoughOverlapAmount;
         public void SetRoughOverlapAmount(double value) { RoughOverlapAmount = value; }
-        public double GetRoughOverlapAmount(bool metric) => ToolHost.FromStored(RoughOverlapAmount, metric, IsMetric != 0);
-        public void SetRoughOverlapAmount(double value, bool metric) { value = ToolHost.ToStored(value, metric, IsMetric != 0); RoughOverlapAmount = value; }
+        public double GetRoughOverlapAmount(bool metric) => ToolHost.FromStored(RoughOverlapAmount, metric, CutParams.IsMetric != 0);
+        public void SetRoughOverlapAmount(double value, bool metric) { value = ToolHost.ToStored(value, metric, CutParams.IsMetric != 0); RoughOverlapAmount = value; }
         public double GetFacingRetractionAmount() => FacingRetractionAmount;
         public void SetFacingRetractionAmount(double value) { FacingRetractionAmount = value; }
-        public double GetFacingRetractionAmount(bool metric) => ToolHost.FromStored(FacingRetractionAmount, metric, IsMetric != 0);
-        public void SetFacingRetractionAmount(double value, bool metric) { value = ToolHost.ToStored(value, metric, IsMetric != 0); FacingRetractionAmount = value; }
+        public double GetFacingRetractionAmount(bool metric) => ToolHost.FromStored(FacingRetractionAmount, metric, CutParams.IsMetric != 0);
+        public void SetFacingRetractionAmount(double value, bool metric) { value = ToolHost.ToStored(value, metric, CutParams.IsMetric != 0); FacingRetractionAmount = value; }
         public double GetFacingXOvercutAmount() => FacingXOvercutAmount;
         public void SetFacingXOvercutAmount(double value) { FacingXOvercutAmount = value; }
-        public double GetFacingXOvercutAmount(bool metric) => ToolHost.FromStored(FacingXOvercutAmount, metric, IsMetric != 0);
-        public void SetFacingXOvercutAmount(double value, bool metric) { value = ToolHost.ToStored(value, metric, IsMetric != 0); FacingXOvercutAmount = value; }
+        public double GetFacingXOvercutAmount(bool metric) => ToolHost.FromStored(FacingXOvercutAmount, metric, CutParams.IsMetric != 0);
+        public void SetFacingXOvercutAmount(double value, bool metric) { value = ToolHost.ToStored(value, metric, CutParams.IsMetric != 0); FacingXOvercutAmount = value; }
     }
 
     public unsafe partial struct I3dLTool

@@ -280,8 +280,8 @@ namespace Zennomex.Tool
                     var ltool = (I3dLTool*)NativeMemory.AllocZeroed((nuint)sizeof(I3dLTool));
                     ltool->LToolType = initialType;
                     ltool->IsMetric = (byte)(Zennomex.Tool.Interop.TlExtensionMethods.IsPresetToolUnitMetric() ? 1 : 0);
-                    ltool->DrillCutParams.IsMetric = ltool->GrooveCutParams.IsMetric = ltool->IsMetric;
-                    ltool->ThreadCutParams.IsMetric = ltool->TurnBoreCutParams.IsMetric = ltool->IsMetric;
+                    ltool->DrillCutParams.CutParams.IsMetric = ltool->GrooveCutParams.CutParams.IsMetric = ltool->IsMetric;
+                    ltool->ThreadCutParams.CutParams.IsMetric = ltool->TurnBoreCutParams.CutParams.IsMetric = ltool->IsMetric;
                     if (built3d)
                     {
                         ltool->ToolAssemblyView = LatheToolFactory.NewAssemblyView(assemblyKind);

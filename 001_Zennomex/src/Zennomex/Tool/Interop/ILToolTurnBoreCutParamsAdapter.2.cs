@@ -7,94 +7,94 @@ namespace Zennomex.Tool.Interop
     {
         public unsafe short PreXCoolant
         {
-            get { var result = GetNativeInstancePtr()->GetPreXCoolant(); GC.KeepAlive(this); return result; }
-            set { GetNativeInstancePtr()->SetPreXCoolant(value); GC.KeepAlive(this); }
+            get { var result = GetNativeInstancePtr()->CutParams.GetPreXCoolant(); GC.KeepAlive(this); return result; }
+            set { GetNativeInstancePtr()->CutParams.SetPreXCoolant(value); GC.KeepAlive(this); }
         }
 
         public unsafe short[] CannedTxtCoolant
         {
-            get { var result = GetNativeInstancePtr()->GetCannedTxtCoolant(); GC.KeepAlive(this); return result; }
-            set { GetNativeInstancePtr()->SetCannedTxtCoolant(value); GC.KeepAlive(this); }
+            get { var result = GetNativeInstancePtr()->CutParams.GetCannedTxtCoolant(); GC.KeepAlive(this); return result; }
+            set { GetNativeInstancePtr()->CutParams.SetCannedTxtCoolant(value); GC.KeepAlive(this); }
         }
 
         public unsafe ILToolCutParams.MaterialValues Material
         {
-            get { var result = (ILToolCutParams.MaterialValues)GetNativeInstancePtr()->GetMaterial(); GC.KeepAlive(this); return result; }
-            set { GetNativeInstancePtr()->SetMaterial((int)value); GC.KeepAlive(this); }
+            get { var result = (ILToolCutParams.MaterialValues)GetNativeInstancePtr()->CutParams.GetMaterial(); GC.KeepAlive(this); return result; }
+            set { GetNativeInstancePtr()->CutParams.SetMaterial((int)value); GC.KeepAlive(this); }
         }
 
         public unsafe double FeedRate
         {
-            get { var result = GetNativeInstancePtr()->GetFeedRate(); GC.KeepAlive(this); return result; }
-            set { GetNativeInstancePtr()->SetFeedRate(value); GC.KeepAlive(this); }
+            get { var result = GetNativeInstancePtr()->CutParams.GetFeedRate(); GC.KeepAlive(this); return result; }
+            set { GetNativeInstancePtr()->CutParams.SetFeedRate(value); GC.KeepAlive(this); }
         }
 
         public unsafe double GetFeedRate([MarshalAs(UnmanagedType.U1)] bool getValueInMetric)
         {
-            var result = GetNativeInstancePtr()->GetFeedRate(getValueInMetric);
+            var result = GetNativeInstancePtr()->CutParams.GetFeedRate(getValueInMetric);
             GC.KeepAlive(this);
             return result;
         }
 
         public unsafe void SetFeedRate(double value, [MarshalAs(UnmanagedType.U1)] bool valueIsMetric)
         {
-            GetNativeInstancePtr()->SetFeedRate(value, valueIsMetric);
+            GetNativeInstancePtr()->CutParams.SetFeedRate(value, valueIsMetric);
             GC.KeepAlive(this);
         }
 
         public unsafe ILToolCutParams.FeedRateUnitValues FeedRateUnits
         {
-            get { var result = (ILToolCutParams.FeedRateUnitValues)GetNativeInstancePtr()->GetFeedRateUnits(); GC.KeepAlive(this); return result; }
-            set { GetNativeInstancePtr()->SetFeedRateUnits((int)value); GC.KeepAlive(this); }
+            get { var result = (ILToolCutParams.FeedRateUnitValues)GetNativeInstancePtr()->CutParams.GetFeedRateUnits(); GC.KeepAlive(this); return result; }
+            set { GetNativeInstancePtr()->CutParams.SetFeedRateUnits((int)value); GC.KeepAlive(this); }
         }
 
         public unsafe double PlungeRate
         {
-            get { var result = GetNativeInstancePtr()->GetPlungeRate(); GC.KeepAlive(this); return result; }
-            set { GetNativeInstancePtr()->SetPlungeRate(value); GC.KeepAlive(this); }
+            get { var result = GetNativeInstancePtr()->CutParams.GetPlungeRate(); GC.KeepAlive(this); return result; }
+            set { GetNativeInstancePtr()->CutParams.SetPlungeRate(value); GC.KeepAlive(this); }
         }
 
         public unsafe double GetPlungeRate([MarshalAs(UnmanagedType.U1)] bool getValueInMetric)
         {
-            var result = GetNativeInstancePtr()->GetPlungeRate(getValueInMetric);
+            var result = GetNativeInstancePtr()->CutParams.GetPlungeRate(getValueInMetric);
             GC.KeepAlive(this);
             return result;
         }
 
         public unsafe void SetPlungeRate(double value, [MarshalAs(UnmanagedType.U1)] bool valueIsMetric)
         {
-            GetNativeInstancePtr()->SetPlungeRate(value, valueIsMetric);
+            GetNativeInstancePtr()->CutParams.SetPlungeRate(value, valueIsMetric);
             GC.KeepAlive(this);
         }
 
         public unsafe ILToolCutParams.FeedRateUnitValues PlungeRateUnits
         {
-            get { var result = (ILToolCutParams.FeedRateUnitValues)GetNativeInstancePtr()->GetPlungeRateUnits(); GC.KeepAlive(this); return result; }
-            set { GetNativeInstancePtr()->SetPlungeRateUnits((int)value); GC.KeepAlive(this); }
+            get { var result = (ILToolCutParams.FeedRateUnitValues)GetNativeInstancePtr()->CutParams.GetPlungeRateUnits(); GC.KeepAlive(this); return result; }
+            set { GetNativeInstancePtr()->CutParams.SetPlungeRateUnits((int)value); GC.KeepAlive(this); }
         }
 
         public unsafe int SpindleSpeed
         {
-            get { var result = GetNativeInstancePtr()->GetSpindleSpeed(); GC.KeepAlive(this); return result; }
-            set { GetNativeInstancePtr()->SetSpindleSpeed(value); GC.KeepAlive(this); }
+            get { var result = GetNativeInstancePtr()->CutParams.GetSpindleSpeed(); GC.KeepAlive(this); return result; }
+            set { GetNativeInstancePtr()->CutParams.SetSpindleSpeed(value); GC.KeepAlive(this); }
         }
 
         public unsafe ILToolCutParams.SpindleSpeedUnitValues SpindleSpeedUnits
         {
-            get { var result = (ILToolCutParams.SpindleSpeedUnitValues)GetNativeInstancePtr()->GetSpindleSpeedUnits(); GC.KeepAlive(this); return result; }
-            set { GetNativeInstancePtr()->SetSpindleSpeedUnits((int)value); GC.KeepAlive(this); }
+            get { var result = (ILToolCutParams.SpindleSpeedUnitValues)GetNativeInstancePtr()->CutParams.GetSpindleSpeedUnits(); GC.KeepAlive(this); return result; }
+            set { GetNativeInstancePtr()->CutParams.SetSpindleSpeedUnits((int)value); GC.KeepAlive(this); }
         }
 
         public unsafe double FeedPerRevPercentage
         {
-            get { var result = GetNativeInstancePtr()->GetFeedPerRevPercentage(); GC.KeepAlive(this); return result; }
-            set { GetNativeInstancePtr()->SetFeedPerRevPercentage(value); GC.KeepAlive(this); }
+            get { var result = GetNativeInstancePtr()->CutParams.GetFeedPerRevPercentage(); GC.KeepAlive(this); return result; }
+            set { GetNativeInstancePtr()->CutParams.SetFeedPerRevPercentage(value); GC.KeepAlive(this); }
         }
 
         public unsafe double CuttingSpeedPercentage
         {
-            get { var result = GetNativeInstancePtr()->GetCuttingSpeedPercentage(); GC.KeepAlive(this); return result; }
-            set { GetNativeInstancePtr()->SetCuttingSpeedPercentage(value); GC.KeepAlive(this); }
+            get { var result = GetNativeInstancePtr()->CutParams.GetCuttingSpeedPercentage(); GC.KeepAlive(this); return result; }
+            set { GetNativeInstancePtr()->CutParams.SetCuttingSpeedPercentage(value); GC.KeepAlive(this); }
         }
 
         public unsafe double RoughDepthOfCut
