@@ -60,6 +60,29 @@ namespace MachineBuilder.Models
 			}
 		}
 
+		/// <summary>
+		/// XmlSerializer sets this as it starts reading the saved Components, before it adds them:
+		/// the "DefaultTarget" group a constructor made then goes, and the saved one, with its
+		/// offset and children, takes its place. Always true, so Components is always written.
+		/// </summary>
+		[XmlIgnore]
+		public bool ComponentsSpecified
+		{
+			get
+			{
+				return true;
+			}
+
+			set
+			{
+				var made = this.Components.FirstOrDefault(c => c.Tag == "DefaultTarget");
+				if (made != null)
+				{
+					this.Components.Remove(made);
+				}
+			}
+		}
+
 		[XmlIgnore]
 		public IList ComponentsList
 		{
@@ -134,10 +157,11 @@ namespace MachineBuilder.Models
 					{
 						changed.Parent = container;
 
-						// On XML load the saved "DefaultTarget" group arrives after the one the
-						// constructor made; the saved one, with its offset and children, takes its place.
-						var made = changed.Tag == "DefaultTarget" ? this.Components.FirstOrDefault(c => c != changed && c.Tag == changed.Tag) : null;
-						if (made != null) this.Components.Remove(made);
+						// Also for adds that skip Turret.AddComponent, as XML load does.
+						if (changed is ParametricTurret turret && container is Turret parentTurret)
+						{
+							turret.ParentTurret = parentTurret;
+						}
 					}
 
 					break;

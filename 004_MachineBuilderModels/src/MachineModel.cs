@@ -517,8 +517,8 @@ namespace MachineBuilder.Models
 		/// Reads from a queue shared with nested calls. '[' runs a nested level and then resumes at
 		/// the container in force before it. ']' ends a level and ',' goes back to that level's
 		/// starting container. A level returns its starting container at ']' or an unknown
-		/// character, or the last axis created when input runs out. Nested calls reset and write
-		/// the same topMostCreated.
+		/// character, or the last axis created when input runs out. topMostCreated is the first
+		/// axis created at this level; a nested level's own is not taken.
 		/// </summary>
 		private Container BuildFromString(
 			Container container,
@@ -540,7 +540,7 @@ namespace MachineBuilder.Models
 						container = current;
 						continue;
 					case '[':
-						container = this.BuildFromString(container, axisStack, out topMostCreated);
+						container = this.BuildFromString(container, axisStack, out _);
 						continue;
 					case ']':
 						return current;

@@ -59,6 +59,20 @@ namespace MachineBuilderModels.Tests
         }
 
         [Fact]
+        public void StlWithABareSolidLineOrABinaryHeaderStartingWithSolidImports()
+        {
+            Mesh mesh = StlFileImporter.ImportSTL(new MemoryStream(Encoding.ASCII.GetBytes(Ascii.Replace("solid part\n", "solid\n"))));
+            Assert.Equal((3, 1), (mesh.Vertices.Count, mesh.Facets.Count));
+
+            var output = new MemoryStream();
+            new StlFileExporter().Export(mesh, output);
+            byte[] binary = output.ToArray();
+            Encoding.ASCII.GetBytes("solid part").CopyTo(binary, 0);
+
+            Assert.Equal(mesh.Vertices, StlFileImporter.ImportSTL(new MemoryStream(binary)).Vertices);
+        }
+
+        [Fact]
         public void BinaryStlTakesTheColourFromItsHeader()
         {
             byte[] file = new byte[84];

@@ -30,9 +30,10 @@ namespace MachineBuilderModels.Tests
         {
             var machine = new MachineModel();
 
-            Container last = machine.BuildFromString(machine, "XZ[C]Y,b", out _);
+            Container last = machine.BuildFromString(machine, "XZ[C]Y,b", out Component top);
 
             var x = (Container)machine.Components[0];
+            Assert.Same(x, top);
             var z = (Container)x.Components[0];
             Assert.Equal("X,b", Names(machine));
             Assert.Equal("C,Y", Names(z));
@@ -77,6 +78,32 @@ namespace MachineBuilderModels.Tests
             Assert.Empty(machine.Components);
             Assert.Equal(OrphaningOperation.Prune, x.OrphanedBy);
             Assert.Equal("Z", Names(x));
+        }
+
+        [Fact]
+        public void DeleteKeepsEveryPromotedTargetAndTheOuterBlocksOwn()
+        {
+            var machine = new MachineModel();
+            machine.BuildFromString(machine, "X", out Component top);
+            var x = (Container)top;
+            var first = new ParametricBlock();
+            var second = new ParametricBlock();
+            var outer = new ParametricBlock();
+            var inner = new ParametricBlock();
+            outer.Target.AddComponent(new Group { Name = "Mount" });
+            outer.AddComponent(inner);
+            x.Components.Add(first);
+            x.Components.Add(second);
+            x.Components.Add(outer);
+            Group[] targets = { first.Target, second.Target, outer.Target, inner.Target };
+            x.Components.CollectionChanged += (s, e) => { };
+
+            first.IsSelected = second.IsSelected = inner.IsSelected = true;
+            machine.DeleteSelectedComponent();
+
+            Assert.Equal(new Component[] { outer, targets[0], targets[1] }, x.Components);
+            Assert.Equal(new Component[] { targets[2], targets[3] }, outer.Components);
+            Assert.Equal("Mount", outer.Target.Components.Single().Name);
         }
 
         [Fact]

@@ -99,6 +99,18 @@ namespace MachineBuilderModels.Tests
         }
 
         [Fact]
+        public void XmlLoadLinksAParametricTurretToItsTurret()
+        {
+            var turret = new Turret { StationCount = 12 };
+            turret.AddComponent(new ParametricTurret());
+
+            Turret loaded = Xml(turret, out _);
+            loaded.StationCount = 6;
+
+            Assert.Equal(6, loaded.Flatten<ParametricTurret>().Single().StationCount);
+        }
+
+        [Fact]
         public void DataContractSavesAndLoadsTheMachineWithReferencePositions()
         {
             var machine = new MachineModel { Model = "M1" };

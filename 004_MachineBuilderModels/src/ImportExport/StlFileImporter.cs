@@ -46,8 +46,8 @@ namespace MachineBuilder.Models.ImportExport
             Mesh mesh = new Mesh();
             var reader = new StreamReader(stream);
 
-            // Stream must begin with "solid "
-            Regex headerRegex = new Regex(@"^\s*solid (?<name>.+)$");
+            // Stream must begin with "solid", the name after it optional
+            Regex headerRegex = new Regex(@"^\s*solid(\s+(?<name>.*))?$");
             var line = reader.ReadLine();
             // A null first line means the stream is empty.
             if (line is null || !headerRegex.IsMatch(line))
@@ -58,12 +58,12 @@ namespace MachineBuilder.Models.ImportExport
             // Read a line
             do
             {
-                line = reader.ReadLine();
+                line = reader.ReadLine() ?? string.Empty;
 
                 // We're done
                 headerRegex = new Regex(@"^\s*end(-| )?solid(\s*(?<name>.+)\s*)?$");
-                // The regex checks are applied to the line just read, and a null line at end of
-                // stream makes IsMatch throw.
+                // The regex checks are applied to the line just read. Past the end of the stream
+                // a line reads as empty, which matches nothing, so the stream is not ASCII.
                 if (headerRegex.IsMatch(line))
                 {
                     break;
@@ -77,7 +77,7 @@ namespace MachineBuilder.Models.ImportExport
                 }
 
                 // Next we should have the start of a facet
-                line = reader.ReadLine();
+                line = reader.ReadLine() ?? string.Empty;
                 headerRegex = new Regex(@"^\s*outer loop\s*$");
                 if (!headerRegex.IsMatch(line))
                 {
@@ -87,7 +87,7 @@ namespace MachineBuilder.Models.ImportExport
                 // Parse facet
                 Mesh.Facet facet = new Mesh.Facet();
 
-                line = reader.ReadLine();
+                line = reader.ReadLine() ?? string.Empty;
                 Point3D? vertex = StlFileImporter.ParseVertexFromAscii(line);
                 if (vertex is null)
                 {
@@ -99,7 +99,7 @@ namespace MachineBuilder.Models.ImportExport
                 facet.Vertex1 = mesh.Vertices.Count;
                 mesh.Vertices.Add(vertex.Value);
 
-                line = reader.ReadLine();
+                line = reader.ReadLine() ?? string.Empty;
                 vertex = StlFileImporter.ParseVertexFromAscii(line);
                 if (vertex is null)
                 {
@@ -109,7 +109,7 @@ namespace MachineBuilder.Models.ImportExport
                 facet.Vertex2 = mesh.Vertices.Count;
                 mesh.Vertices.Add(vertex.Value);
 
-                line = reader.ReadLine();
+                line = reader.ReadLine() ?? string.Empty;
                 vertex = StlFileImporter.ParseVertexFromAscii(line);
                 if (vertex is null)
                 {
@@ -120,7 +120,7 @@ namespace MachineBuilder.Models.ImportExport
                 mesh.Vertices.Add(vertex.Value);
 
                 // End out facet with end loop and end facet
-                line = reader.ReadLine();
+                line = reader.ReadLine() ?? string.Empty;
                 headerRegex = new Regex(@"^\s*endloop\s*$");
 
                 if (!headerRegex.IsMatch(line))
@@ -128,7 +128,7 @@ namespace MachineBuilder.Models.ImportExport
                     return null;
                 }
 
-                line = reader.ReadLine();
+                line = reader.ReadLine() ?? string.Empty;
                 headerRegex = new Regex(@"^\s*endfacet\s*$");
                 if (!headerRegex.IsMatch(line))
                 {
