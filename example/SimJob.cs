@@ -17,14 +17,13 @@ namespace Example
         public static unsafe int Run(string input)
         {
             string[] fields = (input ?? "Orange,SteelBlue,Inch,0.001").Split(',');
-            if (fields.Length != 4 || !Enum.TryParse(fields[2], out Unit unit)
-                || !double.TryParse(fields[3], NumberStyles.Float, CultureInfo.InvariantCulture, out double tolerance))
+            if (fields.Length != 4 || !Enum.TryParse(fields[2], out Unit unit) || !Enum.IsDefined(unit)
+                || !double.TryParse(fields[3], NumberStyles.Float, CultureInfo.InvariantCulture, out double tolerance)
+                || !TryColor(fields[0], out Color start) || !TryColor(fields[1], out Color end))
             {
                 Console.Error.WriteLine("usage: example sim START,END,UNIT,TOLERANCE (colours by name or #RRGGBB; unit Metric or Inch)");
                 return 2;
             }
-            Color start = ColorTranslator.FromHtml(fields[0]);
-            Color end = ColorTranslator.FromHtml(fields[1]);
 
             var provider = new InterpolationUtilsProvider();
             using (var simulator = new Simulator())
@@ -54,6 +53,20 @@ namespace Example
         private static unsafe int EngineReferences(Simulator simulator)
         {
             return global::Module1.GetRefCount(*(misc.autoPtrData**)simulator.Engine);
+        }
+
+        private static bool TryColor(string text, out Color color)
+        {
+            try
+            {
+                color = ColorTranslator.FromHtml(text);
+                return true;
+            }
+            catch (ArgumentException)
+            {
+                color = default;
+                return false;
+            }
         }
 
         private static string Rgb(Color color) => $"({color.R},{color.G},{color.B})";

@@ -536,6 +536,25 @@ internal partial class Module1
         FreeMessageHandle((atr*)support);
     }
 
+    /// <summary>
+    /// The module's start-up, run once when the module loads, as a mixed module's loader runs it:
+    /// the message handle lives only for the load.
+    /// </summary>
+    [ModuleInitializer]
+    internal unsafe static void LoadModule()
+    {
+        f.LanguageSupport support;
+        AllocateHandle(&support);
+        try
+        {
+            LoadModuleSafely(&support);
+        }
+        finally
+        {
+            FreeHandle(&support);
+        }
+    }
+
     [SecurityCritical]
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     [DebuggerStepThrough]

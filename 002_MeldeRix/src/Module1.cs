@@ -93,9 +93,8 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
-	[DllImport("KERNEL32.dll", EntryPoint = "DecodePointer")]
 	[SecurityCritical]
-	public unsafe static extern void* DecodePointer(void* _Ptr);
+	public unsafe static partial void* DecodePointer(void* _Ptr);
 
 	/// <summary>
 	/// Encoding must happen before a pointer is stored in the exit list, and decoding before it is
@@ -105,8 +104,7 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	[ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
 	[SecurityCritical]
-	[DllImport("KERNEL32.dll", EntryPoint = "EncodePointer")]
-	public unsafe static extern void* EncodePointer(void* _Ptr);
+	public unsafe static partial void* EncodePointer(void* _Ptr);
 
 	/// <summary>
 	/// SuppressUnmanagedCodeSecurity skips the security stack walk on every call into native code.

@@ -1,6 +1,7 @@
 // Stands in for the native simulation engine behind 002's handles: the engine, the engine
 // interpolator and the kinematic interpolation helper built on it (each counted on the engine
-// while it lives), their deletes for the typed auto-pointers, and the colour gradient accessors.
+// while it lives; an engine deleted while one still uses it is freed by the last one's release),
+// their deletes for the typed auto-pointers, and the colour gradient accessors.
 using System;
 using System.Runtime.InteropServices;
 
@@ -10,6 +11,9 @@ namespace cncsim
 	{
 		/// <summary> Interpolators and kinematic helpers built on this engine and not yet destroyed. </summary>
 		public int Users;
+
+		/// <summary> Its owner has deleted it; the last user's release frees it. </summary>
+		public bool Deleted;
 	}
 
 	public unsafe struct mwKinematicInterpolationHelper
@@ -38,12 +42,19 @@ internal partial class Module1
 
 	private static unsafe void DeleteEngine(void* engine)
 	{
-		int users = ((cncsim.mwEngine*)engine)->Users;
-		if (users != 0)
+		((cncsim.mwEngine*)engine)->Deleted = true;
+		if (((cncsim.mwEngine*)engine)->Users == 0)
 		{
-			throw new InvalidOperationException($"mwEngine deleted while {users} interpolation helper(s) still use it");
+			NativeMemory.Free(engine);
 		}
-		NativeMemory.Free(engine);
+	}
+
+	private static unsafe void ReleaseEngineUser(cncsim.mwEngine* engine)
+	{
+		if (--engine->Users == 0 && engine->Deleted)
+		{
+			NativeMemory.Free(engine);
+		}
 	}
 
 	internal unsafe static partial mwmel.EngineInterpolator* InterpolateTo(mwmel.EngineInterpolator* p0, misc.AutoPtrBlockUs* p1, double p2)
@@ -61,7 +72,7 @@ internal partial class Module1
 		mwmel.InterpolatorState* state = p0->State;
 		if (state != null)
 		{
-			state->Engine->Users--;
+			ReleaseEngineUser(state->Engine);
 			NativeMemory.Free(state);
 			p0->State = null;
 		}
@@ -79,7 +90,7 @@ internal partial class Module1
 
 	private static unsafe void DeleteKinematicHelper(void* helper)
 	{
-		((cncsim.mwKinematicInterpolationHelper*)helper)->Engine->Users--;
+		ReleaseEngineUser(((cncsim.mwKinematicInterpolationHelper*)helper)->Engine);
 		NativeMemory.Free(helper);
 	}
 

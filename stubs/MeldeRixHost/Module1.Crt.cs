@@ -1,6 +1,7 @@
 // Stands in for the C runtime that 002's Module1 binds in its own image: the sized operator
 // new/delete and its large-block path, the allocation-length errors, the maths wrappers (each computes
-// what its call sites use) and the C++/CLI module startup state, exit lists and global lock.
+// what its call sites use), the C++/CLI module startup state, exit lists and global lock, and the
+// system's EncodePointer/DecodePointer.
 using System;
 using System.Numerics;
 using System.Runtime.InteropServices;
@@ -116,7 +117,8 @@ internal partial class Module1
 	internal static unsafe void jea(misc.mwException* exception) => throw new SEHException("mwException");
 
 	// C++/CLI module startup. This image has no per-process initialisers and no native code, and
-	// .NET has one app domain, so there is nothing to initialise beyond the exit list.
+	// .NET has one app domain, so there is nothing to initialise beyond the exit list; the start-up
+	// then marks the module initialised and registers its unload handler.
 	internal static bool gpl;
 	internal static bool gpn;
 	internal static int gpo;
@@ -133,13 +135,25 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void lat(f.LanguageSupport* support) => _initatexit_m();
+	internal static unsafe void lat(f.LanguageSupport* support)
+	{
+		_initatexit_m();
+		PendingCount = 1;
+		FailUnloadRegistration(support);
+	}
 
 	internal static void law() => _exit_callback();
 
 	internal static unsafe void _app_exit_callback() => RunExitList(ref __onexitbegin_app_domain, ref __onexitend_app_domain);
 
 	internal static unsafe void _exit_callback() => RunExitList(ref grn, ref grr);
+
+	// The process's pointer secret: an encoded pointer is the plain one xor the secret.
+	private static readonly nuint PointerSecret = (nuint)Random.Shared.NextInt64() | 1;
+
+	public unsafe static partial void* EncodePointer(void* _Ptr) => (void*)((nuint)_Ptr ^ PointerSecret);
+
+	public unsafe static partial void* DecodePointer(void* _Ptr) => (void*)((nuint)_Ptr ^ PointerSecret);
 
 	/// <summary> Calls the encoded callbacks last to first, then frees the list. </summary>
 	private static unsafe void RunExitList(ref delegate*<void>* begin, ref delegate*<void>* end)

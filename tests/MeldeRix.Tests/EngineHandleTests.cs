@@ -1,3 +1,4 @@
+using System;
 using MeldeRix;
 
 namespace MeldeRix.Tests
@@ -10,6 +11,29 @@ namespace MeldeRix.Tests
             var handle = new EngineHandle();
             handle.Dispose();
             handle.Dispose();
+        }
+
+        private static bool s_exitCallbackRan;
+
+        private static void ExitCallback() => s_exitCallbackRan = true;
+
+        [Fact]
+        public unsafe void ModuleStartupRanOnLoadAndItsUnloadHandlerRunsTheExitList()
+        {
+            Assert.Equal(1, global::Module1.gpo);
+
+            // One callback in the exit list, stored encoded as the list keeps its entries.
+            var end = (delegate*<void>*)global::Module1.DecodePointer(global::Module1.grr);
+            *end = (delegate*<void>)global::Module1.EncodePointer((delegate*<void>)&ExitCallback);
+            global::Module1.grr = (delegate*<void>*)global::Module1.EncodePointer(end + 1);
+
+            // What the process-exit event does: run every registered unload handler.
+            foreach (EventHandler handler in b.ModuleUninitializer._ModuleUninitializer)
+            {
+                handler(null, EventArgs.Empty);
+            }
+            Assert.True(s_exitCallbackRan);
+            Assert.Equal(0, global::Module1.gpo);
         }
     }
 }

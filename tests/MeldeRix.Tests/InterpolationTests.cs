@@ -1,3 +1,5 @@
+using System;
+using System.Reflection;
 using MeldeRix.CNCSim;
 using MeldeRix.WrappingClasses;
 
@@ -38,6 +40,23 @@ namespace MeldeRix.Tests
             var interpolator = new EngineInterpolator(simulator, 0.001);
             simulator.Dispose();
             interpolator.Dispose();
+        }
+
+        [Fact]
+        public void HelpersLeftToTheFinalizerMayReleaseTheirEngineFirst()
+        {
+            var simulator = new Simulator();
+            IDisposable[] helpers = { new EngineInterpolator(simulator, 0.001), new KinematicInterpolationHelper(simulator) };
+            simulator.Dispose();
+            // The finalizers may run each helper's engine handle before its native handle.
+            foreach (IDisposable helper in helpers)
+            {
+                ((EngineHandle)helper.GetType().GetField("m_engine", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(helper)).Dispose();
+            }
+            foreach (IDisposable helper in helpers)
+            {
+                helper.Dispose();
+            }
         }
 
         [Fact]
