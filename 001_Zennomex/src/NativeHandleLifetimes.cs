@@ -617,6 +617,22 @@ public sealed unsafe partial class SharedBitmapFactoryPtr
     }
 }
 
+public sealed unsafe partial class SharedComponentEnginePtr
+{
+    private void atxs()
+    {
+        if (m_pPtr == null)
+            return;
+        reset();
+        SharedPointerBlock.Free(ref m_pPtr);
+    }
+
+    private void atxr()
+    {
+        atxs();
+    }
+}
+
 public sealed unsafe partial class ComponentEngineSharedPtr
 {
     public ComponentEngineSharedPtr()
