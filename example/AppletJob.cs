@@ -11,7 +11,7 @@ namespace Example
 {
     /// <summary>
     /// 001: creates the mill tool designer with a commit function and commits a tool through the
-    /// stand-in host, then adds two tools to a machine group; prints what each callback received.
+    /// stand-in host, then adds two tools to machine group 1; prints what each callback received.
     /// </summary>
     internal static class AppletJob
     {
@@ -35,6 +35,7 @@ namespace Example
             var add = FactoryMethods.CreateIAddToolsToGroupApplet(new ToolItemLists.IAddToolsToGroupApplet.ToolParams
             {
                 m_ToolsToAdd = new List<TlToolMill> { tool, NewTool(tools) },
+                m_AddParams = new ToolItemLists.AddToolToMachineGroupParams { m_MachineGroupId = 1, m_WarnOnSimilarTools = false, m_SuppressToolNumberWarning = true },
                 m_OnItemsAddedCallback = results =>
                     Console.WriteLine($"items added: {results.m_AddedIds.Count()} ({string.Join(", ", results.m_AddedIds)})"),
             });

@@ -3,7 +3,9 @@ using System.Runtime.CompilerServices;
 using Zennomex.Tool.Interop;
 using ZennomexHost;
 using ComponentModelSelector = Zennomex.Tool.Applets.ComponentModelSelector;
+using LatheCenterDesigner = Zennomex.Tool.Applets.LatheCenterDesigner.Interop;
 using MillToolDesigner = Zennomex.Tool.Applets.MillToolDesigner.Interop;
+using ToolItemLists = Zennomex.Tool.Applets.ToolItemLists.Interop;
 
 namespace Zennomex.Tests
 {
@@ -35,6 +37,38 @@ namespace Zennomex.Tests
             AppletHost.Hand(AppletTests.NewTool());
             Assert.False(AppletHost.Run(designer));
             ((IDisposable)designer).Dispose();
+        }
+
+        [Fact]
+        public void RefusedLatheCenterDesignCommitsNothing()
+        {
+            int commits = 0;
+            var designer = FactoryMethods.CreateILatheCenterDesignerApplet(new LatheCenterDesigner.IApplet.CreateParams { m_OnCommit = () => commits++ });
+            AppletHost.Hand(false);
+            Assert.False(AppletHost.Run(designer));
+            Assert.False(AppletHost.Run(designer));
+            Assert.Equal(0, commits);
+            AppletHost.Hand(true);
+            Assert.True(AppletHost.Run(designer));
+            Assert.Equal(1, commits);
+            ((IDisposable)designer).Dispose();
+        }
+
+        [Fact]
+        public void DisposedUpdateMachineGroupToolAppletReleasesTheHostApplet()
+        {
+            int hostApplets = NativeModule.HostApplets.Count;
+            var update = FactoryMethods.CreateIUpdateMachineGroupToolApplet(new ToolItemLists.IUpdateMachineGroupToolApplet.Params());
+            Assert.Equal(hostApplets + 1, NativeModule.HostApplets.Count);
+            ((IDisposable)update).Dispose();
+            Assert.Equal(hostApplets, NativeModule.HostApplets.Count);
+        }
+
+        [Fact]
+        public void ComponentEnginePointerAndHandleDispose()
+        {
+            new SharedComponentEnginePtr().Dispose();
+            new ComponentEngineHandle2().Dispose();
         }
 
         [Fact]

@@ -7,9 +7,11 @@ using ZennomexHost;
 using ToolDialogs = Zennomex.Tool.ToolDialogs;
 using ToolHost = Zennomex.Tool.ToolHost;
 using ComponentModelSelector = Zennomex.Tool.Applets.ComponentModelSelector.Interop;
+using FileProfileImporter = Zennomex.Tool.Applets.FileProfileImporter.Interop;
 using LevelProfileImporter = Zennomex.Tool.Applets.LevelProfileImporter.Interop;
 using MillToolAssemblyDesigner = Zennomex.Tool.Applets.MillToolAssemblyDesigner.Interop;
 using MillToolDesigner = Zennomex.Tool.Applets.MillToolDesigner.Interop;
+using SaveAsGeometry = Zennomex.Tool.Applets.SaveAsGeometry.Interop;
 using ToolItemLists = Zennomex.Tool.Applets.ToolItemLists.Interop;
 
 namespace Zennomex.Tests
@@ -77,18 +79,59 @@ namespace Zennomex.Tests
         }
 
         [Fact]
-        public void AddToolsToGroupReportsTheAddedIds()
+        public void AddToolsToGroupJoinsTheMachineGroupOnlyWhenConfirmed()
         {
+            IToolSystem tools = TlServices.GetIToolSystem();
+            tools.DeleteAll();
             IEnumerable<Guid> ids = null;
             var add = FactoryMethods.CreateIAddToolsToGroupApplet(new ToolItemLists.IAddToolsToGroupApplet.ToolParams
             {
                 m_ToolsToAdd = new List<TlToolMill> { NewTool(), NewTool() },
+                m_AddParams = new ToolItemLists.AddToolToMachineGroupParams { m_MachineGroupId = 3, m_WarnOnSimilarTools = false, m_SuppressToolNumberWarning = true },
                 m_OnItemsAddedCallback = r => ids = r.m_AddedIds,
             });
+            AppletHost.Hand(false);
+            Assert.False(AppletHost.Run(add));
+            Assert.Null(ids);
+            Assert.Empty(tools.GetAssemblies());
+
             AppletHost.Hand(true);
             Assert.True(AppletHost.Run(add));
-            Assert.Equal(2, ids.Distinct().Count(id => id != Guid.Empty));
+            Assert.Equal(2, tools.GetAssemblies().Count);
+            Assert.Equal(2, ids.Distinct().Count());
+            foreach (Guid id in ids)
+            {
+                TlAssembly added = null;
+                Assert.True(tools.Find(id, ref added));
+                Assert.Equal(3, added.MachineGroup);
+            }
             ((IDisposable)add).Dispose();
+            tools.DeleteAll();
+        }
+
+        [Fact]
+        public unsafe void ProfileImportResultTellsAcceptedFromCancelled()
+        {
+            var engine = EngineHost.CreateProfileImportEngine();
+            var importer = FactoryMethods.CreateIFileProfileImporterApplet(engine, new FileProfileImporter.IApplet.Params { m_FileToImport = new Uri("file:///profiles/groove.dxf") });
+            Assert.False(AppletHost.Run(importer));
+            Assert.Equal(TlProfileResultCode.CustomToolProblemWithFileOrData, engine.Result.m_ResultCode);
+
+            AppletHost.Hand(new TlProfile(ToolHost.NewProxy(NativeMemory.AllocZeroed(64))));
+            Assert.True(AppletHost.Run(importer));
+            Assert.Equal(TlProfileResultCode.Success, engine.Result.m_ResultCode);
+            ((IDisposable)importer).Dispose();
+        }
+
+        [Fact]
+        public void SavingToOneLevelKeepsEveryTool()
+        {
+            var save = FactoryMethods.CreateISaveAsGeometryApplet(new SaveAsGeometry.IApplet.MillLevelParams());
+            var toolingData = new List<TlObject> { NewTool(), NewTool() };
+            var onOneLevel = new SaveAsGeometry.IAppletEngine.SaveToLevelParams { m_LevelNumber = 40, m_LevelIncrement = null, m_DeletePreExistingGeometry = true };
+            Assert.True(save.AppletEngine.SaveGeometryToLevel(toolingData, onOneLevel));
+            Assert.Equal(2, save.AppletEngine.GetGeometryOnLevel(40).Count());
+            ((IDisposable)save).Dispose();
         }
     }
 }

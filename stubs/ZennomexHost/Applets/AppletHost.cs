@@ -124,7 +124,7 @@ internal static unsafe partial class NativeModule
 			int level = levelNumber + i * (levelIncrement ?? 0);
 			if (!SavedGeometry.TryGetValue(level, out var entities))
 				SavedGeometry[level] = entities = new List<IntPtr>();
-			else if (deletePreExistingGeometry && (i == 0 || levelIncrement != 0))
+			else if (deletePreExistingGeometry && (i == 0 || (levelIncrement ?? 0) != 0))
 				SaveAsGeometryEngine_DeleteGeometryEntities(engine, entities.Select(e => (nint)e).ToList());
 			var entity = (HostGeometryEntity*)NativeMemory.AllocZeroed((nuint)sizeof(HostGeometryEntity));
 			*entity = new HostGeometryEntity { Level = level, ToolIndex = i, GeometryType = geometryType };
@@ -182,11 +182,13 @@ namespace ZennomexHost
 					return true;
 				case Zennomex.Tool.Applets.LatheCenterDesigner.Interop.IApplet.CreateParams:
 				case Zennomex.Tool.Applets.LatheCenterDesigner.Interop.IApplet.EditParams:
+					if (answer is not true)
+						return false;
 					if (state.OnCommit != 0)
 						Module1.InvokeDesignerAction((Zennomex.Tool.Applets.LatheCenterDesigner.Interop.he.__l5.cgf*)&onCommit);
 					return true;
 				case Zennomex.Tool.Applets.ToolItemLists.Interop.IAddToolsToGroupApplet.ParamsBase p:
-					return AddToGroup(p, state);
+					return answer is true && AddToGroup(p, state);
 				case Zennomex.Tool.Applets.MillHolderDesigner.Interop.IApplet.ParamsBase p:
 					return answer is Zennomex.Tool.Interop.TlHolder holder && p.m_CommitFunction != null && p.m_CommitFunction(holder);
 				case Zennomex.Tool.Applets.MillToolDesigner.Interop.IApplet.CreateParams:
@@ -238,7 +240,8 @@ namespace ZennomexHost
 		}
 
 		/// <summary>
-		/// Adds the tools to the tool system and reports their ids through the applet's callback.
+		/// Adds the tools to the tool system's machine group with the applet's add parameters and
+		/// reports the ids of the added assemblies through the applet's callback.
 		/// </summary>
 		private static bool AddToGroup(Zennomex.Tool.Applets.ToolItemLists.Interop.IAddToolsToGroupApplet.ParamsBase p, HostApplet state)
 		{
@@ -249,12 +252,18 @@ namespace ZennomexHost
 				_ => null,
 			} ?? Enumerable.Empty<Zennomex.Tool.Interop.TlObject>();
 			long onCommit = state.OnCommit;
+			var add = p.m_AddParams ?? new Zennomex.Tool.Applets.ToolItemLists.Interop.AddToolToMachineGroupParams();
+			Zennomex.Tool.IToolSystem* toolSystem = Zennomex.Tool.NativeMethods.GetNativeToolSystem();
+			var machineGroup = Zennomex.Tool.ToolSystemState.Lists[(int)Zennomex.Tool.ToolList.Assemblies];
 			var ids = new List<Guid>();
 			foreach (var item in items)
 			{
-				void* obj = ObjectOf(item);
-				Zennomex.Tool.ToolSystemState.Identify(obj);
-				ids.Add(Zennomex.Tool.ToolSystemState.Header(obj)->ID.Value);
+				bool cancelled = false;
+				bool joined = item is Zennomex.Tool.Interop.TlAssembly
+					? toolSystem->AddToMachineGroup((Zennomex.Tool.TlAssembly*)ObjectOf(item), add.m_MachineGroupId ?? 0, ref cancelled, add.m_WarnOnSimilarTools, add.m_AddIfSimilarExists, add.m_InitializeToolOffsetsAndStation, add.m_SuppressToolNumberWarning, add.m_AppendCopyToNameIfSimilar)
+					: toolSystem->AddToMachineGroup((Zennomex.Tool.TlToolMill*)ObjectOf(item), add.m_MachineGroupId ?? 0, ref cancelled, add.m_WarnOnSimilarTools, add.m_AddIfSimilarExists, add.m_InitializeToolOffsetsAndStation, add.m_SuppressToolNumberWarning, add.m_AppendCopyToNameIfSimilar);
+				if (joined)
+					ids.Add(Zennomex.Tool.ToolSystemState.Header((void*)machineGroup[^1])->ID.Value);
 			}
 			Guid[] added = ids.ToArray();
 			fixed (Guid* first = added)

@@ -232,7 +232,7 @@ namespace Zennomex.Tool
 		{
 			if (engine == null || profile == null)
 				return false;
-			ProfileImportResults[(IntPtr)engine] = new ProfileImportResultState { Profile = profile, SourceFile = sourceFile, SourceLevel = sourceLevel };
+			ProfileImportResults[(IntPtr)engine] = new ProfileImportResultState { ResultCode = (int)Interop.TlProfileResultCode.Success, Profile = profile, SourceFile = sourceFile, SourceLevel = sourceLevel };
 			return true;
 		}
 

@@ -1,6 +1,7 @@
 // Stands in for the host's native module functions that reset the applet and engine shared
 // pointers held by the applet handles (MillHolderDesigner/Interop/ToolNetApi.cs and
-// MillToolDesigner.MC92.dll.cs); each releases the block like Module1's smart-pointer releases.
+// MillToolDesigner.MC92.dll.cs) and by the update-machine-group-tool applet adapter; each releases
+// the block like Module1's smart-pointer releases.
 internal static unsafe partial class NativeModule
 {
     internal static void ResetToolDesignerEnginePtr(NativeLayout.NativeBlock1052* p) => Module1.SharedPtrRelease(p);
@@ -54,4 +55,6 @@ internal static unsafe partial class NativeModule
     internal static void ReleaseEditToolAssemblyToolApplet(NativeLayout.NativeBlock0342* p) => Module1.SharedPtrRelease(p);
 
     internal static void ReleaseMachineGroupToolListEngine(NativeLayout.NativeBlock0352* p) => Module1.SharedPtrRelease(p);
+
+    internal static void ReleaseUpdateMachineGroupToolApplet(void** p) => Module1.SharedPtrRelease(p);
 }

@@ -221,6 +221,7 @@ namespace Zennomex.Tool.Interop
     /// <summary>Result of a profile import (Engines.ProfileImport.IEngine.ResultData).</summary>
     public enum TlProfileResultCode
     {
-        CustomToolProblemWithFileOrData
+        CustomToolProblemWithFileOrData,
+        Success
     }
 }
