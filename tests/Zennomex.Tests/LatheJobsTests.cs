@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Runtime.InteropServices;
 using Native = Zennomex.Tool;
 using ToolDialogs = Zennomex.Tool.ToolDialogs;
 using Zennomex.Tool.Interop;
@@ -124,6 +126,62 @@ namespace Zennomex.Tests
             Assert.IsType<TlInsertGrooving>(insert.Item);
             Assert.True(insert.GetParentPtr() == root);
             Assert.True(insert.GetAssemblyPtr() == assembly);
+        }
+
+        [Fact]
+        public void LegacyLToolIsOfThePickedKind()
+        {
+            ToolDialogs.Hand(Native.LHolderToolTypes.Drilling);
+            ILTool tool = null;
+            Assert.True(m_tools.CreateLegacyLTool(ref tool, 1));
+            Assert.Equal(ILTool.Type.Drilling, tool.GetLToolType());
+            Assert.IsAssignableFrom<ILToolDrillCutParams>(tool.GetCutParams());
+        }
+
+        [Fact]
+        public void LToolUpdateFollowsItsAutomationParameters()
+        {
+            ToolDialogs.Hand(true);
+            ILTool tool = null;
+            Assert.True(m_tools.CreateLegacyLTool(ref tool, 1));
+            var automation = new IToolSystem.UpdateToolpathOperationParameters { Automate = true, AutomationMode = IToolSystem.UpdateToolpathOperationParameters.AssemblyChangedResult.CancelChanges };
+            Assert.False(m_tools.Update(tool, automation));
+            automation.AutomationMode = IToolSystem.UpdateToolpathOperationParameters.AssemblyChangedResult.CreateNewAssembly;
+            Assert.True(m_tools.Update(tool, automation));
+            Assert.Equal(2, m_tools.GetLTools().Count);
+        }
+
+        [Fact]
+        public void LatheModeSavesTheLatheToolsToTheLibrary()
+        {
+            ((TlInsertGrooving)CreateLegacy(Native.LHolderToolTypes.Grooving).MainInsert).SetCutLength(0.25, false);
+            string path = Path.Combine(Path.GetTempPath(), $"tools-{Guid.NewGuid()}.json");
+            try
+            {
+                Assert.True(m_tools.SaveToolsToLibrary(TlServices.GetTlMgr(), new IToolSystem.SaveToLibParams { libPath = path, latheMode = true }, null).saved);
+                using var library = new ToolLibrarySystem();
+                Assert.True(library.OpenLibrary(path, false));
+                ToolDialogs.Hand(0);
+                TlToolLathe found = null;
+                Assert.True(m_tools.SelectFromLibrary(ref found));
+                Assert.Equal(0.25, ((TlInsertGrooving)found.MainInsert).GetCutLength(false), 9);
+                Assert.IsType<TlHolderLatheGrooving>(found.MainHolder);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public unsafe void DefinitionImageIsStoredForTheViewsDefinition()
+        {
+            Create3d(Native.TlToolAssemblyType.GeneralTurning, out I3dLTool tool);
+            TlToolAssemblyLatheDefView view = tool.GetToolAssemblyView();
+            Assert.True(TlImageUtils.GenerateAndStoreDefinitionImage(view));
+            Assert.True(view.GetDefinitionPtr().ToolImage.GetFileDataSize() > 0);
+            var empty = (Native.TlToolAssemblyLatheDefView*)NativeMemory.AllocZeroed((nuint)sizeof(Native.TlToolAssemblyLatheDefView));
+            Assert.False(TlImageUtils.GenerateAndStoreDefinitionImage(new TlToolAssemblyLatheDefView(empty)));
         }
 
         [Fact]

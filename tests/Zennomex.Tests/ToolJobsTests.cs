@@ -4,7 +4,9 @@ using System.IO;
 using System.Runtime.InteropServices;
 using Native = Zennomex.Tool;
 using ToolDialogs = Zennomex.Tool.ToolDialogs;
+using ToolHost = Zennomex.Tool.ToolHost;
 using Zennomex.Tool.Interop;
+using SaveAsGeometry = Zennomex.Tool.Applets.SaveAsGeometry.Interop;
 
 namespace Zennomex.Tests
 {
@@ -13,6 +15,7 @@ namespace Zennomex.Tests
     {
         private const int Drill = 1, Endmill = 10;
         private readonly IToolSystem m_tools = TlServices.GetIToolSystem();
+        private readonly List<string> m_files = new List<string>();
 
         public ToolJobsTests()
         {
@@ -24,15 +27,32 @@ namespace Zennomex.Tests
         {
             m_tools.DeleteAll();
             ToolDialogs.Clear();
+            m_files.ForEach(File.Delete);
         }
 
-        /// <summary>Creates a mill tool, adds it to group 1 and numbers its assembly; the assembly.</summary>
-        private TlAssembly AddTool(int type, int number, double diameterMm)
+        /// <summary>A path in the temp folder, deleted after the test; with text, a file holding it.</summary>
+        private string TempFile(string text = null)
+        {
+            string path = Path.Combine(Path.GetTempPath(), $"tools-{Guid.NewGuid()}.json");
+            m_files.Add(path);
+            if (text != null)
+                File.WriteAllText(path, text);
+            return path;
+        }
+
+        private TlToolMill NewTool(int type, double diameterMm)
         {
             ToolDialogs.Hand(true);
             TlToolMill tool = null;
             Assert.True(m_tools.Create(ref tool, type));
             tool.SetGaugeDiameter(diameterMm, true);
+            return tool;
+        }
+
+        /// <summary>Creates a mill tool, adds it to group 1 and numbers its assembly; the assembly.</summary>
+        private TlAssembly AddTool(int type, int number, double diameterMm)
+        {
+            TlToolMill tool = NewTool(type, diameterMm);
             bool cancelled = false;
             ToolDialogs.Hand(true); // a tool number already in use is accepted
             Assert.True(m_tools.AddToMachineGroup(tool, 1, ref cancelled));
@@ -136,6 +156,87 @@ namespace Zennomex.Tests
             Assert.Equal(2, all.Count);
             Assert.True(all[0].IsSimilar(all[1]));
             Assert.NotEqual(all[0].Slot, all[1].Slot);
+        }
+
+        [Fact]
+        public void OnlyToolsOfOneKindAndSizeAreSimilar()
+        {
+            TlAssembly endmill = AddTool(Endmill, 3, 10);
+            ToolDialogs.Clear();
+            bool cancelled = false;
+            Assert.True(m_tools.AddToMachineGroup(NewTool(Drill, 3), 1, ref cancelled)); // no question asked
+            TlAssembly drill = m_tools.GetAssemblies()[1];
+
+            Assert.False(drill.IsSimilar(endmill, 0));
+            Assert.False(drill.MainTool.IsSimilar(NewTool(Drill, 10), 0, 0));
+            Assert.True(drill.MainTool.IsSimilar(NewTool(Drill, 3), 0, 0));
+        }
+
+        [Fact]
+        public void CopiesHaveTheirOwnTool()
+        {
+            TlAssembly original = AddTool(Drill, 1, 5);
+            var automation = new IToolSystem.UpdateToolpathOperationParameters { Automate = true, AutomationMode = IToolSystem.UpdateToolpathOperationParameters.AssemblyChangedResult.CreateNewAssembly };
+            Assert.True(m_tools.Update(original, automation));
+            automation.spCreatedAssembly.MainTool.SetGaugeDiameter(8, true);
+            bool cancelled = false;
+            Assert.True(m_tools.AddToMachineGroup(original, 3, ref cancelled));
+
+            Assert.Equal(5, original.MainTool.GetGaugeDiameter(true), 9);
+            Assert.Equal(1, original.MainTool.MachineGroup);
+            Assert.Equal(3, m_tools.GetAssemblies()[2].MainTool.MachineGroup);
+        }
+
+        [Fact]
+        public void CutDataPickerOffersTheGroupsEntriesForTheDiameter()
+        {
+            string path = TempFile(@"{ ""Version"": 1, ""Assemblies"": [], ""CutParams"": [
+                { ""IsoGroup"": 1, ""CutParam"": { ""MinDiameter"": 0, ""MaxDiameter"": 0.5, ""CutSpeed"": 100 } },
+                { ""IsoGroup"": 1, ""CutParam"": { ""MinDiameter"": 0.5, ""MaxDiameter"": 1, ""CutSpeed"": 200 } },
+                { ""IsoGroup"": 2, ""CutParam"": { ""MinDiameter"": 0.5, ""MaxDiameter"": 1, ""CutSpeed"": 300 } } ] }");
+            using var library = new ToolLibrarySystem();
+            Assert.True(library.OpenLibrary(path, false));
+            TlCutParam picked = null;
+            Assert.False(m_tools.SelectFromLibrary(ref picked, 1, 0.75));
+            ToolDialogs.Hand(1);
+            Assert.False(m_tools.SelectFromLibrary(ref picked, 1, 0.75));
+            ToolDialogs.Hand(0);
+            Assert.True(m_tools.SelectFromLibrary(ref picked, 1, 0.75));
+            Assert.Equal(200, picked.CutSpeed);
+        }
+
+        [Fact]
+        public void GeometryFileListsTheToolsOfTheManager()
+        {
+            AddTool(Drill, 1, 12.7).MainTool.SetGaugeLength(50.8, true);
+            AddTool(Endmill, 2, 25.4);
+            string path = TempFile();
+            var applet = FactoryMethods.CreateISaveAsGeometryApplet(new SaveAsGeometry.IApplet.FileParams());
+            var save = new SaveAsGeometry.IAppletEngine.SaveToFileParams { m_FilePath = new Uri(path), m_GeometryType = SaveAsGeometry.IAppletEngine.GeometryType.Both };
+            Assert.True(applet.AppletEngine.SaveGeometryToFile(TlServices.GetTlMgr(), save));
+            ((IDisposable)applet).Dispose();
+
+            Assert.Equal(new[] { "geometry 2", "tool 1 TlToolDrill diameter 12.7 length 50.8", "tool 2 TlToolEndmill diameter 25.4 length 0" }, File.ReadAllLines(path));
+        }
+
+        [Fact]
+        public void CatalogListsWhatTheOpenLibraryCarries()
+        {
+            string path = TempFile(@"{ ""Version"": 1, ""Assemblies"": [ { ""Assembly"": {}, ""ToolKind"": ""TlToolReamer"", ""MainTool"": {} } ],
+                ""Grades"": [ {}, {} ], ""ToolMaterials"": [ { ""Code"": 2 } ], ""Manufacturers"": [ {} ] }");
+            using var library = new ToolLibrarySystem();
+            Assert.True(library.OpenLibrary(path, false));
+            ICatalogDataManager catalog = TlServices.GetICatalogDataManager();
+
+            Assert.IsType<TlToolReamer>(Assert.Single(catalog.GetTools()));
+            Assert.True(Assert.Single(catalog.GetToolMaterials()).IsCarbide());
+            Assert.Single(catalog.GetManufacturers());
+            var grade = new TlToolGrade(ToolHost.NewProxy(New<Native.TlObject>()));
+            Assert.NotEqual(Guid.Empty, catalog.Add(grade));
+            Assert.Equal(3, catalog.GetGrades().Count);
+            Assert.True(catalog.RestoreManufacturerCatalogDefaults());
+            Assert.Equal(2, catalog.GetGrades().Count);
+            Assert.False(catalog.Delete(grade));
         }
 
         [Fact]

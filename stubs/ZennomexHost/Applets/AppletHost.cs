@@ -135,10 +135,19 @@ internal static unsafe partial class NativeModule
 		return true;
 	}
 
-	/// <summary>Writes the tool manager's geometry as a plain text file: the geometry type, then the manager.</summary>
+	/// <summary>
+	/// Writes the tool manager's tools as a plain text file in place of the host's CAD file: the
+	/// geometry type, then one line per tool with its number, kind, gauge diameter and gauge length (mm).
+	/// </summary>
 	internal static bool SaveAsGeometryEngine_SaveGeometryToFile(void* engine, Zennomex.Tool.ToolManager* toolManager, int geometryType, string path)
 	{
-		File.WriteAllLines(path, new[] { "geometry " + geometryType, "tool manager " + ((IntPtr)toolManager).ToString("x") });
+		var lines = new List<string> { "geometry " + geometryType };
+		foreach (var (number, p) in Zennomex.Tool.ToolManagerState.Tools(toolManager))
+		{
+			var tool = (Zennomex.Tool.TlTool*)p;
+			lines.Add(FormattableString.Invariant($"tool {number} {Zennomex.Tool.ToolLibraryFile.KindOf(tool, typeof(Zennomex.Tool.TlTool)).Name} diameter {Zennomex.Tool.TlUnits.Get(tool->AssemblyItem.GaugeDiameter, tool, true)} length {Zennomex.Tool.TlUnits.Get(tool->AssemblyItem.GaugeLength, tool, true)}"));
+		}
+		File.WriteAllLines(path, lines);
 		return true;
 	}
 }

@@ -1,13 +1,13 @@
 // Stands in for the host's native tool services: the catalog, validator, designer, import and plane
 // managers, the cutting-data and tool-data import interfaces, and the G-code record. The library
-// only holds pointers to them.
+// only holds pointers to them; the catalog's lists are in Tool/Catalog.cs.
 public struct NCI_GCODE
 {
 }
 
 namespace Zennomex.Tool
 {
-	public struct ICatalogDataManager
+	public partial struct ICatalogDataManager
 	{
 	}
 

@@ -1,7 +1,10 @@
 // Stands in for the host's tool library system (Zennomex::ToolLibrarySystem), its loaded libraries
 // (ILoadedLibraryTlAssembly2 / ILoadedLibraryILTool2) and the tool manager (Zennomex::ToolManager).
 // A library file is this stand-in's own plain JSON: a version and a list of mill assemblies, each
-// with its main tool (and the tool kind's struct name) and main holder, written field by field.
+// with its main tool (and the tool kind's struct name) and main holder, written field by field;
+// then legacy lathe tools (each with its insert and holder and their kinds), cutting data (each
+// entry with its ISO material group), and the catalog it carries: grades, tool materials and
+// manufacturers.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -22,6 +25,14 @@ namespace Zennomex.Tool
         /// <summary>The struct each tool object (mill tool, lathe tool part) was read or created as.</summary>
         private static readonly Dictionary<IntPtr, Type> s_toolKinds = new Dictionary<IntPtr, Type>();
 
+        /// <summary>The kinds a lathe tool, its insert and its holder are written as.</summary>
+        private static readonly Type[] s_latheKinds =
+        {
+            typeof(TlToolLathe), typeof(TlToolLatheCustom), typeof(TlInsert), typeof(TlInsertTurningBoring), typeof(TlInsertGrooving),
+            typeof(TlInsertThreading), typeof(TlInsertLatheDrill), typeof(TlHolderLathe), typeof(TlHolderLatheTurning), typeof(TlHolderLatheBoring),
+            typeof(TlHolderLatheDrill), typeof(TlHolderLatheGrooving), typeof(TlHolderLatheThreading), typeof(TlHolderLatheLiveCenter),
+        };
+
         private static readonly Type[] s_millKinds =
         {
             typeof(TlToolMill), typeof(TlToolDrill), typeof(TlToolBoring), typeof(TlToolCenterDrill), typeof(TlToolCounterBore),
@@ -32,9 +43,33 @@ namespace Zennomex.Tool
         internal string Path;
         internal int Version;
         internal readonly List<IntPtr> Assemblies = new List<IntPtr>();
+        internal readonly List<IntPtr> LatheTools = new List<IntPtr>();
+        /// <summary>Cutting data (TlCutParam) with the ISO material group each entry is for.</summary>
+        internal readonly List<(short IsoGroup, IntPtr CutParam)> CutParams = new List<(short, IntPtr)>();
+        /// <summary>The catalog: grades (TlObject), tool materials (TlToolMaterial) and manufacturers (TlManufacturer).</summary>
+        internal readonly List<IntPtr> Grades = new List<IntPtr>(), ToolMaterials = new List<IntPtr>(), Manufacturers = new List<IntPtr>();
         internal string LastError;
 
         internal static void SetToolKind(void* tool, Type kind) => s_toolKinds[(IntPtr)tool] = kind;
+
+        internal static Type KindOf(void* obj, Type defaultKind) => s_toolKinds.TryGetValue((IntPtr)obj, out var k) ? k : defaultKind;
+
+        /// <summary>
+        /// The kind and values of a tool (or holder) as text, without what places it: its slot and ID
+        /// and, for a tool, its number, station and machine group. Similar objects give the same text.
+        /// </summary>
+        internal static string Values(void* obj, Type defaultKind)
+        {
+            Type kind = KindOf(obj, defaultKind);
+            int size = Marshal.SizeOf(kind);
+            byte* copy = stackalloc byte[size];
+            System.Buffer.MemoryCopy(obj, copy, size, size);
+            ((TlObject*)copy)->Slot = 0;
+            ((TlObject*)copy)->ID.Value = Guid.Empty;
+            if (defaultKind == typeof(TlTool))
+                ((TlTool*)copy)->ToolNumber = ((TlTool*)copy)->ToolStation = ((TlTool*)copy)->MachineGroup = 0;
+            return kind.Name + Write(ReadBoxed(copy, kind)).ToJsonString();
+        }
 
         /// <summary>A mill tool type number is the index of its kind: 0 plain mill, 1 drill, ... 10 threading.</summary>
         internal static Type MillKind(int type) => type >= 0 && type < s_millKinds.Length ? s_millKinds[type] : typeof(TlToolMill);
@@ -46,6 +81,11 @@ namespace Zennomex.Tool
         internal bool Open(string path, bool updateLibrary, bool reportErrors)
         {
             Assemblies.Clear();
+            LatheTools.Clear();
+            CutParams.Clear();
+            Grades.Clear();
+            ToolMaterials.Clear();
+            Manufacturers.Clear();
             LastError = null;
             try
             {
@@ -53,6 +93,16 @@ namespace Zennomex.Tool
                 Version = (int)root["Version"];
                 foreach (JsonNode item in root["Assemblies"].AsArray())
                     Assemblies.Add((IntPtr)ReadAssembly(item.AsObject()));
+                foreach (JsonNode item in Items(root, "LatheTools"))
+                    LatheTools.Add((IntPtr)ReadLatheTool(item.AsObject()));
+                foreach (JsonNode item in Items(root, "CutParams"))
+                    CutParams.Add(((short)item["IsoGroup"], (IntPtr)New(typeof(TlCutParam), item["CutParam"].AsObject())));
+                foreach (JsonNode item in Items(root, "Grades"))
+                    Grades.Add((IntPtr)New(typeof(TlObject), item.AsObject()));
+                foreach (JsonNode item in Items(root, "ToolMaterials"))
+                    ToolMaterials.Add((IntPtr)New(typeof(TlToolMaterial), item.AsObject()));
+                foreach (JsonNode item in Items(root, "Manufacturers"))
+                    Manufacturers.Add((IntPtr)New(typeof(TlManufacturer), item.AsObject()));
             }
             catch (Exception e) when (e is IOException || e is JsonException || e is InvalidOperationException || e is NullReferenceException || e is UnauthorizedAccessException)
             {
@@ -63,16 +113,32 @@ namespace Zennomex.Tool
             Path = path;
             Current = this;
             if (updateLibrary && Version < CurrentVersion)
-                return Save(path, Assemblies);
+                return Save(path);
             return true;
         }
 
-        internal static bool Save(string path, IEnumerable<IntPtr> assemblies)
+        private static IEnumerable<JsonNode> Items(JsonObject root, string name) => root[name] is JsonArray items ? items : new JsonArray();
+
+        private static JsonArray List<T>(IEnumerable<T> items, Func<T, JsonNode> write)
         {
             var list = new JsonArray();
-            foreach (IntPtr p in assemblies)
-                list.Add(WriteAssembly((TlAssembly*)p));
-            var root = new JsonObject { ["Version"] = CurrentVersion, ["Assemblies"] = list };
+            foreach (T item in items)
+                list.Add(write(item));
+            return list;
+        }
+
+        internal bool Save(string path)
+        {
+            var root = new JsonObject
+            {
+                ["Version"] = CurrentVersion,
+                ["Assemblies"] = List(Assemblies, p => WriteAssembly((TlAssembly*)p)),
+                ["LatheTools"] = List(LatheTools, p => WriteLatheTool((TlToolLathe*)p)),
+                ["CutParams"] = List(CutParams, c => new JsonObject { ["IsoGroup"] = c.IsoGroup, ["CutParam"] = Write(ReadBoxed((void*)c.CutParam, typeof(TlCutParam))) }),
+                ["Grades"] = List(Grades, p => Write(ReadBoxed((void*)p, typeof(TlObject)))),
+                ["ToolMaterials"] = List(ToolMaterials, p => Write(ReadBoxed((void*)p, typeof(TlToolMaterial)))),
+                ["Manufacturers"] = List(Manufacturers, p => Write(ReadBoxed((void*)p, typeof(TlManufacturer)))),
+            };
             try
             {
                 File.WriteAllText(path, root.ToJsonString(new JsonSerializerOptions { WriteIndented = true }));
@@ -117,6 +183,49 @@ namespace Zennomex.Tool
                 assembly->MainHolder = h;
             }
             return assembly;
+        }
+
+        private static JsonObject WriteLatheTool(TlToolLathe* tool)
+        {
+            var node = new JsonObject();
+            WritePart(node, "Tool", tool, typeof(TlToolLathe));
+            WritePart(node, "MainInsert", tool->MainInsert, typeof(TlInsert));
+            WritePart(node, "MainHolder", tool->MainHolder, typeof(TlHolderLathe));
+            return node;
+        }
+
+        private static TlToolLathe* ReadLatheTool(JsonObject node)
+        {
+            var tool = (TlToolLathe*)ReadPart(node, "Tool", typeof(TlToolLathe));
+            tool->MainInsert = (TlInsert*)ReadPart(node, "MainInsert", typeof(TlInsert));
+            tool->MainHolder = (TlHolderLathe*)ReadPart(node, "MainHolder", typeof(TlHolderLathe));
+            return tool;
+        }
+
+        /// <summary>Writes obj as node[name] and the struct it was made as as node[name + "Kind"].</summary>
+        private static void WritePart(JsonObject node, string name, void* obj, Type defaultKind)
+        {
+            if (obj == null)
+                return;
+            Type kind = KindOf(obj, defaultKind);
+            node[name + "Kind"] = kind.Name;
+            node[name] = Write(ReadBoxed(obj, kind));
+        }
+
+        private static void* ReadPart(JsonObject node, string name, Type defaultKind)
+        {
+            if (node[name] is not JsonObject part)
+                return null;
+            return New(Array.Find(s_latheKinds, t => t.Name == (string)node[name + "Kind"]) ?? defaultKind, part);
+        }
+
+        /// <summary>A new native object of the kind with the values of node.</summary>
+        private static void* New(Type kind, JsonObject node)
+        {
+            void* obj = NativeMemory.AllocZeroed((nuint)Marshal.SizeOf(kind));
+            Marshal.StructureToPtr(Read(kind, node), (IntPtr)obj, false);
+            SetToolKind(obj, kind);
+            return obj;
         }
 
         private static object ReadBoxed(void* p, Type kind)
@@ -169,12 +278,24 @@ namespace Zennomex.Tool
         internal static readonly Dictionary<IntPtr, ToolLibraryFile> Libraries = new Dictionary<IntPtr, ToolLibraryFile>();
     }
 
-    /// <summary>The tool manager lists the tools of the part, which the tool system keeps.</summary>
+    /// <summary>The tool manager lists the tools of the part, which its tool system keeps.</summary>
     internal static unsafe class ToolManagerState
     {
         internal static ToolManager* Instance;
 
-        internal static IEnumerable<IntPtr> Items(ToolManager* manager) => ToolSystemState.Lists[(int)ToolList.Assemblies];
+        internal static IntPtr[] Items(ToolManager* manager, ToolList list) => manager == null || manager->ToolSystem == null ? Array.Empty<IntPtr>() : manager->ToolSystem->GetAll((int)list);
+
+        /// <summary>The manager's tools with their numbers: the main tool of each mill assembly (numbered as it), then each legacy lathe tool.</summary>
+        internal static List<(int Number, IntPtr Tool)> Tools(ToolManager* manager)
+        {
+            var tools = new List<(int, IntPtr)>();
+            foreach (IntPtr p in Items(manager, ToolList.Assemblies))
+                if (((TlAssembly*)p)->MainTool != null)
+                    tools.Add((((TlAssembly*)p)->ToolNumber, (IntPtr)((TlAssembly*)p)->MainTool));
+            foreach (IntPtr p in Items(manager, ToolList.LatheTools))
+                tools.Add((((TlTool*)p)->ToolNumber, p));
+            return tools;
+        }
     }
 
     public unsafe partial struct ILoadedLibraryTlAssembly2
@@ -200,7 +321,7 @@ namespace Zennomex.Tool
         {
             if (library < 0 || library >= Loaded.Count || Loaded[library].Path == null)
                 return false;
-            return ToolLibraryFile.Save(Loaded[library].Path, Loaded[library].Assemblies);
+            return Loaded[library].Save(Loaded[library].Path);
         }
     }
 
@@ -248,7 +369,10 @@ namespace Zennomex.Tool
         internal static ToolManager* GetNativeToolManager()
         {
             if (ToolManagerState.Instance == null)
+            {
                 ToolManagerState.Instance = (ToolManager*)NativeMemory.AllocZeroed((nuint)sizeof(ToolManager));
+                ToolManagerState.Instance->ToolSystem = GetNativeToolSystem();
+            }
             return ToolManagerState.Instance;
         }
     }

@@ -429,8 +429,26 @@ namespace Zennomex.Tool
 
         internal static double _ZNK25TlToolAssemblyLatheDefView33GetToolAxisAngleOffsetFromPrimaryInsertEv(TlToolAssemblyLatheDefView* p) => p->ToolAxisAngleOffsetFromPrimaryInsert;
 
-        /// <summary>The stand-in has no renderer, so no image is made for the definition.</summary>
-        internal static bool GenerateAndStoreLatheDefImage(TlToolAssemblyLatheDefView* latheDefView) => false;
+        /// <summary>
+        /// No renderer here: the definition the view shows gets a blank placeholder image (a white
+        /// 1x1 bitmap) as its tool image; false when the view holds no assembly or its slot no definition.
+        /// </summary>
+        internal static bool GenerateAndStoreLatheDefImage(TlToolAssemblyLatheDefView* latheDefView)
+        {
+            TlLatheDefinition* definition = latheDefView == null || latheDefView->ToolAssembly == null ? null : Definition(latheDefView);
+            if (definition == null)
+            {
+                return false;
+            }
+            byte[] bitmap = { 0x42, 0x4D, 58, 0, 0, 0, 0, 0, 0, 0, 54, 0, 0, 0, 40, 0, 0, 0, 1, 0, 0, 0, 1, 0, 0, 0, 1, 0, 24, 0, 0, 0, 0, 0, 4, 0, 0, 0,
+                0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 0, 255, 255, 255, 0 };
+            var image = (TlGraphicsFile*)NativeMemory.AllocZeroed((nuint)sizeof(TlGraphicsFile));
+            image->FileData.First = (byte*)NativeMemory.Alloc((nuint)bitmap.Length);
+            image->FileData.Last = image->FileData.End = image->FileData.First + bitmap.Length;
+            bitmap.CopyTo(new Span<byte>(image->FileData.First, bitmap.Length));
+            definition->ToolImage = image;
+            return true;
+        }
 
         // ---- handle blocks: word 0 holds the object, word 1 its reference count ----
 
@@ -493,6 +511,7 @@ namespace Zennomex.Tool
         private static NativeToolDataImporterManager* s_toolDataImporterManager;
         private static NativeCuttingDataImporterManager* s_cuttingDataImporterManager;
         private static Zennomex.Lib.Tool.ITempCatalogDataManager* s_tempCatalogDataManager;
+        private static ICatalogDataManager* s_catalogDataManager;
 
         private static T* Root<T>(ref T* root) where T : unmanaged
         {
@@ -508,6 +527,8 @@ namespace Zennomex.Tool
         internal static NativeCuttingDataImporterManager* GetNativeCuttingDataImporterManager() => Root(ref s_cuttingDataImporterManager);
 
         internal static Zennomex.Lib.Tool.ITempCatalogDataManager* GetNativeTempCatalogDataManager() => Root(ref s_tempCatalogDataManager);
+
+        internal static ICatalogDataManager* GetNativeCatalogDataManager() => Root(ref s_catalogDataManager);
 
         // ---- host windows: there is no screen here, so no parent window and no dialog runs ----
 

@@ -205,7 +205,10 @@ namespace Zennomex.Tool
         public TlObject Object;
         public System.Windows.Media.Matrix Rotation;
     }
-    [NativeCppClass] public struct TlManufacturer { }
+    [NativeCppClass] public struct TlManufacturer
+    {
+        public TlObject Object;
+    }
     [NativeCppClass] public partial struct TlInsert { }
     [NativeCppClass] public struct TlInsertGrooving
     {
@@ -473,7 +476,11 @@ namespace Zennomex.Tool
         public double HardnessValue;
         public double Density;
     }
-    [NativeCppClass] public struct ToolManager { }
+    [NativeCppClass] public unsafe struct ToolManager
+    {
+        /// <summary>The tool system whose tools (those of the part) the manager lists.</summary>
+        public IToolSystem* ToolSystem;
+    }
     [NativeCppClass] public struct ToolLibrarySystem { }
     [NativeCppClass] public partial struct TlProfileSegment
     {

@@ -75,6 +75,56 @@ namespace Zennomex.Tool
             ToolLibraryFile.SetToolKind(tool, ToolLibraryFile.MillKind(initialType));
             return tool;
         }
+
+        /// <summary>A copy of a tool object, as the kind it was made as (else defaultKind), under no slot or ID.</summary>
+        internal static void* Copy(void* obj, Type defaultKind)
+        {
+            if (obj == null)
+                return null;
+            Type kind = ToolLibraryFile.KindOf(obj, defaultKind);
+            int size = Marshal.SizeOf(kind);
+            void* copy = defaultKind == typeof(TlToolMill) ? NewMillTool(0) : NativeMemory.AllocZeroed((nuint)size);
+            System.Buffer.MemoryCopy(obj, copy, size, size);
+            ToolLibraryFile.SetToolKind(copy, kind);
+            Header(copy)->Slot = 0;
+            Header(copy)->ID.Value = Guid.Empty;
+            return copy;
+        }
+
+        /// <summary>A copy of an object of the list with its own tool, holder and insert (and strings); null for a list that holds no copies.</summary>
+        internal static void* CopyOf(void* obj, ToolList list)
+        {
+            switch (list)
+            {
+                case ToolList.Assemblies:
+                    var assembly = (TlAssembly*)Copy(obj, typeof(TlAssembly));
+                    assembly->MainTool = (TlTool*)Copy(assembly->MainTool, typeof(TlToolMill));
+                    assembly->MainHolder = (TlHolder*)Copy(assembly->MainHolder, typeof(TlHolder));
+                    return assembly;
+                case ToolList.LatheTools:
+                    var tool = (TlToolLathe*)Copy(obj, ((TlTool*)obj)->IsCustom != 0 ? typeof(TlToolLatheCustom) : typeof(TlToolLathe));
+                    tool->MainInsert = (TlInsert*)Copy(tool->MainInsert, typeof(TlInsert));
+                    tool->MainHolder = (TlHolderLathe*)Copy(tool->MainHolder, typeof(TlHolderLathe));
+                    return tool;
+                case ToolList.Tools3d:
+                    return Copy(obj, typeof(TlToolAssembly));
+                case ToolList.LTools:
+                    var ltool = (I3dLTool*)Copy(obj, typeof(I3dLTool));
+                    OwnString(ref ltool->InsertName);
+                    OwnString(ref ltool->HolderName);
+                    OwnString(ref ltool->InsertModelPath);
+                    OwnString(ref ltool->HolderModelPath);
+                    return ltool;
+                default:
+                    return null;
+            }
+        }
+
+        private static void OwnString(ref char* field)
+        {
+            if (field != null)
+                field = (char*)Marshal.StringToHGlobalUni(new string(field));
+        }
     }
 
     public unsafe partial struct IToolSystem
@@ -92,9 +142,9 @@ namespace Zennomex.Tool
         }
 
         /// <summary>
-        /// Adds a copy of the assembly to the machine group. A similar assembly (same tool number
-        /// and similar main tool) already there is reported when warnOnSimilarTools is set, and the
-        /// copy is added only if addIfSimilarExists allows it.
+        /// Adds a copy of the assembly, with its own tool and holder, to the machine group. A similar
+        /// assembly (similar main tool and holder) already there is reported when warnOnSimilarTools
+        /// is set, and the copy is added only if addIfSimilarExists allows it.
         /// </summary>
         public bool AddToMachineGroup(TlAssembly* assembly, int machineGroupId, ref bool userCancelled, bool warnOnSimilarTools, bool addIfSimilarExists, bool initializeOffsets, bool suppressToolNumberWarning, bool appendCopyToName)
         {
@@ -129,10 +179,7 @@ namespace Zennomex.Tool
                 userCancelled = true;
                 return false;
             }
-            var copy = (TlAssembly*)NativeMemory.AllocZeroed((nuint)sizeof(TlAssembly));
-            *copy = *assembly;
-            copy->Object.Slot = 0;
-            copy->Object.ID.Value = Guid.Empty;
+            var copy = (TlAssembly*)ToolSystemState.CopyOf(assembly, ToolList.Assemblies);
             copy->MachineGroup = machineGroupId;
             if (copy->MainTool != null)
                 copy->MainTool->MachineGroup = machineGroupId;
@@ -159,18 +206,9 @@ namespace Zennomex.Tool
         /// <summary>Adds a copy of the object under a new slot and ID; the copy, or null when it could not be added.</summary>
         public void* AddCopy(void* obj, int list)
         {
-            int size;
-            switch ((ToolList)list)
-            {
-                case ToolList.Assemblies: size = sizeof(TlAssembly); break;
-                case ToolList.LatheTools: size = ((TlTool*)obj)->IsCustom != 0 ? sizeof(TlToolLatheCustom) : sizeof(TlToolLathe); break;
-                case ToolList.Tools3d: size = sizeof(TlToolAssembly); break;
-                default: return null;
-            }
-            void* copy = NativeMemory.AllocZeroed((nuint)size);
-            System.Buffer.MemoryCopy(obj, copy, size, size);
-            ToolSystemState.Header(copy)->Slot = 0;
-            ToolSystemState.Header(copy)->ID.Value = Guid.Empty;
+            void* copy = ToolSystemState.CopyOf(obj, (ToolList)list);
+            if (copy == null)
+                return null;
             if (Add(copy, list))
                 return copy;
             NativeMemory.Free(copy);
@@ -258,15 +296,18 @@ namespace Zennomex.Tool
 
         /// <summary>
         /// The create dialog: on OK a new object of the list's kind. The user may pick the kind of
-        /// a legacy lathe tool (an LHolderToolTypes, else initialType) or build a 3-D lathe tool
-        /// of a TlToolAssemblyType, whose tool assembly joins the part's 3-D tools.
+        /// a legacy lathe tool, TlToolLathe or ILTool (an LHolderToolTypes, else initialType; a
+        /// lathe centre stays one), or build a 3-D lathe tool of a TlToolAssemblyType, whose tool
+        /// assembly joins the part's 3-D tools.
         /// </summary>
         public void* Create(int list, int initialType)
         {
             var latheKind = (LHolderToolTypes)initialType;
             TlToolAssemblyType assemblyKind = default;
             bool built3d = list == (int)ToolList.LTools && ToolDialogs.Next(out assemblyKind);
-            if (!built3d && !(list == (int)ToolList.LatheTools && ToolDialogs.Next(out latheKind)) && !ToolDialogs.Confirm())
+            bool picked = !built3d && (list == (int)ToolList.LatheTools || list == (int)ToolList.LTools && latheKind != LHolderToolTypes.LiveCenter)
+                && ToolDialogs.Next(out latheKind);
+            if (!built3d && !picked && !ToolDialogs.Confirm())
                 return null;
             void* obj;
             switch ((ToolList)list)
@@ -278,7 +319,8 @@ namespace Zennomex.Tool
                 case ToolList.Tools3d: obj = NativeMemory.AllocZeroed((nuint)sizeof(TlToolAssembly)); break;
                 default:
                     var ltool = (I3dLTool*)NativeMemory.AllocZeroed((nuint)sizeof(I3dLTool));
-                    ltool->LToolType = initialType;
+                    ltool->LToolType = (int)latheKind;
+                    ltool->IsCustom = (byte)(latheKind == LHolderToolTypes.Custom || latheKind >= LHolderToolTypes.CustomTurning ? 1 : 0);
                     ltool->IsMetric = (byte)(Zennomex.Tool.Interop.TlExtensionMethods.IsPresetToolUnitMetric() ? 1 : 0);
                     ltool->DrillCutParams.CutParams.IsMetric = ltool->GrooveCutParams.CutParams.IsMetric = ltool->IsMetric;
                     ltool->ThreadCutParams.CutParams.IsMetric = ltool->TurnBoreCutParams.CutParams.IsMetric = ltool->IsMetric;
@@ -323,13 +365,22 @@ namespace Zennomex.Tool
             return ToolDialogs.Confirm();
         }
 
-        /// <summary>Saves the tool manager's items to the library at libPath, browsing for it when empty.</summary>
-        public bool SaveToolsToLibrary(ToolManager* items, string libPath, out string savedPath)
+        /// <summary>
+        /// Saves the tool manager's items to the library at libPath, browsing for it when empty: its
+        /// mill assemblies, and in lathe mode its legacy lathe tools too.
+        /// </summary>
+        public bool SaveToolsToLibrary(ToolManager* items, string libPath, bool latheMode, out string savedPath)
         {
             savedPath = libPath;
             if (string.IsNullOrEmpty(savedPath) && !ToolDialogs.Next(out savedPath))
                 return false;
-            return items != null && ToolLibraryFile.Save(savedPath, ToolManagerState.Items(items));
+            if (items == null)
+                return false;
+            var library = new ToolLibraryFile();
+            library.Assemblies.AddRange(ToolManagerState.Items(items, ToolList.Assemblies));
+            if (latheMode)
+                library.LatheTools.AddRange(ToolManagerState.Items(items, ToolList.LatheTools));
+            return library.Save(savedPath);
         }
 
         public bool SaveGeometryToLevel(IntPtr[] objects)
@@ -347,13 +398,30 @@ namespace Zennomex.Tool
             return ToolDialogs.Next(out int slot) ? Find(slot, list) : null;
         }
 
-        /// <summary>The library picker: the handed index into the assemblies of the last opened library.</summary>
+        /// <summary>The library picker: the handed index into the assemblies or lathe tools of the last opened library.</summary>
         public void* SelectFromLibrary(int list)
         {
-            if (list != (int)ToolList.Assemblies || ToolLibraryFile.Current == null || !ToolDialogs.Next(out int index))
+            if (list != (int)ToolList.Assemblies && list != (int)ToolList.LatheTools || ToolLibraryFile.Current == null || !ToolDialogs.Next(out int index))
                 return null;
-            var items = ToolLibraryFile.Current.Assemblies;
+            var items = list == (int)ToolList.Assemblies ? ToolLibraryFile.Current.Assemblies : ToolLibraryFile.Current.LatheTools;
             return index >= 0 && index < items.Count ? (void*)items[index] : null;
+        }
+
+        /// <summary>
+        /// The cutting-data picker: it offers the last opened library's entries for the ISO group whose
+        /// diameter range holds toolDia (in the preset unit); the handed index into them, or cancel.
+        /// </summary>
+        public TlCutParam* SelectFromLibrary(short isoGroup, double toolDia)
+        {
+            bool metric = Zennomex.Tool.Interop.TlExtensionMethods.IsPresetToolUnitMetric();
+            var offered = new List<IntPtr>();
+            foreach (var (iso, p) in ToolLibraryFile.Current?.CutParams ?? new List<(short, IntPtr)>())
+            {
+                var cutParam = (TlCutParam*)p;
+                if (iso == isoGroup && TlUnits.Get(cutParam->MinDiameter, cutParam, metric) <= toolDia && toolDia <= TlUnits.Get(cutParam->MaxDiameter, cutParam, metric))
+                    offered.Add(p);
+            }
+            return ToolDialogs.Next(out int index) && index >= 0 && index < offered.Count ? (TlCutParam*)offered[index] : null;
         }
 
         public bool LaunchManager(bool launchLathe)
@@ -379,20 +447,14 @@ namespace Zennomex.Tool
             return ToolSystemState.Instance;
         }
 
-        /// <summary>Tools are similar when their data past the identity header match.</summary>
+        /// <summary>Tools are similar when they are of one kind with the same values, whatever their slot, ID, number, station and group.</summary>
         internal static bool TlTool_IsSimilar(TlTool* tool, TlTool* other, int machineGroupId, int flags)
         {
             if (tool == null || other == null)
                 return tool == other;
             if (machineGroupId != 0 && other->MachineGroup != machineGroupId)
                 return false;
-            TlTool a = *tool, b = *other;
-            a.AssemblyItem = default;
-            b.AssemblyItem = default;
-            a.MachineGroup = b.MachineGroup = 0;
-            a.ToolNumber = b.ToolNumber = 0;
-            a.ToolStation = b.ToolStation = 0;
-            return new ReadOnlySpan<byte>(&a, sizeof(TlTool)).SequenceEqual(new ReadOnlySpan<byte>(&b, sizeof(TlTool)));
+            return ToolLibraryFile.Values(tool, typeof(TlTool)) == ToolLibraryFile.Values(other, typeof(TlTool));
         }
 
         internal static bool TlAssembly_IsSimilar(TlAssembly* assembly, TlAssembly* other, int flags)
@@ -406,10 +468,7 @@ namespace Zennomex.Tool
         {
             if (holder == null || other == null)
                 return holder == other;
-            TlHolder a = *holder, b = *other;
-            a.AssemblyItem = default;
-            b.AssemblyItem = default;
-            return new ReadOnlySpan<byte>(&a, sizeof(TlHolder)).SequenceEqual(new ReadOnlySpan<byte>(&b, sizeof(TlHolder)));
+            return ToolLibraryFile.Values(holder, typeof(TlHolder)) == ToolLibraryFile.Values(other, typeof(TlHolder));
         }
     }
 }

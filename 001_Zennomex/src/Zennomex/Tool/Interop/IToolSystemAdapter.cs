@@ -164,13 +164,7 @@ namespace Zennomex.Tool.Interop
         }
 
         [return: MarshalAs(UnmanagedType.U1)]
-        public virtual unsafe bool Update(ILTool latheTool, IToolSystem.UpdateToolpathOperationParameters pAutomationParams)
-        {
-            void* obj = NativeOf(latheTool);
-            bool result = obj != null && GetNativeInstancePtr()->Update(obj, LTools);
-            GC.KeepAlive(this);
-            return result;
-        }
+        public virtual unsafe bool Update(ILTool latheTool, IToolSystem.UpdateToolpathOperationParameters pAutomationParams) => Update(NativeOf(latheTool), LTools, pAutomationParams);
 
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual unsafe bool Update(TlToolAssembly spInput, IToolSystem.UpdateToolpathOperationParameters pAutomationParams) => Update(NativeOf(spInput), Tools3d, pAutomationParams);
@@ -320,7 +314,7 @@ namespace Zennomex.Tool.Interop
         public virtual unsafe IToolSystem.SaveToLibResult SaveToolsToLibrary(TlMgr itemsToSave, IToolSystem.SaveToLibParams @params, ValueType parent)
         {
             var result = new IToolSystem.SaveToLibResult();
-            result.saved = GetNativeInstancePtr()->SaveToolsToLibrary(itemsToSave == null ? null : itemsToSave.GetNativeInstancePtr(), @params == null ? null : @params.libPath, out string path);
+            result.saved = GetNativeInstancePtr()->SaveToolsToLibrary(itemsToSave == null ? null : itemsToSave.GetNativeInstancePtr(), @params == null ? null : @params.libPath, @params != null && @params.latheMode, out string path);
             GC.KeepAlive(this);
             if (result.saved)
                 result.libPath = path;
@@ -370,9 +364,8 @@ namespace Zennomex.Tool.Interop
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual unsafe bool SelectFromPart(ref TlAssembly spResult, ValueType parent) => Select(GetNativeInstancePtr()->SelectFromPart(Assemblies), ref spResult);
 
-        /// <summary>The library picker holds no cutting data, so the user can only cancel.</summary>
         [return: MarshalAs(UnmanagedType.U1)]
-        public virtual unsafe bool SelectFromLibrary(ref TlCutParam spResult, short isoGroup, double toolDia, ValueType parent) => false;
+        public virtual unsafe bool SelectFromLibrary(ref TlCutParam spResult, short isoGroup, double toolDia, ValueType parent) => Select(GetNativeInstancePtr()->SelectFromLibrary(isoGroup, toolDia), ref spResult);
 
         [return: MarshalAs(UnmanagedType.U1)]
         public virtual unsafe bool SelectFromLibrary(ref TlToolLathe spResult, ValueType parent) => Select(GetNativeInstancePtr()->SelectFromLibrary(LatheTools), ref spResult);

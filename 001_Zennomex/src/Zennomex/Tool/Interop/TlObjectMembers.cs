@@ -40,8 +40,8 @@ namespace Zennomex.Tool.Interop
     public unsafe partial class TlTool
     {
         /// <summary>
-        /// True when the tools' data match apart from their identity; a machine group other than 0
-        /// also requires other to be in that group.
+        /// True when the tools are of one kind with the same values, whatever their slots, IDs,
+        /// numbers, stations and groups; a machine group other than 0 also requires other to be in that group.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         [return: MarshalAs(UnmanagedType.U1)]

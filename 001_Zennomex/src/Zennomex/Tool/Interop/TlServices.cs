@@ -43,6 +43,12 @@ namespace Zennomex.Tool.Interop
             return new Zennomex.Lib.Tool.Interop.ITempCatalogDataManagerAdapter(GetNativeTempCatalogDataManager());
         }
         /// <summary>
+        /// Like the importer getters, wraps whatever native catalog data manager comes back in a new adapter.
+        /// </summary>
+        public static unsafe ICatalogDataManager GetICatalogDataManager() {
+            return new ICatalogDataManagerAdapter(GetNativeCatalogDataManager());
+        }
+        /// <summary>
         /// Yields null when no native tool manager exists, so callers must check the result.
         /// </summary>
         public static unsafe TlMgr GetTlMgr() {
