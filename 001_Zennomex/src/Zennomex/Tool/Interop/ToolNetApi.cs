@@ -1107,6 +1107,7 @@ namespace Zennomex.Tool.Interop
                 // Converts every dimension in the tree in place. Calling it twice with the same
                 // flag converts twice unless the engine tracks the current units.
                 Module1.aryb(Module1.aold(this.m_pNativeInstance),toMetric);
+                System.GC.KeepAlive(this);
             }
             #endregion
         }

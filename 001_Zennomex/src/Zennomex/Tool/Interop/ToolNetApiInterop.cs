@@ -511,11 +511,12 @@ namespace Zennomex.Tool.Interop
 
         
         /// <summary>
-        /// Unlike the other members, this method has no GC.KeepAlive call after the native call.
+        /// Like the other members, this method calls GC.KeepAlive after the native call.
         /// </summary>
         public unsafe void ConvertUnits([MarshalAs(UnmanagedType.U1)]Boolean toMetric)
         {
             Module1.arwm(Module1.aojk(m_pNativeInstance), toMetric);
+            GC.KeepAlive(this);
         }
     }
 
