@@ -56,8 +56,8 @@ namespace MachineBuilder.Models
 				solid.HexColor = color;
 			}
 
-			// A turret added here takes this axis's direction; its type is set last to Indexed.
-			if (component is Turret)
+			// A rotary axis added here takes this axis's type and direction; a turret's type is set last to Indexed.
+			if (component is RotaryAxisBase)
 			{
 				var rotaryAxis = component as RotaryAxisBase;
 				if (rotaryAxis != null)
