@@ -388,7 +388,7 @@ namespace MachineBuilder.Models
             {
                 Clockwise = true,
                 CX = (float)(included ? 0.0 : startRadius),
-                CY = (float)radiusHeight,
+                CY = (float)(included ? radiusHeight : startRadiusHeight),
                 X1 = (float)(included ? -endRadius : startRadius),
                 Y1 = (float)endRadiusHeight,
                 X2 = (float)endRadius,
