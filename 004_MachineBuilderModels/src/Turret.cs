@@ -232,12 +232,11 @@ namespace MachineBuilder.Models
             // With 8 stations CCW, station 3 gives -90, wrapped below to 270; with CW it gives
             // +90.
             this.Position = -this.Resolution * (this.StationIndex - 1);
-            // A single 360 addition only lifts values down to -360, which covers indices inside 1
-            // to StationCount; the modulo then folds 360 back to 0 and trims large positive
-            // values.
+            // Negative values are reduced modulo 360 and lifted by one turn, which covers any
+            // index; the modulo then folds 360 back to 0 and trims large positive values.
             if (this.Position < 0)
             {
-                this.Position += 360.0;
+                this.Position = (this.Position % 360.0) + 360.0;
             }
 
             this.Position %= 360.0;
