@@ -130,18 +130,21 @@ namespace MachineBuilderModels.Tests
         }
 
         [Fact]
-        public void LinearAxisGivesAnAddedTurretItsDirectionAndColoursSolids()
+        public void LinearAxisAlignsAddedRotaryAxesAndColoursSolids()
         {
             var axis = new LinearAxis { AxisType = LinearAxisType.Y, DirectionX = 0, DirectionY = 1 };
             var turret = new Turret();
             var block = new ParametricBlock();
 
+            var rotary = new RotaryAxis();
             axis.AddComponent(turret);
             axis.AddComponent(block);
+            axis.AddComponent(rotary);
 
             Assert.Equal((0.0, 1.0, 0.0), (turret.DirectionX, turret.DirectionY, turret.DirectionZ));
             Assert.Equal(RotaryAxisType.Indexed, turret.AxisType);
             Assert.Equal("#007F00", block.HexColor);
+            Assert.Equal((RotaryAxisType.B, 1.0), (rotary.AxisType, rotary.DirectionY));
         }
 
         [Fact]
@@ -169,6 +172,7 @@ namespace MachineBuilderModels.Tests
             Assert.Equal(270, turret.Position);
             turret.StationDirection = TurretStationDirection.CW;
             Assert.Equal(90, turret.Position);
+            Assert.Equal(225, new Turret { StationIndex = 12 }.Position);
             turret.GoHome(false);
             Assert.Equal((1, 0.0), (turret.StationIndex, turret.Position));
 
