@@ -301,7 +301,7 @@ namespace MachineBuilder.Models
 
 			if (returnValue.Count > 0 && returnValue[0] != null)
 			{
-				var spindleObject = returnValue[0] as Component;
+				Component spindleObject = returnValue[0];
 				// This walk includes the root; the tool walk below stops beneath it, so the root
 				// appears once, between the two chains.
 				while (spindleObject != null)

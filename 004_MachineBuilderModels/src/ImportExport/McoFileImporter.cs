@@ -67,7 +67,7 @@ namespace MachineBuilder.Models.ImportExport
 
                         // RGBAColor holds red in the low byte, then green, then blue; alpha in the
                         // top byte is dropped. A value of 0x00CC9966 yields "#6699CC".
-                        mesh.HexColor = string.Format((IFormatProvider)CultureInfo.InvariantCulture, "#{0:X2}{1:X2}{2:X2}", header.RGBAColor & 0x000000FF, (header.RGBAColor & 0x0000FF00) >> 8, (header.RGBAColor & 0x00FF0000) >> 16);
+                        mesh.HexColor = string.Format(CultureInfo.InvariantCulture, "#{0:X2}{1:X2}{2:X2}", header.RGBAColor & 0x000000FF, (header.RGBAColor & 0x0000FF00) >> 8, (header.RGBAColor & 0x00FF0000) >> 16);
                     }
                 }
 
@@ -192,7 +192,7 @@ namespace MachineBuilder.Models.ImportExport
                     if (isGood)
                     {
 
-                        mesh.HexColor = string.Format((IFormatProvider)CultureInfo.InvariantCulture, "#{0:X2}{1:X2}{2:X2}", header.RGBAColor & 0x000000FF, (header.RGBAColor & 0x0000FF00) >> 8, (header.RGBAColor & 0x00FF0000) >> 16);
+                        mesh.HexColor = string.Format(CultureInfo.InvariantCulture, "#{0:X2}{1:X2}{2:X2}", header.RGBAColor & 0x000000FF, (header.RGBAColor & 0x0000FF00) >> 8, (header.RGBAColor & 0x00FF0000) >> 16);
                     }
                 }
 

@@ -156,7 +156,7 @@ namespace MachineBuilder.Models.ImportExport
                 mesh.HexColor = StlFileImporter.ExtractColorFromHeader(header);
                 // The facet count is trusted as read; a truncated file makes the reads in the loop
                 // throw at the end of the stream.
-                uint facetCount = (uint)(stream.Length > 0 ? reader.ReadUInt32() : 0u);
+                uint facetCount = stream.Length > 0 ? reader.ReadUInt32() : 0u;
 
                 for (uint i = 0; i < facetCount; ++i)
                 {
