@@ -291,17 +291,17 @@ namespace MachineBuilder.Models
 		{
 			var spindleMatchCriteria = activeSpindle == 0 ? SpindleId.Left : SpindleId.Right;
 
-			var returnValue
+			var workSpindles
 				= new Collection<WorkSpindle>();
 
 			FlattenFind<WorkSpindle>(
 				this.Components,
-				returnValue,
+				workSpindles,
 				w => w.Spindle.Id == spindleMatchCriteria);
 
-			if (returnValue.Count > 0 && returnValue[0] != null)
+			if (workSpindles.Count > 0 && workSpindles[0] != null)
 			{
-				Component spindleObject = returnValue[0];
+				Component spindleObject = workSpindles[0];
 				// This walk includes the root; the tool walk below stops beneath it, so the root
 				// appears once, between the two chains.
 				while (spindleObject != null)
@@ -325,19 +325,19 @@ namespace MachineBuilder.Models
 
 			if (tools.Count > 0 && tools[0] != null)
 			{
-				var returnCompList = new Collection<Component>();
+				var holderChain = new Collection<Component>();
 				Component toolObject = tools[0] as Component;
 				while (toolObject != null && !(toolObject is MachineModel))
 				{
-					returnCompList.Add(toolObject);
+					holderChain.Add(toolObject);
 					toolObject = toolObject.Parent;
 				}
 
 				// Reversed so the holder chain runs downward from the root.
-				var count = returnCompList.Count;
+				var count = holderChain.Count;
 				while (count > 0)
 				{
-					compList.Add(returnCompList[--count]);
+					compList.Add(holderChain[--count]);
 				}
 			}
 			else
