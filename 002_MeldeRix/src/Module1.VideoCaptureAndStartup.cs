@@ -349,22 +349,22 @@ internal partial class Module1
 
     internal static void ThrowNestedLoadFailure(Exception innerException, Exception nestedException)
     {
-        throw new b.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
+        throw new CrtImplementationDetails.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
     }
 
     internal static void ThrowModuleLoadException(string errorMessage)
     {
-        throw new b.ModuleLoadException(errorMessage);
+        throw new CrtImplementationDetails.ModuleLoadException(errorMessage);
     }
 
     internal static void ThrowModuleLoadExceptionWithInner(string errorMessage, Exception innerException)
     {
-        throw new b.ModuleLoadException(errorMessage, innerException);
+        throw new CrtImplementationDetails.ModuleLoadException(errorMessage, innerException);
     }
 
     internal static void RegisterUninitializer(EventHandler handler)
     {
-        b.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
+        CrtImplementationDetails.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
     }
 
     /// <summary>
@@ -423,26 +423,26 @@ internal partial class Module1
 
     internal static void ResetGps()
     {
-        SavedProgress = f.Progress.NotStarted;
+        SavedProgress = CrtImplementationDetails.Progress.NotStarted;
     }
 
     internal static void ResetGpi()
     {
-        CurrentProgress = f.Progress.NotStarted;
+        CurrentProgress = CrtImplementationDetails.Progress.NotStarted;
     }
 
     internal static void ResetGpu()
     {
-        ReportedProgress = f.Progress.NotStarted;
+        ReportedProgress = CrtImplementationDetails.Progress.NotStarted;
     }
 
     internal static void ResetGpk()
     {
-        PendingProgress = f.Progress.NotStarted;
+        PendingProgress = CrtImplementationDetails.Progress.NotStarted;
     }
 
     [SecuritySafeCritical]
-    internal unsafe static void FailAppDomainInit(f.LanguageSupport* support)
+    internal unsafe static void FailAppDomainInit(CrtImplementationDetails.LanguageSupport* support)
     {
         SetHandleMessage((atr*)support, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
         laf();
@@ -450,7 +450,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static void FailUnloadRegistration(f.LanguageSupport* support)
+    internal unsafe static void FailUnloadRegistration(CrtImplementationDetails.LanguageSupport* support)
     {
         SetHandleMessage((atr*)support, "The C++ module failed to load during registration for the unload events.\n");
         RegisterUninitializer(new EventHandler(OnProcessUnload));
@@ -504,7 +504,7 @@ internal partial class Module1
     [DebuggerStepThrough]
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     [SecurityCritical]
-    internal unsafe static void ReleaseOnFailure(f.LanguageSupport* support, Exception innerException)
+    internal unsafe static void ReleaseOnFailure(CrtImplementationDetails.LanguageSupport* support, Exception innerException)
     {
         try
         {
@@ -524,14 +524,14 @@ internal partial class Module1
     }
 
     [SecurityCritical]
-    internal unsafe static f.LanguageSupport* AllocateHandle(f.LanguageSupport* support)
+    internal unsafe static CrtImplementationDetails.LanguageSupport* AllocateHandle(CrtImplementationDetails.LanguageSupport* support)
     {
         AllocMessageHandle((atr*)support);
         return support;
     }
 
     [SecurityCritical]
-    internal unsafe static void FreeHandle(f.LanguageSupport* support)
+    internal unsafe static void FreeHandle(CrtImplementationDetails.LanguageSupport* support)
     {
         FreeMessageHandle((atr*)support);
     }
@@ -543,7 +543,7 @@ internal partial class Module1
     [ModuleInitializer]
     internal unsafe static void LoadModule()
     {
-        f.LanguageSupport support;
+        CrtImplementationDetails.LanguageSupport support;
         AllocateHandle(&support);
         try
         {
@@ -558,7 +558,7 @@ internal partial class Module1
     [SecurityCritical]
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     [DebuggerStepThrough]
-    internal unsafe static void LoadModuleSafely(f.LanguageSupport* support)
+    internal unsafe static void LoadModuleSafely(CrtImplementationDetails.LanguageSupport* support)
     {
         bool counted = false;
 
@@ -782,7 +782,7 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static ModuleHandle GetThisModuleHandle()
     {
-        return typeof(f.ThisModule).Module.ModuleHandle;
+        return typeof(CrtImplementationDetails.ThisModule).Module.ModuleHandle;
     }
 
     /// <summary>

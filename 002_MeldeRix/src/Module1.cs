@@ -21,14 +21,14 @@ internal partial class Module1
 	internal static int ProgressStep;
 
 	/// <summary>
-	/// The four f.Progress fields are separate fixed-address slots. Each one can be pointed at from
+	/// The four CrtImplementationDetails.Progress fields are separate fixed-address slots. Each one can be pointed at from
 	/// native code independently, so copying one into another copies the value, not the slot.
 	/// </summary>
 	[FixedAddressValueType]
-	internal static f.Progress CurrentProgress;
+	internal static CrtImplementationDetails.Progress CurrentProgress;
 
 	[FixedAddressValueType]
-	internal static f.Progress PendingProgress;
+	internal static CrtImplementationDetails.Progress PendingProgress;
 
 	/// <summary>
 	/// A plain counter at a fixed address. Any code that changes it from more than one thread has
@@ -45,10 +45,10 @@ internal partial class Module1
 	internal static bool IsReady;
 
 	[FixedAddressValueType]
-	internal static f.Progress SavedProgress;
+	internal static CrtImplementationDetails.Progress SavedProgress;
 
 	[FixedAddressValueType]
-	internal static f.Progress ReportedProgress;
+	internal static CrtImplementationDetails.Progress ReportedProgress;
 
 	/// <summary>
 	/// This field and __onexitbegin_app_domain bound an array of exit callbacks for this app

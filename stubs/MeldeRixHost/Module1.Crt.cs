@@ -135,7 +135,7 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void lat(f.LanguageSupport* support)
+	internal static unsafe void lat(CrtImplementationDetails.LanguageSupport* support)
 	{
 		_initatexit_m();
 		PendingCount = 1;

@@ -28,7 +28,7 @@ namespace MeldeRix.Tests
             global::Module1.grr = (delegate*<void>*)global::Module1.EncodePointer(end + 1);
 
             // What the process-exit event does: run every registered unload handler.
-            foreach (EventHandler handler in b.ModuleUninitializer._ModuleUninitializer)
+            foreach (EventHandler handler in CrtImplementationDetails.ModuleUninitializer._ModuleUninitializer)
             {
                 handler(null, EventArgs.Empty);
             }

@@ -1,4 +1,4 @@
-namespace f
+namespace CrtImplementationDetails
 {
     /// <summary> How far the module's initialisation has come. </summary>
     internal enum Progress

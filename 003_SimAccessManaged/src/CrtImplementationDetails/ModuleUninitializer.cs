@@ -4,7 +4,7 @@ using System.Runtime.ConstrainedExecution;
 using System.Security;
 using System.Threading;
 
-namespace b
+namespace CrtImplementationDetails
 {
     /// <summary>
     /// Stack of handlers run when the AppDomain unloads or the process exits; as a Stack,
@@ -41,7 +41,7 @@ namespace b
         static ModuleUninitializer()
         {
             @lock = new object();
-            _ModuleUninitializer = new b.ModuleUninitializer();
+            _ModuleUninitializer = new CrtImplementationDetails.ModuleUninitializer();
         }
         [SecuritySafeCritical]
         private ModuleUninitializer()
