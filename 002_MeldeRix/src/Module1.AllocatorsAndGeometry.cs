@@ -1184,15 +1184,15 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void UpdateAngleExtents(cadcam.AngleSource* source, double alpha, double ortoPointCoordinate, double startVectorCoordinate, double* minCoord, double* maxCoord)
     {
-        double angle = PowDouble(ortoPointCoordinate, startVectorCoordinate);
+        double angle = Atan2Double(ortoPointCoordinate, startVectorCoordinate);
         // A negative angle is moved up by pi so the first candidate angle starts in [0, pi) when
-        // PowDouble returns a value in [-pi, pi). Example: -0.5 becomes about 2.64.
+        // Atan2Double returns a value in [-pi, pi). Example: -0.5 becomes about 2.64.
         if (angle < 0d)
         {
             angle += 3.141592653589793;
         }
-        double ortoPart = AcosDouble(angle) * ortoPointCoordinate;
-        double coordinate = TanDouble(angle) * startVectorCoordinate + ortoPart;
+        double ortoPart = SineDouble(angle) * ortoPointCoordinate;
+        double coordinate = CosineDouble(angle) * startVectorCoordinate + ortoPart;
         // A candidate only counts if its angle lies within the swept range; alpha is compared with
         // <=, so an angle equal to alpha is included.
         if (angle <= alpha)
@@ -1277,7 +1277,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void UpdateAngleExtentsSingle(cadcam.SingleAcceptorC* source, float alpha, float ortoPointCoordinate, float startVectorCoordinate, float* minCoord, float* maxCoord)
     {
-        float angle = PowFloat(ortoPointCoordinate, startVectorCoordinate);
+        float angle = Atan2Float(ortoPointCoordinate, startVectorCoordinate);
         if (angle < 0f)
         {
             angle += 3.1415927f;
@@ -1285,8 +1285,8 @@ internal partial class Module1
         // The float angle is widened once so both trig calls see the same value after the pi
         // adjustment.
         double angleValue = angle;
-        double ortoPart = (float)AcosDouble(angleValue) * (double)ortoPointCoordinate;
-        float coordinate = (float)((float)TanDouble(angleValue) * (double)startVectorCoordinate + ortoPart);
+        double ortoPart = (float)SineDouble(angleValue) * (double)ortoPointCoordinate;
+        float coordinate = (float)((float)CosineDouble(angleValue) * (double)startVectorCoordinate + ortoPart);
         if (angle <= alpha)
         {
             float currentMin = *minCoord;

@@ -571,7 +571,7 @@ internal partial class Module1
             return 3.1415927f;
         }
 
-        return PowFloat(yValue, xValue);
+        return Atan2Float(yValue, xValue);
     }
 
     /// <summary>

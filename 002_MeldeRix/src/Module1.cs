@@ -251,15 +251,11 @@ internal partial class Module1
 	[DllImport("BELRALIX_Full.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	internal unsafe static extern void __std_exception_destroy(__std_exception_data* p0);
 
-	/// <summary>
-	/// These maths wrappers are named after other functions than they compute: PowFloat and PowDouble
-	/// are atan2, TanDouble is cos and AcosDouble is sin, as their callers use them.
-	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	internal static partial float PowFloat(float p0, float p1);
+	internal static partial float Atan2Float(float p0, float p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	internal static partial double PowDouble(double p0, double p1);
+	internal static partial double Atan2Double(double p0, double p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("BELRALIX_Full.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
@@ -278,10 +274,10 @@ internal partial class Module1
 	internal static extern float CosFloat(float p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	internal static partial double TanDouble(double p0);
+	internal static partial double CosineDouble(double p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	internal static partial double AcosDouble(double p0);
+	internal static partial double SineDouble(double p0);
 
 	/// <summary>
 	/// Writes zero through a single float pointer. The pointer must refer to writable storage.

@@ -34,22 +34,22 @@ internal partial class Module1
 
 	internal static void itb() => throw new InvalidOperationException("vector too long");
 
-	internal static partial float PowFloat(float p0, float p1)
+	internal static partial float Atan2Float(float p0, float p1)
 	{
 		return MathF.Atan2(p0, p1);
 	}
 
-	internal static partial double PowDouble(double p0, double p1)
+	internal static partial double Atan2Double(double p0, double p1)
 	{
 		return Math.Atan2(p0, p1);
 	}
 
-	internal static partial double TanDouble(double p0)
+	internal static partial double CosineDouble(double p0)
 	{
 		return Math.Cos(p0);
 	}
 
-	internal static partial double AcosDouble(double p0)
+	internal static partial double SineDouble(double p0)
 	{
 		return Math.Sin(p0);
 	}
