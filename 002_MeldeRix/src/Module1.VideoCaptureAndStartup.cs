@@ -634,9 +634,9 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal unsafe static ValueType GetThreadValue()
     {
-        if (ReturnPointer != null)
+        if (GlobalLockHandle != null)
         {
-            IntPtr handlePointer = new IntPtr(ReturnPointer);
+            IntPtr handlePointer = new IntPtr(GlobalLockHandle);
             return (ValueType)GCHandle.FromIntPtr(handlePointer);
         }
         return null;
@@ -646,7 +646,7 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal unsafe static void SetThreadValue(object value)
     {
-        ReturnPointer = null;
+        GlobalLockHandle = null;
         lbi(value);
     }
 
@@ -667,17 +667,17 @@ internal partial class Module1
         if (!HasThreadLock())
         {
             SetThreadValue(new object());
-            ReturnCode = 0;
+            GlobalLockDepth = 0;
         }
-        ReturnCode++;
+        GlobalLockDepth++;
     }
 
     [SecurityCritical]
     [DebuggerStepThrough]
     internal static void ExitThreadLockScope()
     {
-        ReturnCode--;
-        if (ReturnCode == 0)
+        GlobalLockDepth--;
+        if (GlobalLockDepth == 0)
         {
             lbk();
         }

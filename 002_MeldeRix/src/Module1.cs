@@ -60,15 +60,13 @@ internal partial class Module1
 	internal static unsafe delegate*<void>* __onexitend_app_domain;
 
 	/// <summary>
-	/// An untyped pointer and an int kept at fixed addresses so native code can write a result into
-	/// them. A reader has to know which native call filled them, because the fields carry no type
-	/// or ownership of their own.
+	/// The GCHandle of the global lock object, and how many nested lock scopes hold it.
 	/// </summary>
 	[FixedAddressValueType]
-	internal static unsafe void* ReturnPointer;
+	internal static unsafe void* GlobalLockHandle;
 
 	[FixedAddressValueType]
-	internal static int ReturnCode;
+	internal static int GlobalLockDepth;
 
 	/// <summary>
 	/// The number of slots reserved for the exit-callback array. It is unsigned and 64-bit, so a
@@ -500,10 +498,6 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static partial int SetPropW(HWND__* p0, char* p1, void* p2);
 
-	/// <summary>
-	/// SetCode and ResetState act on state kept on the native side, not on ReturnCode in this
-	/// class.
-	/// </summary>
 	[DllImport("BELRALIX_Full.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void SetCode(int p0);

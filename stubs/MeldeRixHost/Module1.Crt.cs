@@ -177,17 +177,17 @@ internal partial class Module1
 		end = null;
 	}
 
-	// The global lock object lives in a GCHandle whose address ReturnPointer keeps.
-	internal static unsafe void lbi(object value) => ReturnPointer = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
+	// The global lock object lives in a GCHandle whose address GlobalLockHandle keeps.
+	internal static unsafe void lbi(object value) => GlobalLockHandle = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
 
-	internal static unsafe object lbj() => ReturnPointer == null ? null : GCHandle.FromIntPtr((IntPtr)ReturnPointer).Target;
+	internal static unsafe object lbj() => GlobalLockHandle == null ? null : GCHandle.FromIntPtr((IntPtr)GlobalLockHandle).Target;
 
 	internal static unsafe void lbk()
 	{
-		if (ReturnPointer != null)
+		if (GlobalLockHandle != null)
 		{
-			GCHandle.FromIntPtr((IntPtr)ReturnPointer).Free();
-			ReturnPointer = null;
+			GCHandle.FromIntPtr((IntPtr)GlobalLockHandle).Free();
+			GlobalLockHandle = null;
 		}
 	}
 }
