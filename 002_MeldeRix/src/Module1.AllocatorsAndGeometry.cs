@@ -1189,7 +1189,7 @@ internal partial class Module1
         // Atan2Double returns a value in [-pi, pi). Example: -0.5 becomes about 2.64.
         if (angle < 0d)
         {
-            angle += 3.141592653589793;
+            angle += Math.PI;
         }
         double ortoPart = SineDouble(angle) * ortoPointCoordinate;
         double coordinate = CosineDouble(angle) * startVectorCoordinate + ortoPart;
@@ -1204,13 +1204,13 @@ internal partial class Module1
         }
         // The opposite direction lies pi away. Subtracting when angle >= pi and adding otherwise
         // moves it by exactly pi. Example: 0.5 becomes about 3.64, and 3.5 becomes about 0.36.
-        if (angle >= 3.141592653589793)
+        if (angle >= Math.PI)
         {
-            angle -= 3.141592653589793;
+            angle -= Math.PI;
         }
         else
         {
-            angle += 3.141592653589793;
+            angle += Math.PI;
         }
         if (angle <= alpha)
         {
@@ -1280,7 +1280,7 @@ internal partial class Module1
         float angle = Atan2Float(ortoPointCoordinate, startVectorCoordinate);
         if (angle < 0f)
         {
-            angle += 3.1415927f;
+            angle += MathF.PI;
         }
         // The float angle is widened once so both trig calls see the same value after the pi
         // adjustment.
@@ -1294,13 +1294,13 @@ internal partial class Module1
             float currentMax = *maxCoord;
             *maxCoord = currentMax > coordinate ? currentMax : coordinate;
         }
-        if (angle >= 3.1415927f)
+        if (angle >= MathF.PI)
         {
-            angle -= 3.1415927f;
+            angle -= MathF.PI;
         }
         else
         {
-            angle += 3.1415927f;
+            angle += MathF.PI;
         }
         if (angle <= alpha)
         {

@@ -568,7 +568,7 @@ internal partial class Module1
                 return 0f;
             }
 
-            return 3.1415927f;
+            return System.MathF.PI;
         }
 
         return Atan2Float(yValue, xValue);
