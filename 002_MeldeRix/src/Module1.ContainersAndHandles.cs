@@ -229,20 +229,20 @@ internal partial class Module1
     {
         // 144115188075855871 is 2^57 - 1, the largest count whose byte size still fits in 64 bits.
         // For example, (2^57 - 1) * 128 = 2^64 - 128. Any larger count would wrap around, so it is
-        // routed to gtm() before the multiply.
+        // routed to ThrowBadArrayLength() before the multiply.
         if (_Count > 144115188075855871ul)
         {
-            gtm();
+            ThrowBadArrayLength();
         }
 
         // Each block is 128 bytes. A count of 3 gives 384 bytes.
         ulong byteCount = _Count * 128ul;
         void* storage;
-        // Requests of 4096 bytes or more go through hdc, while smaller non-zero requests use
+        // Requests of 4096 bytes or more go through AllocateLarge, while smaller non-zero requests use
         // Allocate. Callers must release storage in a way that matches the path that produced it.
         if (byteCount >= 4096ul)
         {
-            storage = hdc(byteCount);
+            storage = AllocateLarge(byteCount);
         }
         else if (byteCount != 0ul)
         {
@@ -358,7 +358,7 @@ internal partial class Module1
         // must stay in step, or size calculations will disagree with the actual allocations.
         if (_Count > 144115188075855871ul)
         {
-            gtm();
+            ThrowBadArrayLength();
         }
 
         return _Count * 128ul;

@@ -567,7 +567,7 @@ internal static partial class Module1
 	}
 
 	/// <summary>
-	/// Allocates an array of A_1 eight-byte slots. Counts above 2305843009213693951 make gtm run
+	/// Allocates an array of A_1 eight-byte slots. Counts above 2305843009213693951 make ThrowBadArrayLength run
 	/// before the multiply, because that is the largest count whose byte size (count * 8) still
 	/// fits in a ulong.
 	/// </summary>
@@ -575,16 +575,16 @@ internal static partial class Module1
 	{
 		if ((A_1 > 2305843009213693951ul))
 		{
-			gtm();
+			ThrowBadArrayLength();
 		}
 		// Byte size of the block, for example 3 slots give 24 bytes. Sizes of 4096 bytes or more
-		// go through hdc, smaller non-zero sizes through Allocate, and a zero count yields null
+		// go through AllocateLarge, smaller non-zero sizes through Allocate, and a zero count yields null
 		// without allocating.
 		var a = (ulong)(A_1 * 8ul);
 		void* r;
 		if ((a >= 4096ul))
 		{
-			r = hdc(a);
+			r = AllocateLarge(a);
 		}
 		else if ((a != 0ul))
 		{
@@ -605,23 +605,23 @@ internal static partial class Module1
 
 	/// <summary>
 	/// Allocates A_1 nodes of 56 bytes each. The limit 329406144173384850 is the largest count
-	/// whose product with 56 still fits in a ulong, so the multiply below cannot wrap once gtm has
+	/// whose product with 56 still fits in a ulong, so the multiply below cannot wrap once ThrowBadArrayLength has
 	/// handled larger counts.
 	/// </summary>
 	internal static unsafe std.aoz* AllocateNodeBlock(std.aou* A_0, ulong A_1)
 	{
 		if ((A_1 > 329406144173384850ul))
 		{
-			gtm();
+			ThrowBadArrayLength();
 		}
 		// Example: 10 nodes give 560 bytes and take the Allocate path, while 80 nodes give 4480
-		// bytes and go through hdc. A zero count returns null, so callers must accept a null block
+		// bytes and go through AllocateLarge. A zero count returns null, so callers must accept a null block
 		// for an empty request.
 		var a = (ulong)(A_1 * 56ul);
 		void* r;
 		if ((a >= 4096ul))
 		{
-			r = hdc(a);
+			r = AllocateLarge(a);
 		}
 		else if ((a != 0ul))
 		{
@@ -678,7 +678,7 @@ internal static partial class Module1
 	{
 		if ((A_0 > 329406144173384850ul))
 		{
-			gtm();
+			ThrowBadArrayLength();
 		}
 		return (A_0 * 56ul);
 	}

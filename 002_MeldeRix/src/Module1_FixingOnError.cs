@@ -362,13 +362,13 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Capacities above the maximum element count go to imm before imn is asked to grow the buffer.
+    /// Capacities above the maximum element count go to ThrowVectorTooLong before imn is asked to grow the buffer.
     /// </summary>
     internal static unsafe void GrowYrCapacity(global::std.StdVectorBuffer *self, ulong newCapacity)
     {
         if (newCapacity > 121360158379668102UL)
         {
-            global::Module1.imm();
+            global::Module1.ThrowVectorTooLong();
         }
 
         global::Module1.imn(self, newCapacity);
@@ -499,23 +499,23 @@ internal partial class Module1
 
     /// <summary>
     /// Caps the element count so that the count times 152 bytes cannot overflow 64 bits; a larger
-    /// count goes to gtm before any multiplication.
+    /// count goes to ThrowBadArrayLength before any multiplication.
     /// </summary>
     internal static unsafe global::cncsim.mwCollisionInfo *AllocateCollisionInfoCount(global::std.StdAllocatorPointer *allocator, ulong count)
     {
         if (count > 121360158379668102UL)
         {
-            global::Module1.gtm();
+            global::Module1.ThrowBadArrayLength();
         }
 
         // Each collision info takes 152 bytes, so a count of 3 asks for 456 bytes.
         ulong byteCount = count * 152UL;
         void *block = null;
-        // Requests of 4096 bytes or more go through hdc and smaller ones through Allocate, so a
+        // Requests of 4096 bytes or more go through AllocateLarge and smaller ones through Allocate, so a
         // block must later be released by the path that matches its size.
         if (byteCount >= 4096UL)
         {
-            block = global::Module1.hdc(byteCount);
+            block = global::Module1.AllocateLarge(byteCount);
         }
         else if (byteCount != 0UL)
         {
@@ -575,7 +575,7 @@ internal partial class Module1
     {
         if (count > 121360158379668102UL)
         {
-            global::Module1.gtm();
+            global::Module1.ThrowBadArrayLength();
         }
 
         return count * 152UL;
@@ -651,16 +651,16 @@ internal partial class Module1
     {
         if (count > 164703072086692425UL)
         {
-            global::Module1.gtm();
+            global::Module1.ThrowBadArrayLength();
         }
 
         // For example, 10 witness points need 1120 bytes and go through Allocate, while 40 need
-        // 4480 bytes and go through hdc.
+        // 4480 bytes and go through AllocateLarge.
         ulong byteCount = count * 112UL;
         void *block = null;
         if (byteCount >= 4096UL)
         {
-            block = global::Module1.hdc(byteCount);
+            block = global::Module1.AllocateLarge(byteCount);
         }
         else if (byteCount != 0UL)
         {
@@ -678,16 +678,16 @@ internal partial class Module1
     {
         if (count > 2305843009213693951UL)
         {
-            global::Module1.gtm();
+            global::Module1.ThrowBadArrayLength();
         }
 
-        // 512 words make exactly 4096 bytes, which is the smallest request that takes the hdc
+        // 512 words make exactly 4096 bytes, which is the smallest request that takes the AllocateLarge
         // path.
         ulong byteCount = count * 8UL;
         void *block = null;
         if (byteCount >= 4096UL)
         {
-            block = global::Module1.hdc(byteCount);
+            block = global::Module1.AllocateLarge(byteCount);
         }
         else if (byteCount != 0UL)
         {
@@ -724,7 +724,7 @@ internal partial class Module1
     {
         if (count > 164703072086692425UL)
         {
-            global::Module1.gtm();
+            global::Module1.ThrowBadArrayLength();
         }
 
         return count * 112UL;
@@ -737,7 +737,7 @@ internal partial class Module1
     {
         if (count > 2305843009213693951UL)
         {
-            global::Module1.gtm();
+            global::Module1.ThrowBadArrayLength();
         }
 
         return count * 8UL;
@@ -829,7 +829,7 @@ internal partial class Module1
     {
         if (newCapacity > 164703072086692425UL)
         {
-            global::Module1.inm();
+            global::Module1.ThrowVectorTooLong();
         }
 
         global::Module1.inn(self, newCapacity);
@@ -842,7 +842,7 @@ internal partial class Module1
     {
         if (newCapacity > 2305843009213693951UL)
         {
-            global::Module1.inp();
+            global::Module1.ThrowVectorTooLong();
         }
 
         global::Module1.inq(self, newCapacity);
@@ -1114,7 +1114,7 @@ internal partial class Module1
     {
         if (newCapacity > 2305843009213693951UL)
         {
-            global::Module1.itb();
+            global::Module1.ThrowVectorTooLong();
         }
 
         global::Module1.itc(self, newCapacity);
@@ -1210,16 +1210,16 @@ internal partial class Module1
     {
         if (count > 768614336404564650UL)
         {
-            global::Module1.gtm();
+            global::Module1.ThrowBadArrayLength();
         }
 
-        // For example, 171 entries need 4104 bytes and go through hdc, while 170 entries need 4080
+        // For example, 171 entries need 4104 bytes and go through AllocateLarge, while 170 entries need 4080
         // bytes and go through Allocate.
         ulong byteCount = count * 24UL;
         void *block = null;
         if (byteCount >= 4096UL)
         {
-            block = global::Module1.hdc(byteCount);
+            block = global::Module1.AllocateLarge(byteCount);
         }
         else if (byteCount != 0UL)
         {
@@ -1236,14 +1236,14 @@ internal partial class Module1
     {
         if (count > 2305843009213693951UL)
         {
-            global::Module1.gtm();
+            global::Module1.ThrowBadArrayLength();
         }
 
         ulong byteCount = count * 8UL;
         void *block = null;
         if (byteCount >= 4096UL)
         {
-            block = global::Module1.hdc(byteCount);
+            block = global::Module1.AllocateLarge(byteCount);
         }
         else if (byteCount != 0UL)
         {

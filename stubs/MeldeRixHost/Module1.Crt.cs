@@ -18,21 +18,11 @@ internal partial class Module1
 		NativeMemory.Free(p0);
 	}
 
-	internal static unsafe void* hdc(ulong bytes) => Allocate(bytes);
-
 	internal static unsafe void* AllocateLarge(ulong bytes) => Allocate(bytes);
-
-	internal static void gtm() => throw new OutOfMemoryException("bad array new length");
 
 	internal static void ThrowBadArrayLength() => throw new OutOfMemoryException("bad array new length");
 
-	internal static void imm() => throw new InvalidOperationException("vector too long");
-
-	internal static void inm() => throw new InvalidOperationException("vector too long");
-
-	internal static void inp() => throw new InvalidOperationException("vector too long");
-
-	internal static void itb() => throw new InvalidOperationException("vector too long");
+	internal static void ThrowVectorTooLong() => throw new InvalidOperationException("vector too long");
 
 	internal static partial float Atan2Float(float p0, float p1)
 	{
