@@ -406,43 +406,43 @@ internal partial class Module1
         return gpl;
     }
 
-    internal static void ResetGpp()
+    internal static void ResetPendingCount()
     {
         PendingCount = 0;
     }
 
-    internal static void ResetGpg()
+    internal static void ResetProgressStep()
     {
         ProgressStep = 0;
     }
 
-    internal static void ResetGpr()
+    internal static void ResetIsReady()
     {
         IsReady = false;
     }
 
-    internal static void ResetGps()
+    internal static void ResetSavedProgress()
     {
         SavedProgress = CrtImplementationDetails.Progress.NotStarted;
     }
 
-    internal static void ResetGpi()
+    internal static void ResetCurrentProgress()
     {
         CurrentProgress = CrtImplementationDetails.Progress.NotStarted;
     }
 
-    internal static void ResetGpu()
+    internal static void ResetReportedProgress()
     {
         ReportedProgress = CrtImplementationDetails.Progress.NotStarted;
     }
 
-    internal static void ResetGpk()
+    internal static void ResetPendingProgress()
     {
         PendingProgress = CrtImplementationDetails.Progress.NotStarted;
     }
 
     [SecuritySafeCritical]
-    internal unsafe static void FailAppDomainInit(CrtImplementationDetails.LanguageSupport* support)
+    internal unsafe static void InitializeDefaultAppDomain(CrtImplementationDetails.LanguageSupport* support)
     {
         SetHandleMessage((atr*)support, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
         laf();
@@ -450,7 +450,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static void FailUnloadRegistration(CrtImplementationDetails.LanguageSupport* support)
+    internal unsafe static void RegisterUnloadHandler(CrtImplementationDetails.LanguageSupport* support)
     {
         SetHandleMessage((atr*)support, "The C++ module failed to load during registration for the unload events.\n");
         RegisterUninitializer(new EventHandler(OnProcessUnload));
@@ -577,7 +577,7 @@ internal partial class Module1
                 Interlocked.Increment(ref gpo);
                 counted = true;
             }
-            lat(support);
+            InitializeModule(support);
         }
         catch (Exception exp)
         {

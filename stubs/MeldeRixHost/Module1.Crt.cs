@@ -125,11 +125,11 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void lat(CrtImplementationDetails.LanguageSupport* support)
+	internal static unsafe void InitializeModule(CrtImplementationDetails.LanguageSupport* support)
 	{
 		_initatexit_m();
 		PendingCount = 1;
-		FailUnloadRegistration(support);
+		RegisterUnloadHandler(support);
 	}
 
 	internal static void law() => _exit_callback();
