@@ -647,7 +647,7 @@ internal partial class Module1
     internal unsafe static void SetThreadValue(object value)
     {
         GlobalLockHandle = null;
-        lbi(value);
+        AllocateGlobalLock(value);
     }
 
     [SecurityCritical]
@@ -655,7 +655,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool HasThreadLock()
     {
-        return lbj() != null;
+        return GetGlobalLock() != null;
     }
 
     [SecurityCritical]
@@ -679,7 +679,7 @@ internal partial class Module1
         GlobalLockDepth--;
         if (GlobalLockDepth == 0)
         {
-            lbk();
+            FreeGlobalLock();
         }
     }
 
@@ -687,14 +687,14 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static void EnterMonitor()
     {
-        Monitor.Enter(lbj());
+        Monitor.Enter(GetGlobalLock());
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
     internal static void ExitMonitor()
     {
-        Monitor.Exit(lbj());
+        Monitor.Exit(GetGlobalLock());
     }
 
     [SecurityCritical]

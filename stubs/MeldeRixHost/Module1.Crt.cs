@@ -168,11 +168,11 @@ internal partial class Module1
 	}
 
 	// The global lock object lives in a GCHandle whose address GlobalLockHandle keeps.
-	internal static unsafe void lbi(object value) => GlobalLockHandle = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
+	internal static unsafe void AllocateGlobalLock(object value) => GlobalLockHandle = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
 
-	internal static unsafe object lbj() => GlobalLockHandle == null ? null : GCHandle.FromIntPtr((IntPtr)GlobalLockHandle).Target;
+	internal static unsafe object GetGlobalLock() => GlobalLockHandle == null ? null : GCHandle.FromIntPtr((IntPtr)GlobalLockHandle).Target;
 
-	internal static unsafe void lbk()
+	internal static unsafe void FreeGlobalLock()
 	{
 		if (GlobalLockHandle != null)
 		{
