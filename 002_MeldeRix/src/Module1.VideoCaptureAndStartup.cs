@@ -492,7 +492,7 @@ internal partial class Module1
         {
             // The final teardown runs only when the load count drops to zero, so other loads still
             // in place keep the module alive.
-            bool isLast = Interlocked.Decrement(ref gpo) == 0;
+            bool isLast = Interlocked.Decrement(ref ModuleLoadCount) == 0;
             RunAppExitCallback();
             if (isLast)
             {
@@ -510,7 +510,7 @@ internal partial class Module1
         {
             // Undoes the count taken during loading; any failure here is wrapped together with the
             // original load failure.
-            bool isLast = Interlocked.Decrement(ref gpo) == 0;
+            bool isLast = Interlocked.Decrement(ref ModuleLoadCount) == 0;
             RunAppExitCallback();
             if (isLast)
             {
@@ -574,7 +574,7 @@ internal partial class Module1
             }
             finally
             {
-                Interlocked.Increment(ref gpo);
+                Interlocked.Increment(ref ModuleLoadCount);
                 counted = true;
             }
             InitializeModule(support);
@@ -753,9 +753,9 @@ internal partial class Module1
             // 256 bytes give room for 32 eight-byte entries, which matches the stored capacity of
             // 32; begin and end start equal, so the list is empty.
             IntPtr initialBuffer = Marshal.AllocHGlobal(256);
-            grn = (delegate*<void>*)EncodePointer(initialBuffer.ToPointer());
-            grr = grn;
-            gro = 32ul;
+            __onexitbegin_m = (delegate*<void>*)EncodePointer(initialBuffer.ToPointer());
+            __onexitend_m = __onexitbegin_m;
+            __exit_list_size = 32ul;
             status = 1;
         }
 

@@ -78,11 +78,11 @@ internal partial class Module1
 	[FixedAddressValueType]
 	internal static unsafe delegate*<void>* __onexitbegin_app_domain;
 
-	internal static unsafe delegate*<void>* grn;
+	internal static unsafe delegate*<void>* __onexitbegin_m;
 
-	internal static unsafe delegate*<void>* grr;
+	internal static unsafe delegate*<void>* __onexitend_m;
 
-	internal static ulong gro;
+	internal static ulong __exit_list_size;
 
 	/// <summary>
 	/// The Cer.Success reliability contract allows this call inside constrained execution regions,

@@ -111,7 +111,7 @@ internal partial class Module1
 	// then marks the module initialised and registers its unload handler.
 	internal static bool gpl;
 	internal static bool gpn;
-	internal static int gpo;
+	internal static int ModuleLoadCount;
 	internal static bool gpq;
 	internal static bool gpt;
 	internal static __scrt_native_startup_state __scrt_current_native_startup_state;
@@ -136,7 +136,7 @@ internal partial class Module1
 
 	internal static unsafe void _app_exit_callback() => RunExitList(ref __onexitbegin_app_domain, ref __onexitend_app_domain);
 
-	internal static unsafe void _exit_callback() => RunExitList(ref grn, ref grr);
+	internal static unsafe void _exit_callback() => RunExitList(ref __onexitbegin_m, ref __onexitend_m);
 
 	// The process's pointer secret: an encoded pointer is the plain one xor the secret.
 	private static readonly nuint PointerSecret = (nuint)Random.Shared.NextInt64() | 1;

@@ -20,12 +20,12 @@ namespace MeldeRix.Tests
         [Fact]
         public unsafe void ModuleStartupRanOnLoadAndItsUnloadHandlerRunsTheExitList()
         {
-            Assert.Equal(1, global::Module1.gpo);
+            Assert.Equal(1, global::Module1.ModuleLoadCount);
 
             // One callback in the exit list, stored encoded as the list keeps its entries.
-            var end = (delegate*<void>*)global::Module1.DecodePointer(global::Module1.grr);
+            var end = (delegate*<void>*)global::Module1.DecodePointer(global::Module1.__onexitend_m);
             *end = (delegate*<void>)global::Module1.EncodePointer((delegate*<void>)&ExitCallback);
-            global::Module1.grr = (delegate*<void>*)global::Module1.EncodePointer(end + 1);
+            global::Module1.__onexitend_m = (delegate*<void>*)global::Module1.EncodePointer(end + 1);
 
             // What the process-exit event does: run every registered unload handler.
             foreach (EventHandler handler in CrtImplementationDetails.ModuleUninitializer._ModuleUninitializer)
@@ -33,7 +33,7 @@ namespace MeldeRix.Tests
                 handler(null, EventArgs.Empty);
             }
             Assert.True(s_exitCallbackRan);
-            Assert.Equal(0, global::Module1.gpo);
+            Assert.Equal(0, global::Module1.ModuleLoadCount);
         }
     }
 }
