@@ -516,7 +516,7 @@ internal partial class Module1
 
     internal static unsafe cadcam.Point3* AddPoint3Vectors(cadcam.Point3* result, cadcam.Point3* x, cadcam.Point3* y)
     {
-        htd(result, x, y);
+        AddPoint3(result, x, y);
         return result;
     }
 
@@ -685,7 +685,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void RethrowAsBaseException(misc.mwParserException* exception)
     {
-        jea((misc.mwException*)exception);
+        ThrowMwException((misc.mwException*)exception);
     }
 
     internal static unsafe cadcam.MkRef* PassThroughMkRef(cadcam.MkRef* self, cadcam.MkRef* other)
@@ -902,7 +902,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe float ComputeVectorLength(cadcam.FloatCell* vector)
     {
-        float squaredLength = hnf(vector, vector);
+        float squaredLength = DotProductFloat(vector, vector);
         return SqrtFloat(squaredLength);
     }
 
@@ -1019,11 +1019,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The result is the square root of what jjh returns for the point.
+    /// The result is the square root of what SquaredLength2D returns for the point.
     /// </summary>
     internal static unsafe double ComputePoint3Distance(cadcam.DoubleCell* point)
     {
-        return System.Math.Sqrt(jjh(point));
+        return System.Math.Sqrt(SquaredLength2D(point));
     }
 
     /// <summary>
@@ -1032,7 +1032,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe float ComputeVectorLengthSquaredRoot(cadcam.FloatCell* vector)
     {
-        return hnf(vector, vector);
+        return DotProductFloat(vector, vector);
     }
 
     /// <summary>

@@ -55,7 +55,7 @@ internal partial class Module1
 		return (uint)BitOperations.Log2(p0);
 	}
 
-	internal static unsafe float hnf(cadcam.FloatCell* a, cadcam.FloatCell* b)
+	internal static unsafe float DotProductFloat(cadcam.FloatCell* a, cadcam.FloatCell* b)
 	{
 		float* x = (float*)a, y = (float*)b;
 		return x[0] * y[0] + x[1] * y[1] + x[2] * y[2];
@@ -68,13 +68,13 @@ internal partial class Module1
 	}
 
 	/// <summary> The squared length of a two-double cell. </summary>
-	internal static unsafe double jjh(cadcam.DoubleCell* point)
+	internal static unsafe double SquaredLength2D(cadcam.DoubleCell* point)
 	{
 		double* x = (double*)point;
 		return x[0] * x[0] + x[1] * x[1];
 	}
 
-	internal static unsafe void htd(cadcam.Point3* result, cadcam.Point3* x, cadcam.Point3* y)
+	internal static unsafe void AddPoint3(cadcam.Point3* result, cadcam.Point3* x, cadcam.Point3* y)
 	{
 		for (int i = 0; i < 3; i++)
 		{
@@ -96,7 +96,7 @@ internal partial class Module1
 
 	internal static unsafe double GetAngleFactor(cadcam.AngleSource* source) => source->AngleFactor;
 
-	internal static unsafe misc.mwColor* gvg(misc.mwColor* color, float red, float green, float blue)
+	internal static unsafe misc.mwColor* SetColor(misc.mwColor* color, float red, float green, float blue)
 	{
 		color->R = red;
 		color->G = green;
@@ -104,7 +104,7 @@ internal partial class Module1
 		return color;
 	}
 
-	internal static unsafe void jea(misc.mwException* exception) => throw new SEHException("mwException");
+	internal static unsafe void ThrowMwException(misc.mwException* exception) => throw new SEHException("mwException");
 
 	// C++/CLI module startup. This image has no per-process initialisers and no native code, and
 	// .NET has one app domain, so there is nothing to initialise beyond the exit list; the start-up

@@ -33,7 +33,7 @@ namespace MeldeRix
             float red = (float)(color.R / 255.0 );
             float green = (float)(color.G / 255.0 );
             float blue = (float)(color.B / 255.0 );
-            global::Module1.gvg(a, red, green, blue);
+            global::Module1.SetColor(a, red, green, blue);
 
             return a;
         }
