@@ -397,10 +397,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Despite the name, this returns the pointer to the smaller value. On ties it returns left,
-    /// unlike MaxPointee, which returns the larger value.
+    /// Returns a pointer to the smaller value, preferring left on ties.
     /// </summary>
-    internal static unsafe ulong* MaxPointer(ulong* left, ulong* right)
+    internal static unsafe ulong* MinPointee(ulong* left, ulong* right)
     {
         if (*right >= *left)
         {
