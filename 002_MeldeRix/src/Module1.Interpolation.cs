@@ -312,12 +312,12 @@ internal static partial class Module1
 	}
 
 	/// <summary>
-	/// Adds 1 to the result of GetHashCode on A_0 - 1. When A_0 is zero, the subtraction wraps to
+	/// Adds 1 to the result of FloorLog2 on A_0 - 1. When A_0 is zero, the subtraction wraps to
 	/// ulong.MaxValue.
 	/// </summary>
 	internal static uint ComputeBitCeilLog2(ulong A_0)
 	{
-		return GetHashCode(A_0 - 1ul) + 1u;
+		return FloorLog2(A_0 - 1ul) + 1u;
 	}
 
 	/// <summary>

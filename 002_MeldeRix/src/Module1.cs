@@ -803,7 +803,7 @@ internal partial class Module1
 	internal unsafe static extern bool IsEnabled(mwmel.EngineInterpolator* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	internal static partial uint GetHashCode(ulong p0);
+	internal static partial uint FloorLog2(ulong p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("BELRALIX_Full.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]

@@ -50,7 +50,7 @@ internal partial class Module1
 	}
 
 	/// <summary> The index of the highest set bit (floor of log2; 0 for 0). </summary>
-	internal static partial uint GetHashCode(ulong p0)
+	internal static partial uint FloorLog2(ulong p0)
 	{
 		return (uint)BitOperations.Log2(p0);
 	}
