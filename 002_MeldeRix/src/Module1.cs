@@ -748,7 +748,7 @@ internal partial class Module1
 	/// SetRotationMode, so set those before interpolating.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static partial mwmel.EngineInterpolator* InterpolateTo(mwmel.EngineInterpolator* p0, misc.AutoPtrBlockUs* p1, double p2);
+	internal unsafe static partial mwmel.EngineInterpolator* ConstructEngineInterpolator(mwmel.EngineInterpolator* p0, misc.AutoPtrBlockUs* p1, double p2);
 
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static partial void ResetInterpolator(mwmel.EngineInterpolator* p0);

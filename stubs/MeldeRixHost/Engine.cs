@@ -57,7 +57,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static partial mwmel.EngineInterpolator* InterpolateTo(mwmel.EngineInterpolator* p0, misc.AutoPtrBlockUs* p1, double p2)
+	internal unsafe static partial mwmel.EngineInterpolator* ConstructEngineInterpolator(mwmel.EngineInterpolator* p0, misc.AutoPtrBlockUs* p1, double p2)
 	{
 		var state = (mwmel.InterpolatorState*)NativeMemory.AllocZeroed((nuint)sizeof(mwmel.InterpolatorState));
 		state->Engine = (cncsim.mwEngine*)(*(misc.autoPtrData**)p1)->Object;

@@ -20,7 +20,7 @@ namespace MeldeRix.WrappingClasses
             m_engine.op_Assign(simulator.Engine);
             m_native = new InterpolatorHandle();
             var native = (mwmel.EngineInterpolator*)global::Module1.Allocate(8ul);
-            global::Module1.InterpolateTo(native, simulator.Engine, comparisonTolerance);
+            global::Module1.ConstructEngineInterpolator(native, simulator.Engine, comparisonTolerance);
             misc.AutoPtrBlockUt created = default;
             global::Module1.AttachObject(&created, native);
             m_native.op_Assign(&created);
