@@ -21,14 +21,14 @@ internal partial class Module1
 	internal static int ProgressStep;
 
 	/// <summary>
-	/// The four f.Progress fields are separate fixed-address slots. Each one can be pointed at from
+	/// The four CrtImplementationDetails.Progress fields are separate fixed-address slots. Each one can be pointed at from
 	/// native code independently, so copying one into another copies the value, not the slot.
 	/// </summary>
 	[FixedAddressValueType]
-	internal static f.Progress CurrentProgress;
+	internal static CrtImplementationDetails.Progress CurrentProgress;
 
 	[FixedAddressValueType]
-	internal static f.Progress PendingProgress;
+	internal static CrtImplementationDetails.Progress PendingProgress;
 
 	/// <summary>
 	/// A plain counter at a fixed address. Any code that changes it from more than one thread has
@@ -45,10 +45,10 @@ internal partial class Module1
 	internal static bool IsReady;
 
 	[FixedAddressValueType]
-	internal static f.Progress SavedProgress;
+	internal static CrtImplementationDetails.Progress SavedProgress;
 
 	[FixedAddressValueType]
-	internal static f.Progress ReportedProgress;
+	internal static CrtImplementationDetails.Progress ReportedProgress;
 
 	/// <summary>
 	/// This field and __onexitbegin_app_domain bound an array of exit callbacks for this app
@@ -60,15 +60,13 @@ internal partial class Module1
 	internal static unsafe delegate*<void>* __onexitend_app_domain;
 
 	/// <summary>
-	/// An untyped pointer and an int kept at fixed addresses so native code can write a result into
-	/// them. A reader has to know which native call filled them, because the fields carry no type
-	/// or ownership of their own.
+	/// The GCHandle of the global lock object, and how many nested lock scopes hold it.
 	/// </summary>
 	[FixedAddressValueType]
-	internal static unsafe void* ReturnPointer;
+	internal static unsafe void* GlobalLockHandle;
 
 	[FixedAddressValueType]
-	internal static int ReturnCode;
+	internal static int GlobalLockDepth;
 
 	/// <summary>
 	/// The number of slots reserved for the exit-callback array. It is unsigned and 64-bit, so a
@@ -80,11 +78,11 @@ internal partial class Module1
 	[FixedAddressValueType]
 	internal static unsafe delegate*<void>* __onexitbegin_app_domain;
 
-	internal static unsafe delegate*<void>* grn;
+	internal static unsafe delegate*<void>* __onexitbegin_m;
 
-	internal static unsafe delegate*<void>* grr;
+	internal static unsafe delegate*<void>* __onexitend_m;
 
-	internal static ulong gro;
+	internal static ulong __exit_list_size;
 
 	/// <summary>
 	/// The Cer.Success reliability contract allows this call inside constrained execution regions,
@@ -251,15 +249,11 @@ internal partial class Module1
 	[DllImport("BELRALIX_Full.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	internal unsafe static extern void __std_exception_destroy(__std_exception_data* p0);
 
-	/// <summary>
-	/// These maths wrappers are named after other functions than they compute: PowFloat and PowDouble
-	/// are atan2, TanDouble is cos and AcosDouble is sin, as their callers use them.
-	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	internal static partial float PowFloat(float p0, float p1);
+	internal static partial float Atan2Float(float p0, float p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	internal static partial double PowDouble(double p0, double p1);
+	internal static partial double Atan2Double(double p0, double p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("BELRALIX_Full.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
@@ -278,10 +272,10 @@ internal partial class Module1
 	internal static extern float CosFloat(float p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	internal static partial double TanDouble(double p0);
+	internal static partial double CosineDouble(double p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	internal static partial double AcosDouble(double p0);
+	internal static partial double SineDouble(double p0);
 
 	/// <summary>
 	/// Writes zero through a single float pointer. The pointer must refer to writable storage.
@@ -504,10 +498,6 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static partial int SetPropW(HWND__* p0, char* p1, void* p2);
 
-	/// <summary>
-	/// SetCode and ResetState act on state kept on the native side, not on ReturnCode in this
-	/// class.
-	/// </summary>
 	[DllImport("BELRALIX_Full.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void SetCode(int p0);
@@ -758,7 +748,7 @@ internal partial class Module1
 	/// SetRotationMode, so set those before interpolating.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	internal unsafe static partial mwmel.EngineInterpolator* InterpolateTo(mwmel.EngineInterpolator* p0, misc.AutoPtrBlockUs* p1, double p2);
+	internal unsafe static partial mwmel.EngineInterpolator* ConstructEngineInterpolator(mwmel.EngineInterpolator* p0, misc.AutoPtrBlockUs* p1, double p2);
 
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static partial void ResetInterpolator(mwmel.EngineInterpolator* p0);
@@ -813,7 +803,7 @@ internal partial class Module1
 	internal unsafe static extern bool IsEnabled(mwmel.EngineInterpolator* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	internal static partial uint GetHashCode(ulong p0);
+	internal static partial uint FloorLog2(ulong p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[DllImport("BELRALIX_Full.dll", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]

@@ -18,38 +18,28 @@ internal partial class Module1
 		NativeMemory.Free(p0);
 	}
 
-	internal static unsafe void* hdc(ulong bytes) => Allocate(bytes);
-
 	internal static unsafe void* AllocateLarge(ulong bytes) => Allocate(bytes);
-
-	internal static void gtm() => throw new OutOfMemoryException("bad array new length");
 
 	internal static void ThrowBadArrayLength() => throw new OutOfMemoryException("bad array new length");
 
-	internal static void imm() => throw new InvalidOperationException("vector too long");
+	internal static void ThrowVectorTooLong() => throw new InvalidOperationException("vector too long");
 
-	internal static void inm() => throw new InvalidOperationException("vector too long");
-
-	internal static void inp() => throw new InvalidOperationException("vector too long");
-
-	internal static void itb() => throw new InvalidOperationException("vector too long");
-
-	internal static partial float PowFloat(float p0, float p1)
+	internal static partial float Atan2Float(float p0, float p1)
 	{
 		return MathF.Atan2(p0, p1);
 	}
 
-	internal static partial double PowDouble(double p0, double p1)
+	internal static partial double Atan2Double(double p0, double p1)
 	{
 		return Math.Atan2(p0, p1);
 	}
 
-	internal static partial double TanDouble(double p0)
+	internal static partial double CosineDouble(double p0)
 	{
 		return Math.Cos(p0);
 	}
 
-	internal static partial double AcosDouble(double p0)
+	internal static partial double SineDouble(double p0)
 	{
 		return Math.Sin(p0);
 	}
@@ -60,12 +50,12 @@ internal partial class Module1
 	}
 
 	/// <summary> The index of the highest set bit (floor of log2; 0 for 0). </summary>
-	internal static partial uint GetHashCode(ulong p0)
+	internal static partial uint FloorLog2(ulong p0)
 	{
 		return (uint)BitOperations.Log2(p0);
 	}
 
-	internal static unsafe float hnf(cadcam.FloatCell* a, cadcam.FloatCell* b)
+	internal static unsafe float DotProductFloat(cadcam.FloatCell* a, cadcam.FloatCell* b)
 	{
 		float* x = (float*)a, y = (float*)b;
 		return x[0] * y[0] + x[1] * y[1] + x[2] * y[2];
@@ -78,13 +68,13 @@ internal partial class Module1
 	}
 
 	/// <summary> The squared length of a two-double cell. </summary>
-	internal static unsafe double jjh(cadcam.DoubleCell* point)
+	internal static unsafe double SquaredLength2D(cadcam.DoubleCell* point)
 	{
 		double* x = (double*)point;
 		return x[0] * x[0] + x[1] * x[1];
 	}
 
-	internal static unsafe void htd(cadcam.Point3* result, cadcam.Point3* x, cadcam.Point3* y)
+	internal static unsafe void AddPoint3(cadcam.Point3* result, cadcam.Point3* x, cadcam.Point3* y)
 	{
 		for (int i = 0; i < 3; i++)
 		{
@@ -106,7 +96,7 @@ internal partial class Module1
 
 	internal static unsafe double GetAngleFactor(cadcam.AngleSource* source) => source->AngleFactor;
 
-	internal static unsafe misc.mwColor* gvg(misc.mwColor* color, float red, float green, float blue)
+	internal static unsafe misc.mwColor* SetColor(misc.mwColor* color, float red, float green, float blue)
 	{
 		color->R = red;
 		color->G = green;
@@ -114,14 +104,14 @@ internal partial class Module1
 		return color;
 	}
 
-	internal static unsafe void jea(misc.mwException* exception) => throw new SEHException("mwException");
+	internal static unsafe void ThrowMwException(misc.mwException* exception) => throw new SEHException("mwException");
 
 	// C++/CLI module startup. This image has no per-process initialisers and no native code, and
 	// .NET has one app domain, so there is nothing to initialise beyond the exit list; the start-up
 	// then marks the module initialised and registers its unload handler.
 	internal static bool gpl;
 	internal static bool gpn;
-	internal static int gpo;
+	internal static int ModuleLoadCount;
 	internal static bool gpq;
 	internal static bool gpt;
 	internal static __scrt_native_startup_state __scrt_current_native_startup_state;
@@ -135,18 +125,18 @@ internal partial class Module1
 	{
 	}
 
-	internal static unsafe void lat(f.LanguageSupport* support)
+	internal static unsafe void InitializeModule(CrtImplementationDetails.LanguageSupport* support)
 	{
 		_initatexit_m();
 		PendingCount = 1;
-		FailUnloadRegistration(support);
+		RegisterUnloadHandler(support);
 	}
 
 	internal static void law() => _exit_callback();
 
 	internal static unsafe void _app_exit_callback() => RunExitList(ref __onexitbegin_app_domain, ref __onexitend_app_domain);
 
-	internal static unsafe void _exit_callback() => RunExitList(ref grn, ref grr);
+	internal static unsafe void _exit_callback() => RunExitList(ref __onexitbegin_m, ref __onexitend_m);
 
 	// The process's pointer secret: an encoded pointer is the plain one xor the secret.
 	private static readonly nuint PointerSecret = (nuint)Random.Shared.NextInt64() | 1;
@@ -177,17 +167,17 @@ internal partial class Module1
 		end = null;
 	}
 
-	// The global lock object lives in a GCHandle whose address ReturnPointer keeps.
-	internal static unsafe void lbi(object value) => ReturnPointer = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
+	// The global lock object lives in a GCHandle whose address GlobalLockHandle keeps.
+	internal static unsafe void AllocateGlobalLock(object value) => GlobalLockHandle = GCHandle.ToIntPtr(GCHandle.Alloc(value)).ToPointer();
 
-	internal static unsafe object lbj() => ReturnPointer == null ? null : GCHandle.FromIntPtr((IntPtr)ReturnPointer).Target;
+	internal static unsafe object GetGlobalLock() => GlobalLockHandle == null ? null : GCHandle.FromIntPtr((IntPtr)GlobalLockHandle).Target;
 
-	internal static unsafe void lbk()
+	internal static unsafe void FreeGlobalLock()
 	{
-		if (ReturnPointer != null)
+		if (GlobalLockHandle != null)
 		{
-			GCHandle.FromIntPtr((IntPtr)ReturnPointer).Free();
-			ReturnPointer = null;
+			GCHandle.FromIntPtr((IntPtr)GlobalLockHandle).Free();
+			GlobalLockHandle = null;
 		}
 	}
 }

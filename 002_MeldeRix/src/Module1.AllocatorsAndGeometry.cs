@@ -397,10 +397,9 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Despite the name, this returns the pointer to the smaller value. On ties it returns left,
-    /// unlike MaxPointee, which returns the larger value.
+    /// Returns a pointer to the smaller value, preferring left on ties.
     /// </summary>
-    internal static unsafe ulong* MaxPointer(ulong* left, ulong* right)
+    internal static unsafe ulong* MinPointee(ulong* left, ulong* right)
     {
         if (*right >= *left)
         {
@@ -1184,15 +1183,15 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void UpdateAngleExtents(cadcam.AngleSource* source, double alpha, double ortoPointCoordinate, double startVectorCoordinate, double* minCoord, double* maxCoord)
     {
-        double angle = PowDouble(ortoPointCoordinate, startVectorCoordinate);
+        double angle = Atan2Double(ortoPointCoordinate, startVectorCoordinate);
         // A negative angle is moved up by pi so the first candidate angle starts in [0, pi) when
-        // PowDouble returns a value in [-pi, pi). Example: -0.5 becomes about 2.64.
+        // Atan2Double returns a value in [-pi, pi). Example: -0.5 becomes about 2.64.
         if (angle < 0d)
         {
-            angle += 3.141592653589793;
+            angle += Math.PI;
         }
-        double ortoPart = AcosDouble(angle) * ortoPointCoordinate;
-        double coordinate = TanDouble(angle) * startVectorCoordinate + ortoPart;
+        double ortoPart = SineDouble(angle) * ortoPointCoordinate;
+        double coordinate = CosineDouble(angle) * startVectorCoordinate + ortoPart;
         // A candidate only counts if its angle lies within the swept range; alpha is compared with
         // <=, so an angle equal to alpha is included.
         if (angle <= alpha)
@@ -1204,13 +1203,13 @@ internal partial class Module1
         }
         // The opposite direction lies pi away. Subtracting when angle >= pi and adding otherwise
         // moves it by exactly pi. Example: 0.5 becomes about 3.64, and 3.5 becomes about 0.36.
-        if (angle >= 3.141592653589793)
+        if (angle >= Math.PI)
         {
-            angle -= 3.141592653589793;
+            angle -= Math.PI;
         }
         else
         {
-            angle += 3.141592653589793;
+            angle += Math.PI;
         }
         if (angle <= alpha)
         {
@@ -1277,16 +1276,16 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void UpdateAngleExtentsSingle(cadcam.SingleAcceptorC* source, float alpha, float ortoPointCoordinate, float startVectorCoordinate, float* minCoord, float* maxCoord)
     {
-        float angle = PowFloat(ortoPointCoordinate, startVectorCoordinate);
+        float angle = Atan2Float(ortoPointCoordinate, startVectorCoordinate);
         if (angle < 0f)
         {
-            angle += 3.1415927f;
+            angle += MathF.PI;
         }
         // The float angle is widened once so both trig calls see the same value after the pi
         // adjustment.
         double angleValue = angle;
-        double ortoPart = (float)AcosDouble(angleValue) * (double)ortoPointCoordinate;
-        float coordinate = (float)((float)TanDouble(angleValue) * (double)startVectorCoordinate + ortoPart);
+        double ortoPart = (float)SineDouble(angleValue) * (double)ortoPointCoordinate;
+        float coordinate = (float)((float)CosineDouble(angleValue) * (double)startVectorCoordinate + ortoPart);
         if (angle <= alpha)
         {
             float currentMin = *minCoord;
@@ -1294,13 +1293,13 @@ internal partial class Module1
             float currentMax = *maxCoord;
             *maxCoord = currentMax > coordinate ? currentMax : coordinate;
         }
-        if (angle >= 3.1415927f)
+        if (angle >= MathF.PI)
         {
-            angle -= 3.1415927f;
+            angle -= MathF.PI;
         }
         else
         {
-            angle += 3.1415927f;
+            angle += MathF.PI;
         }
         if (angle <= alpha)
         {

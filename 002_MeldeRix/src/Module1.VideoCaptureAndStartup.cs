@@ -349,22 +349,22 @@ internal partial class Module1
 
     internal static void ThrowNestedLoadFailure(Exception innerException, Exception nestedException)
     {
-        throw new b.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
+        throw new CrtImplementationDetails.ModuleLoadExceptionHandlerException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", innerException, nestedException);
     }
 
     internal static void ThrowModuleLoadException(string errorMessage)
     {
-        throw new b.ModuleLoadException(errorMessage);
+        throw new CrtImplementationDetails.ModuleLoadException(errorMessage);
     }
 
     internal static void ThrowModuleLoadExceptionWithInner(string errorMessage, Exception innerException)
     {
-        throw new b.ModuleLoadException(errorMessage, innerException);
+        throw new CrtImplementationDetails.ModuleLoadException(errorMessage, innerException);
     }
 
     internal static void RegisterUninitializer(EventHandler handler)
     {
-        b.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
+        CrtImplementationDetails.ModuleUninitializer._ModuleUninitializer.AddHandler(handler);
     }
 
     /// <summary>
@@ -406,43 +406,43 @@ internal partial class Module1
         return gpl;
     }
 
-    internal static void ResetGpp()
+    internal static void ResetPendingCount()
     {
         PendingCount = 0;
     }
 
-    internal static void ResetGpg()
+    internal static void ResetProgressStep()
     {
         ProgressStep = 0;
     }
 
-    internal static void ResetGpr()
+    internal static void ResetIsReady()
     {
         IsReady = false;
     }
 
-    internal static void ResetGps()
+    internal static void ResetSavedProgress()
     {
-        SavedProgress = f.Progress.NotStarted;
+        SavedProgress = CrtImplementationDetails.Progress.NotStarted;
     }
 
-    internal static void ResetGpi()
+    internal static void ResetCurrentProgress()
     {
-        CurrentProgress = f.Progress.NotStarted;
+        CurrentProgress = CrtImplementationDetails.Progress.NotStarted;
     }
 
-    internal static void ResetGpu()
+    internal static void ResetReportedProgress()
     {
-        ReportedProgress = f.Progress.NotStarted;
+        ReportedProgress = CrtImplementationDetails.Progress.NotStarted;
     }
 
-    internal static void ResetGpk()
+    internal static void ResetPendingProgress()
     {
-        PendingProgress = f.Progress.NotStarted;
+        PendingProgress = CrtImplementationDetails.Progress.NotStarted;
     }
 
     [SecuritySafeCritical]
-    internal unsafe static void FailAppDomainInit(f.LanguageSupport* support)
+    internal unsafe static void InitializeDefaultAppDomain(CrtImplementationDetails.LanguageSupport* support)
     {
         SetHandleMessage((atr*)support, "The C++ module failed to load while attempting to initialize the default appdomain.\n");
         laf();
@@ -450,7 +450,7 @@ internal partial class Module1
 
     [SecurityCritical]
     [DebuggerStepThrough]
-    internal unsafe static void FailUnloadRegistration(f.LanguageSupport* support)
+    internal unsafe static void RegisterUnloadHandler(CrtImplementationDetails.LanguageSupport* support)
     {
         SetHandleMessage((atr*)support, "The C++ module failed to load during registration for the unload events.\n");
         RegisterUninitializer(new EventHandler(OnProcessUnload));
@@ -492,7 +492,7 @@ internal partial class Module1
         {
             // The final teardown runs only when the load count drops to zero, so other loads still
             // in place keep the module alive.
-            bool isLast = Interlocked.Decrement(ref gpo) == 0;
+            bool isLast = Interlocked.Decrement(ref ModuleLoadCount) == 0;
             RunAppExitCallback();
             if (isLast)
             {
@@ -504,13 +504,13 @@ internal partial class Module1
     [DebuggerStepThrough]
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     [SecurityCritical]
-    internal unsafe static void ReleaseOnFailure(f.LanguageSupport* support, Exception innerException)
+    internal unsafe static void ReleaseOnFailure(CrtImplementationDetails.LanguageSupport* support, Exception innerException)
     {
         try
         {
             // Undoes the count taken during loading; any failure here is wrapped together with the
             // original load failure.
-            bool isLast = Interlocked.Decrement(ref gpo) == 0;
+            bool isLast = Interlocked.Decrement(ref ModuleLoadCount) == 0;
             RunAppExitCallback();
             if (isLast)
             {
@@ -524,14 +524,14 @@ internal partial class Module1
     }
 
     [SecurityCritical]
-    internal unsafe static f.LanguageSupport* AllocateHandle(f.LanguageSupport* support)
+    internal unsafe static CrtImplementationDetails.LanguageSupport* AllocateHandle(CrtImplementationDetails.LanguageSupport* support)
     {
         AllocMessageHandle((atr*)support);
         return support;
     }
 
     [SecurityCritical]
-    internal unsafe static void FreeHandle(f.LanguageSupport* support)
+    internal unsafe static void FreeHandle(CrtImplementationDetails.LanguageSupport* support)
     {
         FreeMessageHandle((atr*)support);
     }
@@ -543,7 +543,7 @@ internal partial class Module1
     [ModuleInitializer]
     internal unsafe static void LoadModule()
     {
-        f.LanguageSupport support;
+        CrtImplementationDetails.LanguageSupport support;
         AllocateHandle(&support);
         try
         {
@@ -558,7 +558,7 @@ internal partial class Module1
     [SecurityCritical]
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     [DebuggerStepThrough]
-    internal unsafe static void LoadModuleSafely(f.LanguageSupport* support)
+    internal unsafe static void LoadModuleSafely(CrtImplementationDetails.LanguageSupport* support)
     {
         bool counted = false;
 
@@ -574,10 +574,10 @@ internal partial class Module1
             }
             finally
             {
-                Interlocked.Increment(ref gpo);
+                Interlocked.Increment(ref ModuleLoadCount);
                 counted = true;
             }
-            lat(support);
+            InitializeModule(support);
         }
         catch (Exception exp)
         {
@@ -634,9 +634,9 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal unsafe static ValueType GetThreadValue()
     {
-        if (ReturnPointer != null)
+        if (GlobalLockHandle != null)
         {
-            IntPtr handlePointer = new IntPtr(ReturnPointer);
+            IntPtr handlePointer = new IntPtr(GlobalLockHandle);
             return (ValueType)GCHandle.FromIntPtr(handlePointer);
         }
         return null;
@@ -646,8 +646,8 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal unsafe static void SetThreadValue(object value)
     {
-        ReturnPointer = null;
-        lbi(value);
+        GlobalLockHandle = null;
+        AllocateGlobalLock(value);
     }
 
     [SecurityCritical]
@@ -655,7 +655,7 @@ internal partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool HasThreadLock()
     {
-        return lbj() != null;
+        return GetGlobalLock() != null;
     }
 
     [SecurityCritical]
@@ -667,19 +667,19 @@ internal partial class Module1
         if (!HasThreadLock())
         {
             SetThreadValue(new object());
-            ReturnCode = 0;
+            GlobalLockDepth = 0;
         }
-        ReturnCode++;
+        GlobalLockDepth++;
     }
 
     [SecurityCritical]
     [DebuggerStepThrough]
     internal static void ExitThreadLockScope()
     {
-        ReturnCode--;
-        if (ReturnCode == 0)
+        GlobalLockDepth--;
+        if (GlobalLockDepth == 0)
         {
-            lbk();
+            FreeGlobalLock();
         }
     }
 
@@ -687,14 +687,14 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static void EnterMonitor()
     {
-        Monitor.Enter(lbj());
+        Monitor.Enter(GetGlobalLock());
     }
 
     [DebuggerStepThrough]
     [SecurityCritical]
     internal static void ExitMonitor()
     {
-        Monitor.Exit(lbj());
+        Monitor.Exit(GetGlobalLock());
     }
 
     [SecurityCritical]
@@ -753,9 +753,9 @@ internal partial class Module1
             // 256 bytes give room for 32 eight-byte entries, which matches the stored capacity of
             // 32; begin and end start equal, so the list is empty.
             IntPtr initialBuffer = Marshal.AllocHGlobal(256);
-            grn = (delegate*<void>*)EncodePointer(initialBuffer.ToPointer());
-            grr = grn;
-            gro = 32ul;
+            __onexitbegin_m = (delegate*<void>*)EncodePointer(initialBuffer.ToPointer());
+            __onexitend_m = __onexitbegin_m;
+            __exit_list_size = 32ul;
             status = 1;
         }
 
@@ -782,7 +782,7 @@ internal partial class Module1
     [DebuggerStepThrough]
     internal static ModuleHandle GetThisModuleHandle()
     {
-        return typeof(f.ThisModule).Module.ModuleHandle;
+        return typeof(CrtImplementationDetails.ThisModule).Module.ModuleHandle;
     }
 
     /// <summary>

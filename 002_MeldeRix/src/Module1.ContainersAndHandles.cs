@@ -229,20 +229,20 @@ internal partial class Module1
     {
         // 144115188075855871 is 2^57 - 1, the largest count whose byte size still fits in 64 bits.
         // For example, (2^57 - 1) * 128 = 2^64 - 128. Any larger count would wrap around, so it is
-        // routed to gtm() before the multiply.
+        // routed to ThrowBadArrayLength() before the multiply.
         if (_Count > 144115188075855871ul)
         {
-            gtm();
+            ThrowBadArrayLength();
         }
 
         // Each block is 128 bytes. A count of 3 gives 384 bytes.
         ulong byteCount = _Count * 128ul;
         void* storage;
-        // Requests of 4096 bytes or more go through hdc, while smaller non-zero requests use
+        // Requests of 4096 bytes or more go through AllocateLarge, while smaller non-zero requests use
         // Allocate. Callers must release storage in a way that matches the path that produced it.
         if (byteCount >= 4096ul)
         {
-            storage = hdc(byteCount);
+            storage = AllocateLarge(byteCount);
         }
         else if (byteCount != 0ul)
         {
@@ -358,7 +358,7 @@ internal partial class Module1
         // must stay in step, or size calculations will disagree with the actual allocations.
         if (_Count > 144115188075855871ul)
         {
-            gtm();
+            ThrowBadArrayLength();
         }
 
         return _Count * 128ul;
@@ -516,7 +516,7 @@ internal partial class Module1
 
     internal static unsafe cadcam.Point3* AddPoint3Vectors(cadcam.Point3* result, cadcam.Point3* x, cadcam.Point3* y)
     {
-        htd(result, x, y);
+        AddPoint3(result, x, y);
         return result;
     }
 
@@ -568,10 +568,10 @@ internal partial class Module1
                 return 0f;
             }
 
-            return 3.1415927f;
+            return System.MathF.PI;
         }
 
-        return PowFloat(yValue, xValue);
+        return Atan2Float(yValue, xValue);
     }
 
     /// <summary>
@@ -685,7 +685,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void RethrowAsBaseException(misc.mwParserException* exception)
     {
-        jea((misc.mwException*)exception);
+        ThrowMwException((misc.mwException*)exception);
     }
 
     internal static unsafe cadcam.MkRef* PassThroughMkRef(cadcam.MkRef* self, cadcam.MkRef* other)
@@ -902,7 +902,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe float ComputeVectorLength(cadcam.FloatCell* vector)
     {
-        float squaredLength = hnf(vector, vector);
+        float squaredLength = DotProductFloat(vector, vector);
         return SqrtFloat(squaredLength);
     }
 
@@ -1019,11 +1019,11 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// The result is the square root of what jjh returns for the point.
+    /// The result is the square root of what SquaredLength2D returns for the point.
     /// </summary>
     internal static unsafe double ComputePoint3Distance(cadcam.DoubleCell* point)
     {
-        return System.Math.Sqrt(jjh(point));
+        return System.Math.Sqrt(SquaredLength2D(point));
     }
 
     /// <summary>
@@ -1032,7 +1032,7 @@ internal partial class Module1
     /// </summary>
     internal static unsafe float ComputeVectorLengthSquaredRoot(cadcam.FloatCell* vector)
     {
-        return hnf(vector, vector);
+        return DotProductFloat(vector, vector);
     }
 
     /// <summary>
