@@ -7,7 +7,7 @@ using Zennomex.Tool.Interop;
 
 namespace Zennomex.Tests
 {
-    /// <summary>The lathe jobs of issue 9: tools made by the tool system, read through the wrappers it hands out.</summary>
+    /// <summary>Lathe tools made by the tool system, their inserts, holders, assembly trees and library, read through the wrappers it hands out.</summary>
     public class LatheJobsTests : IDisposable
     {
         private readonly IToolSystem m_tools = TlServices.GetIToolSystem();

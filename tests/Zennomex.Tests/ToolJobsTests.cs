@@ -10,7 +10,7 @@ using SaveAsGeometry = Zennomex.Tool.Applets.SaveAsGeometry.Interop;
 
 namespace Zennomex.Tests
 {
-    /// <summary>The tool jobs of issue 9, through the public classes as the example calls them.</summary>
+    /// <summary>Tool libraries, the tool system, the catalog, units and wrappers, through the public classes as the example calls them.</summary>
     public unsafe class ToolJobsTests : IDisposable
     {
         private const int Drill = 1, Endmill = 10;
