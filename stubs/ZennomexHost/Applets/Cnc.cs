@@ -1,5 +1,5 @@
 // Stands in for the host's native core library (Cnc): results, errors and math types. Errors are
-// 96-byte objects (Module1.2.cs deletes them with that size).
+// 96-byte objects (Module1.RuntimeAndEngineData.cs deletes them with that size).
 
 using System.Runtime.InteropServices;
 

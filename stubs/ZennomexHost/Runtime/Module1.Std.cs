@@ -428,7 +428,7 @@ internal partial class Module1
     internal static unsafe void aibp(cmq* self, NativeLayout.EditTag tag, Zennomex.Tool.Applets.MillToolDesigner.IApplet.EditParams* parameters)
         => ParamsVariantInit<Zennomex.Tool.Applets.MillToolDesigner.IApplet.EditParams, Zennomex.Tool.Applets.MillToolDesigner.IApplet.CreateParams>(self, parameters, 1);
 
-    // The lathe-center designer's create and edit parameters are 120-byte objects (Module1.3.cs
+    // The lathe-center designer's create and edit parameters are 120-byte objects (Module1.ConnectionInfoAndApplets.cs
     // deletes them with that size); the variant over them keeps its index at 120.
     internal static unsafe void agza(Zennomex.Tool.Applets.LatheCenterDesigner.IApplet.xy* self, Zennomex.Tool.Applets.LatheCenterDesigner.IApplet.xy* source) => Buffer.MemoryCopy(source, self, 120, 120);
 

@@ -212,7 +212,7 @@ namespace Zennomex.Tool
 
 // The native live center styles and the upper connection type sit in the global namespace: the
 // code names them there (global::TlLiveCenterPointStyle in TlHolderLatheLiveCenter.cs, unqualified in
-// the global-namespace ToolNetApi.es.cs).
+// the global-namespace Module1.PointerHelpersAndEnumConversions.cs).
 public enum UpperConnectionType
 {
 }
