@@ -96,7 +96,7 @@ namespace Zennomex.Tool.Interop
         /// <summary>
         /// Deletes the proxy this wrapper holds; the native object itself stays with its owner.
         /// </summary>
-        private void attg()
+        private void DeleteProxy()
         {
             if (m_pNativeInstance != null)
             {
@@ -110,7 +110,7 @@ namespace Zennomex.Tool.Interop
             // The flag makes cleanup run at most once through this path.
             if (!m_disposed)
             {
-                attg();
+                DeleteProxy();
                 m_disposed = true;
             }
         }
@@ -125,8 +125,8 @@ namespace Zennomex.Tool.Interop
             }
             else
             {
-                // The finalizer path calls attg directly, bypassing the m_disposed guard.
-                this.attg();
+                // The finalizer path calls DeleteProxy directly, bypassing the m_disposed guard.
+                this.DeleteProxy();
             }
         }
         #endregion
