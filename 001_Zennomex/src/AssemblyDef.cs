@@ -109,7 +109,7 @@ public unsafe class NativeObjectBase : IDisposable
             }
             finally
             {
-                ((IDisposable)m_spNativeInstance).Dispose();
+                m_spNativeInstance.Dispose();
             }
         }
     }

@@ -93,7 +93,7 @@ public unsafe class BitmapFactoryHandle : IDisposable
 			}
 			finally
 			{
-				((IDisposable)m_spNativeInstance)?.Dispose();
+				m_spNativeInstance?.Dispose();
 			}
 		}
 	}

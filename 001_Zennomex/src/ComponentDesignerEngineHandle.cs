@@ -77,7 +77,7 @@ public unsafe class ComponentEngineHandle2 : IDisposable
 			}
 			finally
 			{
-				((IDisposable)m_spNativeInstance)?.Dispose();
+				m_spNativeInstance?.Dispose();
 			}
 		}
 	}

@@ -107,7 +107,7 @@ public unsafe class ConnectionInfoHandle : IDisposable
 			}
 			finally
 			{
-				((IDisposable)m_spNativeInstance)?.Dispose();
+				m_spNativeInstance?.Dispose();
 			}
 		}
 	}

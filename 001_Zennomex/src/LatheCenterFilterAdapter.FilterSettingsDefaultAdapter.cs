@@ -92,7 +92,7 @@ public partial class SecondaryFilterSettingsOwner : System.IDisposable
 			}
 			finally
 			{
-				((System.IDisposable)m_spNativeInstance).Dispose();
+				m_spNativeInstance.Dispose();
 			}
 		}
 	}

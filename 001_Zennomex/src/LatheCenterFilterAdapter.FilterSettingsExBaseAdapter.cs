@@ -91,7 +91,7 @@ public partial class QuaternaryFilterSettingsOwner : System.IDisposable
 			}
 			finally
 			{
-				((System.IDisposable)m_spNativeInstance).Dispose();
+				m_spNativeInstance.Dispose();
 			}
 		}
 	}

@@ -87,7 +87,7 @@ public class ToolFactoryWrapper2 : IDisposable
 			}
 			finally
 			{
-				((IDisposable)m_spNativeInstance).Dispose();
+				m_spNativeInstance.Dispose();
 			}
 		}
 	}
@@ -191,7 +191,7 @@ public class AssemblyItemFactoryWrapper : IDisposable
 			}
 			finally
 			{
-				((IDisposable)m_spNativeInstance).Dispose();
+				m_spNativeInstance.Dispose();
 			}
 		}
 	}
@@ -292,7 +292,7 @@ public class AssemblyFactoryWrapper : IDisposable
 			}
 			finally
 			{
-				((IDisposable)m_spNativeInstance).Dispose();
+				m_spNativeInstance.Dispose();
 			}
 		}
 	}
@@ -393,7 +393,7 @@ public class CatalogDataManagerWrapper : IDisposable
 			}
 			finally
 			{
-				((IDisposable)m_spNativeInstance).Dispose();
+				m_spNativeInstance.Dispose();
 			}
 		}
 	}
@@ -494,7 +494,7 @@ public class ToolDataValidatorWrapper : IDisposable
 			}
 			finally
 			{
-				((IDisposable)m_spNativeInstance).Dispose();
+				m_spNativeInstance.Dispose();
 			}
 		}
 	}
@@ -595,7 +595,7 @@ public class ToolLibraryLoaderWrapper : IDisposable
 			}
 			finally
 			{
-				((IDisposable)m_spNativeInstance).Dispose();
+				m_spNativeInstance.Dispose();
 			}
 		}
 	}
@@ -696,7 +696,7 @@ public class MappedToolDataTranslatorWrapper : IDisposable
 			}
 			finally
 			{
-				((IDisposable)m_spNativeInstance).Dispose();
+				m_spNativeInstance.Dispose();
 			}
 		}
 	}
@@ -797,7 +797,7 @@ public class StandardPlaneCalculatorWrapper : IDisposable
 			}
 			finally
 			{
-				((IDisposable)m_spNativeInstance).Dispose();
+				m_spNativeInstance.Dispose();
 			}
 		}
 	}

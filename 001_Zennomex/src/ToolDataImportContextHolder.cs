@@ -35,7 +35,7 @@ public partial class ToolDataImportContextHolder : IDisposable {
       try {
         ReleaseNative();
       } finally {
-        ((IDisposable)m_spNativeInstance).Dispose();
+        m_spNativeInstance.Dispose();
       }
     }
   }

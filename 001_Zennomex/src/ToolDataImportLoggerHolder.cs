@@ -26,7 +26,7 @@ public partial class ToolDataImportLoggerHolder : IDisposable {
       try {
         ReleaseNative();
       } finally {
-        ((IDisposable)m_spNativeInstance).Dispose();
+        m_spNativeInstance.Dispose();
       }
     }
   }

@@ -42,7 +42,7 @@ public partial class ToolLibrarySystemHolder : IDisposable {
       try {
         ReleaseNative();
       } finally {
-        ((IDisposable)m_spNativeInstance).Dispose();
+        m_spNativeInstance.Dispose();
       }
     }
   }

@@ -88,7 +88,7 @@ public partial class ToolManagerOwner : System.IDisposable
 			}
 			finally
 			{
-				((System.IDisposable)m_spNativeInstance).Dispose();
+				m_spNativeInstance.Dispose();
 			}
 		}
 	}

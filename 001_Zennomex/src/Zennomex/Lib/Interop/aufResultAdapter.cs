@@ -129,7 +129,7 @@ public partial class ResultOwner : System.IDisposable
 			}
 			finally
 			{
-				((System.IDisposable)m_spNativeInstance).Dispose();
+				m_spNativeInstance.Dispose();
 			}
 		}
 	}

@@ -93,7 +93,7 @@ public class NativeToolSystemBase : IDisposable
         }
         finally
         {
-            ((IDisposable)(m_spNativeInstance)).Dispose();
+            m_spNativeInstance.Dispose();
         }
     }
 
@@ -576,7 +576,7 @@ public class NativeTool3dBase : IDisposable
         }
         finally
         {
-            ((IDisposable)(m_spNativeInstance)).Dispose();
+            m_spNativeInstance.Dispose();
         }
     }
 

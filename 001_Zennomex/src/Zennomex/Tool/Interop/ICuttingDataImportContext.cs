@@ -105,7 +105,7 @@ public partial class CuttingDataImportContextWrapper : IDisposable
 			}
 			finally
 			{
-				((IDisposable)m_spNativeInstance).Dispose();
+				m_spNativeInstance.Dispose();
 			}
 		}
 	}

@@ -96,7 +96,7 @@ public partial class CuttingDataImporterWrapper2 : IDisposable
 			}
 			finally
 			{
-				((IDisposable)m_spNativeInstance).Dispose();
+				m_spNativeInstance.Dispose();
 			}
 		}
 	}

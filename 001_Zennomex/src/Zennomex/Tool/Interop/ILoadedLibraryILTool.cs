@@ -87,7 +87,7 @@ public class LoadedLibraryILToolWrapper : IDisposable
 			}
 			finally
 			{
-				((IDisposable)m_spNativeInstance).Dispose();
+				m_spNativeInstance.Dispose();
 			}
 		}
 	}

@@ -73,7 +73,7 @@ public partial class TlRepositoryTlAssemblyWrapper : IDisposable
 			}
 			finally
 			{
-				((IDisposable)m_spNativeInstance).Dispose();
+				m_spNativeInstance.Dispose();
 			}
 		}
 	}

@@ -1637,7 +1637,7 @@ public class EngineWrapper : System.IDisposable
             finally
             {
 
-                ((System.IDisposable)(this.m_spNativeInstance)).Dispose();
+                this.m_spNativeInstance.Dispose();
 
             }
         }

@@ -59,7 +59,7 @@ public class MillToolDesignerAppletHandle2 : IDisposable
 			}
 			finally
 			{
-				((IDisposable)m_spNativeInstance).Dispose();
+				m_spNativeInstance.Dispose();
 			}
 		}
 	}
@@ -190,7 +190,7 @@ public class MillToolDesignerEngineHandle : IDisposable
 			}
 			finally
 			{
-				((IDisposable)m_spNativeInstance).Dispose();
+				m_spNativeInstance.Dispose();
 			}
 		}
 	}
@@ -319,7 +319,7 @@ public class ToolpathSelectToolHandle : IDisposable
 			}
 			finally
 			{
-				((IDisposable)m_spNativeInstance).Dispose();
+				m_spNativeInstance.Dispose();
 			}
 		}
 	}
@@ -434,7 +434,7 @@ public class SaveAsGeometryAppletHandle : IDisposable
 			}
 			finally
 			{
-				((IDisposable)m_spNativeInstance).Dispose();
+				m_spNativeInstance.Dispose();
 			}
 		}
 	}
@@ -636,7 +636,7 @@ public class SaveAsGeometryEngineHandle : IDisposable
 			}
 			finally
 			{
-				((IDisposable)m_spNativeInstance).Dispose();
+				m_spNativeInstance.Dispose();
 			}
 		}
 	}
@@ -779,7 +779,7 @@ public class AddToolsToGroupAppletHandle : IDisposable
 			}
 			finally
 			{
-				((IDisposable)m_spNativeInstance).Dispose();
+				m_spNativeInstance.Dispose();
 			}
 		}
 	}
@@ -943,7 +943,7 @@ public class AddToolsToGroupEngineHandle : IDisposable
 			}
 			finally
 			{
-				((IDisposable)m_spNativeInstance).Dispose();
+				m_spNativeInstance.Dispose();
 			}
 		}
 	}
@@ -1057,7 +1057,7 @@ public class CreateToolAppletHandle : IDisposable
 			}
 			finally
 			{
-				((IDisposable)m_spNativeInstance).Dispose();
+				m_spNativeInstance.Dispose();
 			}
 		}
 	}
@@ -1171,7 +1171,7 @@ public class CreateToolAssemblyAppletHandle : IDisposable
 			}
 			finally
 			{
-				((IDisposable)m_spNativeInstance).Dispose();
+				m_spNativeInstance.Dispose();
 			}
 		}
 	}
@@ -1285,7 +1285,7 @@ public class EditToolAssemblyAppletHandle : IDisposable
 			}
 			finally
 			{
-				((IDisposable)m_spNativeInstance).Dispose();
+				m_spNativeInstance.Dispose();
 			}
 		}
 	}
@@ -1399,7 +1399,7 @@ public class EditToolAssemblyHolderAppletHandle : IDisposable
 			}
 			finally
 			{
-				((IDisposable)m_spNativeInstance).Dispose();
+				m_spNativeInstance.Dispose();
 			}
 		}
 	}
@@ -1513,7 +1513,7 @@ public class EditToolAssemblyToolAppletHandle : IDisposable
 			}
 			finally
 			{
-				((IDisposable)m_spNativeInstance).Dispose();
+				m_spNativeInstance.Dispose();
 			}
 		}
 	}
