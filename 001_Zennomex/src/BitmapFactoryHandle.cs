@@ -27,11 +27,11 @@ public sealed unsafe partial class SharedBitmapFactoryPtr : IDisposable
 		// Explicit disposal and finalization use separate native release routines.
 		if (disposing)
 		{
-			atxi();
+			ReleaseOnDispose();
 		}
 		else
 		{
-			atxh();
+			ReleaseOnFinalize();
 		}
 	}
 

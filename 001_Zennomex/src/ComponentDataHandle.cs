@@ -26,11 +26,11 @@ public sealed unsafe partial class SharedComponentDataPtr : IDisposable
 		// Explicit disposal and finalization take different native release routines.
 		if (disposing)
 		{
-			atxo();
+			ReleaseOnDispose();
 		}
 		else
 		{
-			atxn();
+			ReleaseOnFinalize();
 		}
 	}
 
@@ -54,7 +54,7 @@ public sealed unsafe partial class SharedComponentDataPtr : IDisposable
 		m_pPtr = SharedPointerBlock.Take(source);
 	}
 
-	private unsafe void atxo()
+	private unsafe void ReleaseOnDispose()
 	{
 		if (m_pPtr != null)
 		{
@@ -63,7 +63,7 @@ public sealed unsafe partial class SharedComponentDataPtr : IDisposable
 		}
 	}
 
-	private void atxn() => atxo();
+	private void ReleaseOnFinalize() => ReleaseOnDispose();
 }
 
 /// <summary>

@@ -26,11 +26,11 @@ public sealed unsafe partial class SharedComponentEnginePtr : IDisposable
 		// Explicit disposal and finalization use different native release routines.
 		if (disposing)
 		{
-			atxs();
+			ReleaseOnDispose();
 		}
 		else
 		{
-			atxr();
+			ReleaseOnFinalize();
 		}
 	}
 

@@ -28,11 +28,11 @@ public sealed unsafe partial class SharedConnectionInfoPtr : IDisposable
 		// Explicit disposal and finalization take different native release routines.
 		if (disposing)
 		{
-			atxa();
+			ReleaseOnDispose();
 		}
 		else
 		{
-			atwz();
+			ReleaseOnFinalize();
 		}
 	}
 
@@ -57,7 +57,7 @@ public sealed unsafe partial class SharedConnectionInfoPtr : IDisposable
 		m_pPtr = SharedPointerBlock.Take(source);
 	}
 
-	private unsafe void atxa()
+	private unsafe void ReleaseOnDispose()
 	{
 		if (m_pPtr != null)
 		{
@@ -66,7 +66,7 @@ public sealed unsafe partial class SharedConnectionInfoPtr : IDisposable
 		}
 	}
 
-	private void atwz() => atxa();
+	private void ReleaseOnFinalize() => ReleaseOnDispose();
 }
 
 /// <summary>

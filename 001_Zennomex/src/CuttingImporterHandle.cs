@@ -27,11 +27,11 @@ public sealed unsafe partial class SharedCuttingImporterPtr : IDisposable
 		// The disposing flag picks between the explicit and finalizer native release routines.
 		if (disposing)
 		{
-			atxe();
+			ReleaseOnDispose();
 		}
 		else
 		{
-			atxd();
+			ReleaseOnFinalize();
 		}
 	}
 
@@ -56,7 +56,7 @@ public sealed unsafe partial class SharedCuttingImporterPtr : IDisposable
 		m_pPtr = SharedPointerBlock.Take(source);
 	}
 
-	private unsafe void atxe()
+	private unsafe void ReleaseOnDispose()
 	{
 		if (m_pPtr != null)
 		{
@@ -65,7 +65,7 @@ public sealed unsafe partial class SharedCuttingImporterPtr : IDisposable
 		}
 	}
 
-	private void atxd() => atxe();
+	private void ReleaseOnFinalize() => ReleaseOnDispose();
 }
 
 /// <summary>

@@ -26,11 +26,11 @@ public sealed unsafe partial class SharedGraphicsEnginePtr : IDisposable
 		// Explicit disposal and finalization take separate native release paths.
 		if (disposing)
 		{
-			atya();
+			ReleaseOnDispose();
 		}
 		else
 		{
-			atxz();
+			ReleaseOnFinalize();
 		}
 	}
 
@@ -54,7 +54,7 @@ public sealed unsafe partial class SharedGraphicsEnginePtr : IDisposable
 		m_pPtr = SharedPointerBlock.Take(source);
 	}
 
-	private unsafe void atya()
+	private unsafe void ReleaseOnDispose()
 	{
 		if (m_pPtr != null)
 		{
@@ -63,7 +63,7 @@ public sealed unsafe partial class SharedGraphicsEnginePtr : IDisposable
 		}
 	}
 
-	private void atxz() => atya();
+	private void ReleaseOnFinalize() => ReleaseOnDispose();
 }
 
 /// <summary>

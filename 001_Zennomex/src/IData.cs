@@ -25,10 +25,10 @@ public sealed partial class ToolAssemblyDataSharedPtr : IDisposable
         // Explicit disposal and finalization use different native clean-up calls.
         if (disposing)
         {
-            this.atvq();
+            this.ReleaseOnDispose();
             return;
         }
-        this.atvp();
+        this.ReleaseOnFinalize();
     }
 
     public void Dispose()
@@ -52,7 +52,7 @@ public sealed partial class ToolAssemblyDataSharedPtr : IDisposable
         m_pPtr = SharedPointerBlock.Take(source);
     }
 
-    private unsafe void atvq()
+    private unsafe void ReleaseOnDispose()
     {
         if (m_pPtr != null)
         {
@@ -61,7 +61,7 @@ public sealed partial class ToolAssemblyDataSharedPtr : IDisposable
         }
     }
 
-    private void atvp() => atvq();
+    private void ReleaseOnFinalize() => ReleaseOnDispose();
 }
 
 public partial class ToolAssemblyDataHandle : IDisposable

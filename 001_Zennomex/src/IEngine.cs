@@ -29,10 +29,10 @@ public sealed partial class ProfileImportEngineSharedPtr : IDisposable
     // Explicit and finalizer disposal call different native clean-up.
     if (disposing)
     {
-      this.atwo();
+      this.ReleaseOnDispose();
       return;
     }
-    this.atwn();
+    this.ReleaseOnFinalize();
   }
 
   public void Dispose()
@@ -56,7 +56,7 @@ public sealed partial class ProfileImportEngineSharedPtr : IDisposable
     m_pPtr = SharedPointerBlock.Take(source);
   }
 
-  private unsafe void atwo()
+  private unsafe void ReleaseOnDispose()
   {
     if (m_pPtr != null)
     {
@@ -65,7 +65,7 @@ public sealed partial class ProfileImportEngineSharedPtr : IDisposable
     }
   }
 
-  private void atwn() => atwo();
+  private void ReleaseOnFinalize() => ReleaseOnDispose();
 }
 
 public partial class ProfileImportEngineHandle : IDisposable

@@ -26,11 +26,11 @@ public sealed unsafe partial class SharedInsertDataPtr : IDisposable
 		// The disposing flag selects the explicit or finalizer release routine.
 		if (disposing)
 		{
-			atyq();
+			ReleaseOnDispose();
 		}
 		else
 		{
-			atyp();
+			ReleaseOnFinalize();
 		}
 	}
 
@@ -54,7 +54,7 @@ public sealed unsafe partial class SharedInsertDataPtr : IDisposable
 		m_pPtr = SharedPointerBlock.Take(source);
 	}
 
-	private unsafe void atyq()
+	private unsafe void ReleaseOnDispose()
 	{
 		if (m_pPtr != null)
 		{
@@ -63,7 +63,7 @@ public sealed unsafe partial class SharedInsertDataPtr : IDisposable
 		}
 	}
 
-	private void atyp() => atyq();
+	private void ReleaseOnFinalize() => ReleaseOnDispose();
 }
 
 /// <summary>

@@ -26,11 +26,11 @@ public sealed unsafe partial class SharedInsertEnginePtr : IDisposable
 		// Explicit disposal and finalization use separate native release routines.
 		if (disposing)
 		{
-			atyu();
+			ReleaseOnDispose();
 		}
 		else
 		{
-			atyt();
+			ReleaseOnFinalize();
 		}
 	}
 
@@ -54,7 +54,7 @@ public sealed unsafe partial class SharedInsertEnginePtr : IDisposable
 		m_pPtr = SharedPointerBlock.Take(source);
 	}
 
-	private unsafe void atyu()
+	private unsafe void ReleaseOnDispose()
 	{
 		if (m_pPtr != null)
 		{
@@ -63,7 +63,7 @@ public sealed unsafe partial class SharedInsertEnginePtr : IDisposable
 		}
 	}
 
-	private void atyt() => atyu();
+	private void ReleaseOnFinalize() => ReleaseOnDispose();
 }
 
 /// <summary>

@@ -35,10 +35,10 @@ public sealed partial class LatheCenterDesignerEngineSharedPtr : IDisposable
     // Explicit and finalizer disposal call different native clean-up.
     if (disposing)
     {
-      this.atvy();
+      this.ReleaseOnDispose();
       return;
     }
-    this.atvx();
+    this.ReleaseOnFinalize();
   }
 
   public void Dispose()
@@ -53,7 +53,7 @@ public sealed partial class LatheCenterDesignerEngineSharedPtr : IDisposable
     m_pPtr = SharedPointerBlock.Take(source);
   }
 
-  private unsafe void atvy()
+  private unsafe void ReleaseOnDispose()
   {
     if (m_pPtr != null)
     {
@@ -62,7 +62,7 @@ public sealed partial class LatheCenterDesignerEngineSharedPtr : IDisposable
     }
   }
 
-  private void atvx() => atvy();
+  private void ReleaseOnFinalize() => ReleaseOnDispose();
 }
 
 public partial class LatheCenterDesignerEngineHandle : IDisposable

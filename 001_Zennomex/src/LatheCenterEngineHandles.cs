@@ -28,10 +28,10 @@ public sealed partial class LatheCenterEngineSharedPtr : IDisposable
     // Disposal and finalization use separate native clean-up.
     if (disposing)
     {
-      this.atvu();
+      this.ReleaseOnDispose();
       return;
     }
-    this.atvt();
+    this.ReleaseOnFinalize();
   }
 
   public void Dispose()
@@ -55,7 +55,7 @@ public sealed partial class LatheCenterEngineSharedPtr : IDisposable
     m_pPtr = SharedPointerBlock.Take(source);
   }
 
-  private unsafe void atvu()
+  private unsafe void ReleaseOnDispose()
   {
     if (m_pPtr != null)
     {
@@ -64,7 +64,7 @@ public sealed partial class LatheCenterEngineSharedPtr : IDisposable
     }
   }
 
-  private void atvt() => atvu();
+  private void ReleaseOnFinalize() => ReleaseOnDispose();
 }
 
 public partial class LatheCenterEngineHandle : IDisposable

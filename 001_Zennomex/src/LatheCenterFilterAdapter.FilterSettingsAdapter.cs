@@ -21,11 +21,11 @@ public sealed partial class PrimaryFilterSettingsHandle : System.IDisposable
 	{
 		if (disposing)
 		{
-			axqx();
+			ReleaseOnDispose();
 		}
 		else
 		{
-			axqw();
+			ReleaseOnFinalize();
 		}
 	}
 
@@ -41,7 +41,7 @@ public sealed partial class PrimaryFilterSettingsHandle : System.IDisposable
 		m_pPtr = SharedPointerBlock.Take(source);
 	}
 
-	private unsafe void axqx()
+	private unsafe void ReleaseOnDispose()
 	{
 		if (m_pPtr != null)
 		{
@@ -50,7 +50,7 @@ public sealed partial class PrimaryFilterSettingsHandle : System.IDisposable
 		}
 	}
 
-	private void axqw() => axqx();
+	private void ReleaseOnFinalize() => ReleaseOnDispose();
 }
 
 public partial class PrimaryFilterSettingsOwner : System.IDisposable

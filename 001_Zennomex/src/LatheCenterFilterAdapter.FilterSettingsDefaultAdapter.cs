@@ -21,11 +21,11 @@ public sealed partial class SecondaryFilterSettingsHandle : System.IDisposable
 	{
 		if (disposing)
 		{
-			axrb();
+			ReleaseOnDispose();
 		}
 		else
 		{
-			axra();
+			ReleaseOnFinalize();
 		}
 	}
 
@@ -41,7 +41,7 @@ public sealed partial class SecondaryFilterSettingsHandle : System.IDisposable
 		m_pPtr = SharedPointerBlock.Take(source);
 	}
 
-	private unsafe void axrb()
+	private unsafe void ReleaseOnDispose()
 	{
 		if (m_pPtr != null)
 		{
@@ -50,7 +50,7 @@ public sealed partial class SecondaryFilterSettingsHandle : System.IDisposable
 		}
 	}
 
-	private void axra() => axrb();
+	private void ReleaseOnFinalize() => ReleaseOnDispose();
 }
 
 public partial class SecondaryFilterSettingsOwner : System.IDisposable

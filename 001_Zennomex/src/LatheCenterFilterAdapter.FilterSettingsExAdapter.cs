@@ -21,11 +21,11 @@ public sealed partial class TertiaryFilterSettingsHandle : System.IDisposable
 	{
 		if (disposing)
 		{
-			axrf();
+			ReleaseOnDispose();
 		}
 		else
 		{
-			axre();
+			ReleaseOnFinalize();
 		}
 	}
 
@@ -41,7 +41,7 @@ public sealed partial class TertiaryFilterSettingsHandle : System.IDisposable
 		m_pPtr = SharedPointerBlock.Take(source);
 	}
 
-	private unsafe void axrf()
+	private unsafe void ReleaseOnDispose()
 	{
 		if (m_pPtr != null)
 		{
@@ -50,7 +50,7 @@ public sealed partial class TertiaryFilterSettingsHandle : System.IDisposable
 		}
 	}
 
-	private void axre() => axrf();
+	private void ReleaseOnFinalize() => ReleaseOnDispose();
 }
 
 public partial class TertiaryFilterSettingsOwner : System.IDisposable

@@ -21,11 +21,11 @@ public sealed partial class QuaternaryFilterSettingsHandle : System.IDisposable
 	{
 		if (disposing)
 		{
-			axrj();
+			ReleaseOnDispose();
 		}
 		else
 		{
-			axri();
+			ReleaseOnFinalize();
 		}
 	}
 
@@ -41,7 +41,7 @@ public sealed partial class QuaternaryFilterSettingsHandle : System.IDisposable
 		m_pPtr = SharedPointerBlock.Take(source);
 	}
 
-	private unsafe void axrj()
+	private unsafe void ReleaseOnDispose()
 	{
 		if (m_pPtr != null)
 		{
@@ -50,7 +50,7 @@ public sealed partial class QuaternaryFilterSettingsHandle : System.IDisposable
 		}
 	}
 
-	private void axri() => axrj();
+	private void ReleaseOnFinalize() => ReleaseOnDispose();
 }
 
 public partial class QuaternaryFilterSettingsOwner : System.IDisposable

@@ -42,10 +42,10 @@ public sealed partial class LatheCenterFilterEngineSharedPtr : IDisposable
     // Disposal and finalization use separate native clean-up.
     if (disposing)
     {
-      this.atwc();
+      this.ReleaseOnDispose();
       return;
     }
-    this.atwb();
+    this.ReleaseOnFinalize();
   }
 
   public void Dispose()
@@ -60,7 +60,7 @@ public sealed partial class LatheCenterFilterEngineSharedPtr : IDisposable
     m_pPtr = SharedPointerBlock.Take(source);
   }
 
-  private unsafe void atwc()
+  private unsafe void ReleaseOnDispose()
   {
     if (m_pPtr != null)
     {
@@ -69,7 +69,7 @@ public sealed partial class LatheCenterFilterEngineSharedPtr : IDisposable
     }
   }
 
-  private void atwb() => atwc();
+  private void ReleaseOnFinalize() => ReleaseOnDispose();
 }
 
 public partial class LatheCenterFilterEngineHandle : IDisposable
@@ -173,10 +173,10 @@ public sealed partial class FilterSettingsSharedPtr : IDisposable
     // Disposal and finalization use different native clean-up.
     if (disposing)
     {
-      this.atwg();
+      this.ReleaseOnDispose();
       return;
     }
-    this.atwf();
+    this.ReleaseOnFinalize();
   }
 
   public void Dispose()
@@ -200,7 +200,7 @@ public sealed partial class FilterSettingsSharedPtr : IDisposable
     m_pPtr = SharedPointerBlock.Take(source);
   }
 
-  private unsafe void atwg()
+  private unsafe void ReleaseOnDispose()
   {
     if (m_pPtr != null)
     {
@@ -209,7 +209,7 @@ public sealed partial class FilterSettingsSharedPtr : IDisposable
     }
   }
 
-  private void atwf() => atwg();
+  private void ReleaseOnFinalize() => ReleaseOnDispose();
 }
 
 public partial class FilterSettingsHandle : IDisposable

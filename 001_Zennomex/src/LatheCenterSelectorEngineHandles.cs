@@ -31,10 +31,10 @@ public sealed partial class LatheCenterSelectorEngineSharedPtr : IDisposable
     // Disposal and finalization use separate native clean-up.
     if (disposing)
     {
-      this.atwk();
+      this.ReleaseOnDispose();
       return;
     }
-    this.atwj();
+    this.ReleaseOnFinalize();
   }
 
   public void Dispose()
@@ -58,7 +58,7 @@ public sealed partial class LatheCenterSelectorEngineSharedPtr : IDisposable
     m_pPtr = SharedPointerBlock.Take(source);
   }
 
-  private unsafe void atwk()
+  private unsafe void ReleaseOnDispose()
   {
     if (m_pPtr != null)
     {
@@ -67,7 +67,7 @@ public sealed partial class LatheCenterSelectorEngineSharedPtr : IDisposable
     }
   }
 
-  private void atwj() => atwk();
+  private void ReleaseOnFinalize() => ReleaseOnDispose();
 }
 
 public partial class LatheCenterSelectorEngineHandle : IDisposable

@@ -603,7 +603,7 @@ public sealed unsafe partial class SharedBitmapFactoryPtr
         Dispose(false);
     }
 
-    private void atxi()
+    private void ReleaseOnDispose()
     {
         if (m_pPtr == null)
             return;
@@ -611,15 +611,15 @@ public sealed unsafe partial class SharedBitmapFactoryPtr
         SharedPointerBlock.Free(ref m_pPtr);
     }
 
-    private void atxh()
+    private void ReleaseOnFinalize()
     {
-        atxi();
+        ReleaseOnDispose();
     }
 }
 
 public sealed unsafe partial class SharedComponentEnginePtr
 {
-    private void atxs()
+    private void ReleaseOnDispose()
     {
         if (m_pPtr == null)
             return;
@@ -627,9 +627,9 @@ public sealed unsafe partial class SharedComponentEnginePtr
         SharedPointerBlock.Free(ref m_pPtr);
     }
 
-    private void atxr()
+    private void ReleaseOnFinalize()
     {
-        atxs();
+        ReleaseOnDispose();
     }
 }
 
@@ -645,7 +645,7 @@ public sealed unsafe partial class ComponentEngineSharedPtr
         Dispose(false);
     }
 
-    private void atvm()
+    private void ReleaseOnDispose()
     {
         if (m_pPtr == null)
             return;
@@ -653,9 +653,9 @@ public sealed unsafe partial class ComponentEngineSharedPtr
         SharedPointerBlock.Free(ref m_pPtr);
     }
 
-    private void atvl()
+    private void ReleaseOnFinalize()
     {
-        atvm();
+        ReleaseOnDispose();
     }
 }
 
@@ -671,7 +671,7 @@ public sealed unsafe partial class ToolManagerHandle
         Dispose(false);
     }
 
-    private void axsg()
+    private void ReleaseOnDispose()
     {
         if (m_pPtr == null)
             return;
@@ -679,9 +679,9 @@ public sealed unsafe partial class ToolManagerHandle
         SharedPointerBlock.Free(ref m_pPtr);
     }
 
-    private void axsf()
+    private void ReleaseOnFinalize()
     {
-        axsg();
+        ReleaseOnDispose();
     }
 }
 
@@ -697,7 +697,7 @@ public sealed unsafe partial class ToolFactoryHandle
         Dispose(false);
     }
 
-    private void atti()
+    private void ReleaseOnDispose()
     {
         if (m_pPtr == null)
             return;
@@ -705,9 +705,9 @@ public sealed unsafe partial class ToolFactoryHandle
         SharedPointerBlock.Free(ref m_pPtr);
     }
 
-    private void atth()
+    private void ReleaseOnFinalize()
     {
-        atti();
+        ReleaseOnDispose();
     }
 }
 

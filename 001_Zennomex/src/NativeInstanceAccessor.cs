@@ -29,10 +29,10 @@ public sealed partial class ComponentEngineSharedPtr : IDisposable
     // Explicit disposal and finalization take different native clean-up paths.
     if (disposing)
     {
-      this.atvm();
+      this.ReleaseOnDispose();
       return;
     }
-    this.atvl();
+    this.ReleaseOnFinalize();
   }
 
   public void Dispose()

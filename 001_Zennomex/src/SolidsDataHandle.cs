@@ -27,11 +27,11 @@ public sealed unsafe partial class SharedSolidsDataPtr : IDisposable
 		// The disposing flag picks the explicit or the finalizer native release routine.
 		if (disposing)
 		{
-			atxw();
+			ReleaseOnDispose();
 		}
 		else
 		{
-			atxv();
+			ReleaseOnFinalize();
 		}
 	}
 
@@ -55,7 +55,7 @@ public sealed unsafe partial class SharedSolidsDataPtr : IDisposable
 		m_pPtr = SharedPointerBlock.Take(source);
 	}
 
-	private unsafe void atxw()
+	private unsafe void ReleaseOnDispose()
 	{
 		if (m_pPtr != null)
 		{
@@ -64,7 +64,7 @@ public sealed unsafe partial class SharedSolidsDataPtr : IDisposable
 		}
 	}
 
-	private void atxv() => atxw();
+	private void ReleaseOnFinalize() => ReleaseOnDispose();
 }
 
 /// <summary>

@@ -26,11 +26,11 @@ public sealed unsafe partial class SharedToolAssemblyStatesPtr : IDisposable
 		// Explicit disposal and finalization use separate native release routines.
 		if (disposing)
 		{
-			atyi();
+			ReleaseOnDispose();
 		}
 		else
 		{
-			atyh();
+			ReleaseOnFinalize();
 		}
 	}
 
@@ -54,7 +54,7 @@ public sealed unsafe partial class SharedToolAssemblyStatesPtr : IDisposable
 		m_pPtr = SharedPointerBlock.Take(source);
 	}
 
-	private unsafe void atyi()
+	private unsafe void ReleaseOnDispose()
 	{
 		if (m_pPtr != null)
 		{
@@ -63,7 +63,7 @@ public sealed unsafe partial class SharedToolAssemblyStatesPtr : IDisposable
 		}
 	}
 
-	private void atyh() => atyi();
+	private void ReleaseOnFinalize() => ReleaseOnDispose();
 }
 
 /// <summary>

@@ -26,11 +26,11 @@ public sealed unsafe partial class SharedToolDesignerPtr : IDisposable
 		// The disposing flag picks between the explicit and finalizer release routines.
 		if (disposing)
 		{
-			atye();
+			ReleaseOnDispose();
 		}
 		else
 		{
-			atyd();
+			ReleaseOnFinalize();
 		}
 	}
 
@@ -54,7 +54,7 @@ public sealed unsafe partial class SharedToolDesignerPtr : IDisposable
 		m_pPtr = SharedPointerBlock.Take(source);
 	}
 
-	private unsafe void atye()
+	private unsafe void ReleaseOnDispose()
 	{
 		if (m_pPtr != null)
 		{
@@ -63,7 +63,7 @@ public sealed unsafe partial class SharedToolDesignerPtr : IDisposable
 		}
 	}
 
-	private void atyd() => atye();
+	private void ReleaseOnFinalize() => ReleaseOnDispose();
 }
 
 /// <summary>

@@ -19,11 +19,11 @@ public unsafe sealed partial class ToolFactoryHandle : IDisposable
         if (disposing)
         {
             // The disposing and finalizing paths call different native cleanup routines.
-            atti();
+            ReleaseOnDispose();
         }
         else
         {
-            this.atth();
+            this.ReleaseOnFinalize();
         }
     }
 

@@ -26,11 +26,11 @@ public sealed unsafe partial class SharedToolGraphicsPtr : IDisposable
 		// Explicit disposal and finalization take different native release routines.
 		if (disposing)
 		{
-			atym();
+			ReleaseOnDispose();
 		}
 		else
 		{
-			atyl();
+			ReleaseOnFinalize();
 		}
 	}
 
@@ -54,7 +54,7 @@ public sealed unsafe partial class SharedToolGraphicsPtr : IDisposable
 		m_pPtr = SharedPointerBlock.Take(source);
 	}
 
-	private unsafe void atym()
+	private unsafe void ReleaseOnDispose()
 	{
 		if (m_pPtr != null)
 		{
@@ -63,7 +63,7 @@ public sealed unsafe partial class SharedToolGraphicsPtr : IDisposable
 		}
 	}
 
-	private void atyl() => atym();
+	private void ReleaseOnFinalize() => ReleaseOnDispose();
 }
 
 /// <summary>

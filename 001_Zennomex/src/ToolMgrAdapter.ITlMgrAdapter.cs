@@ -24,11 +24,11 @@ public sealed partial class ToolManagerHandle : System.IDisposable
 	{
 		if (disposing)
 		{
-			axsg();
+			ReleaseOnDispose();
 		}
 		else
 		{
-			axsf();
+			ReleaseOnFinalize();
 		}
 	}
 

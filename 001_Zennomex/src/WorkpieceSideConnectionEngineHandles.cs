@@ -28,10 +28,10 @@ public sealed partial class WorkpieceSideConnectionEngineSharedPtr : IDisposable
     // Explicit and finalizer disposal use different native clean-up.
     if (disposing)
     {
-      this.atws();
+      this.ReleaseOnDispose();
       return;
     }
-    this.atwr();
+    this.ReleaseOnFinalize();
   }
 
   public void Dispose()
@@ -55,7 +55,7 @@ public sealed partial class WorkpieceSideConnectionEngineSharedPtr : IDisposable
     m_pPtr = SharedPointerBlock.Take(source);
   }
 
-  private unsafe void atws()
+  private unsafe void ReleaseOnDispose()
   {
     if (m_pPtr != null)
     {
@@ -64,7 +64,7 @@ public sealed partial class WorkpieceSideConnectionEngineSharedPtr : IDisposable
     }
   }
 
-  private void atwr() => atws();
+  private void ReleaseOnFinalize() => ReleaseOnDispose();
 }
 
 public partial class WorkpieceSideConnectionEngineHandle : IDisposable
@@ -169,10 +169,10 @@ public sealed partial class WorkpieceSideConnectionDataSharedPtr : IDisposable
     // Disposal and finalization call different native clean-up.
     if (disposing)
     {
-      this.atww();
+      this.ReleaseOnDispose();
       return;
     }
-    this.atwv();
+    this.ReleaseOnFinalize();
   }
 
   public void Dispose()
@@ -196,7 +196,7 @@ public sealed partial class WorkpieceSideConnectionDataSharedPtr : IDisposable
     m_pPtr = SharedPointerBlock.Take(source);
   }
 
-  private unsafe void atww()
+  private unsafe void ReleaseOnDispose()
   {
     if (m_pPtr != null)
     {
@@ -205,5 +205,5 @@ public sealed partial class WorkpieceSideConnectionDataSharedPtr : IDisposable
     }
   }
 
-  private void atwv() => atww();
+  private void ReleaseOnFinalize() => ReleaseOnDispose();
 }

@@ -58,11 +58,11 @@ public sealed partial class ResultHandle : System.IDisposable
 	{
 		if (disposing)
 		{
-			axnu();
+			ReleaseOnDispose();
 		}
 		else
 		{
-			axnt();
+			ReleaseOnFinalize();
 		}
 	}
 
@@ -78,7 +78,7 @@ public sealed partial class ResultHandle : System.IDisposable
 		m_pPtr = SharedPointerBlock.Take(source);
 	}
 
-	private unsafe void axnu()
+	private unsafe void ReleaseOnDispose()
 	{
 		if (m_pPtr != null)
 		{
@@ -87,7 +87,7 @@ public sealed partial class ResultHandle : System.IDisposable
 		}
 	}
 
-	private void axnt() => axnu();
+	private void ReleaseOnFinalize() => ReleaseOnDispose();
 }
 
 public partial class ResultOwner : System.IDisposable

@@ -56,11 +56,11 @@ public sealed partial class ErrorHandle : System.IDisposable
 	{
 		if (disposing)
 		{
-			axny();
+			ReleaseOnDispose();
 		}
 		else
 		{
-			axnx();
+			ReleaseOnFinalize();
 		}
 	}
 
@@ -76,7 +76,7 @@ public sealed partial class ErrorHandle : System.IDisposable
 		m_pPtr = SharedPointerBlock.Take(source);
 	}
 
-	private unsafe void axny()
+	private unsafe void ReleaseOnDispose()
 	{
 		if (m_pPtr != null)
 		{
@@ -85,7 +85,7 @@ public sealed partial class ErrorHandle : System.IDisposable
 		}
 	}
 
-	private void axnx() => axny();
+	private void ReleaseOnFinalize() => ReleaseOnDispose();
 }
 
 public partial class ErrorOwner : System.IDisposable

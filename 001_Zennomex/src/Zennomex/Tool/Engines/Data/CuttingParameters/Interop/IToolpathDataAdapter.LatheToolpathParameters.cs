@@ -80,11 +80,11 @@ public sealed partial class TurningParametersHandle : System.IDisposable
 		// managed objects may already be gone.
 		if (disposing)
 		{
-			axli();
+			ReleaseOnDispose();
 		}
 		else
 		{
-			axlh();
+			ReleaseOnFinalize();
 		}
 	}
 
@@ -102,7 +102,7 @@ public sealed partial class TurningParametersHandle : System.IDisposable
 		m_pPtr = SharedPointerBlock.Take(source);
 	}
 
-	private unsafe void axli()
+	private unsafe void ReleaseOnDispose()
 	{
 		if (m_pPtr != null)
 		{
@@ -111,7 +111,7 @@ public sealed partial class TurningParametersHandle : System.IDisposable
 		}
 	}
 
-	private void axlh() => axli();
+	private void ReleaseOnFinalize() => ReleaseOnDispose();
 }
 
 public partial class TurningParametersOwner : System.IDisposable
@@ -210,11 +210,11 @@ public sealed partial class FacingParametersHandle : System.IDisposable
 	{
 		if (disposing)
 		{
-			axlm();
+			ReleaseOnDispose();
 		}
 		else
 		{
-			axll();
+			ReleaseOnFinalize();
 		}
 	}
 
@@ -230,7 +230,7 @@ public sealed partial class FacingParametersHandle : System.IDisposable
 		m_pPtr = SharedPointerBlock.Take(source);
 	}
 
-	private unsafe void axlm()
+	private unsafe void ReleaseOnDispose()
 	{
 		if (m_pPtr != null)
 		{
@@ -239,7 +239,7 @@ public sealed partial class FacingParametersHandle : System.IDisposable
 		}
 	}
 
-	private void axll() => axlm();
+	private void ReleaseOnFinalize() => ReleaseOnDispose();
 }
 
 public partial class FacingParametersOwner : System.IDisposable
@@ -330,11 +330,11 @@ public sealed partial class ThreadingParametersHandle : System.IDisposable
 	{
 		if (disposing)
 		{
-			axlq();
+			ReleaseOnDispose();
 		}
 		else
 		{
-			axlp();
+			ReleaseOnFinalize();
 		}
 	}
 
@@ -350,7 +350,7 @@ public sealed partial class ThreadingParametersHandle : System.IDisposable
 		m_pPtr = SharedPointerBlock.Take(source);
 	}
 
-	private unsafe void axlq()
+	private unsafe void ReleaseOnDispose()
 	{
 		if (m_pPtr != null)
 		{
@@ -359,7 +359,7 @@ public sealed partial class ThreadingParametersHandle : System.IDisposable
 		}
 	}
 
-	private void axlp() => axlq();
+	private void ReleaseOnFinalize() => ReleaseOnDispose();
 }
 
 public partial class ThreadingParametersOwner : System.IDisposable
@@ -447,11 +447,11 @@ public sealed partial class GroovingParametersHandle : System.IDisposable
 	{
 		if (disposing)
 		{
-			axlu();
+			ReleaseOnDispose();
 		}
 		else
 		{
-			axlt();
+			ReleaseOnFinalize();
 		}
 	}
 
@@ -467,7 +467,7 @@ public sealed partial class GroovingParametersHandle : System.IDisposable
 		m_pPtr = SharedPointerBlock.Take(source);
 	}
 
-	private unsafe void axlu()
+	private unsafe void ReleaseOnDispose()
 	{
 		if (m_pPtr != null)
 		{
@@ -476,7 +476,7 @@ public sealed partial class GroovingParametersHandle : System.IDisposable
 		}
 	}
 
-	private void axlt() => axlu();
+	private void ReleaseOnFinalize() => ReleaseOnDispose();
 }
 
 public partial class GroovingParametersOwner : System.IDisposable
