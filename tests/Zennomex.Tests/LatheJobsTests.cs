@@ -69,7 +69,7 @@ namespace Zennomex.Tests
             TlToolLathe found = null;
             Assert.True(m_tools.Find(tool.Slot, ref found));
             var custom = Assert.IsType<TlToolLatheCustom>(found);
-            Assert.Equal(0.8 / 25.4, custom.GetNoseRadius(false), 9);
+            Assert.Equal(0.8 / Native.ToolHost.MillimetersPerInch, custom.GetNoseRadius(false), 9);
             Assert.Equal(1, custom.ToolType);
             Assert.False(custom.HasMainInsert() || custom.HasMainHolder());
         }
