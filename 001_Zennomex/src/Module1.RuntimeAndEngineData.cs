@@ -97,18 +97,18 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Registers afqb to run at process exit through _atexit_m.
+    /// Registers DestroyReleaseManagedClassFactories to run at process exit through _atexit_m.
     /// </summary>
     internal static unsafe void RegisterAtexitCleanup()
     {
-        _atexit_m((delegate*<void>)&afqb);
+        _atexit_m((delegate*<void>)&DestroyReleaseManagedClassFactories);
     }
 
     /// <summary>
     /// The exit-time destructor of the module's static CAtlReleaseManagedClassFactories. The
     /// module registers no managed class factories, so there is nothing left to release.
     /// </summary>
-    internal static void afqb()
+    internal static void DestroyReleaseManagedClassFactories()
     {
     }
 
