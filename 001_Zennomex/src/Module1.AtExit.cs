@@ -26,9 +26,9 @@ internal unsafe partial class Module1
     /// <summary>
     /// The tag values that select the create-params and the edit-params construction paths.
     /// </summary>
-    internal static NativeLayout.CreateTag evo;
+    internal static NativeLayout.CreateTag CreateParamsTag;
 
-    internal static NativeLayout.EditTag mqw;
+    internal static NativeLayout.EditTag EditParamsTag;
 
     [DllImport("KERNEL32.dll", EntryPoint = "EncodePointer")]
     [SecurityCritical]

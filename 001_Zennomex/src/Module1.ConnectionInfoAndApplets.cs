@@ -575,18 +575,18 @@ internal partial class Module1
         return (Zennomex.Tool.Applets.FunctionPanelRunParams*)_Obj;
     }
     /// <summary>
-    /// Builds the xy case through cgm's layout with the tag value evo, and the xx case through
-    /// cgr's layout with mqw. The two must stay paired with their tags.
+    /// Builds the xy case through cgm's layout with the tag value CreateParamsTag, and the xx case through
+    /// cgr's layout with EditParamsTag. The two must stay paired with their tags.
     /// </summary>
     internal static unsafe NativeLayout.cgj* ConstructCgjFromXy(NativeLayout.cgj* self, Zennomex.Tool.Applets.LatheCenterDesigner.IApplet.xy* _Obj)
     {
-        NativeLayout.CreateTag _Type = evo;
+        NativeLayout.CreateTag _Type = CreateParamsTag;
         ahcc((NativeLayout.cgm*)self, _Type, _Obj);
         return self;
     }
     internal static unsafe NativeLayout.cgj* ConstructCgjFromXx(NativeLayout.cgj* self, Zennomex.Tool.Applets.LatheCenterDesigner.IApplet.xx* _Obj)
     {
-        NativeLayout.EditTag _Type = mqw;
+        NativeLayout.EditTag _Type = EditParamsTag;
         ahdh((NativeLayout.cgr*)self, _Type, _Obj);
         return self;
     }

@@ -787,16 +787,16 @@ internal partial class Module1
 
 	internal unsafe static cmm* ConstructCmmFromCreateParams(cmm* self, Zennomex.Tool.Applets.MillToolDesigner.IApplet.CreateParams* _Obj)
 	{
-		// The fixed tag evo selects the create-params construction path; the edit-params path
-		// below uses mqw instead.
-		var tag = evo;
+		// The fixed CreateParamsTag selects the create-params construction path; the edit-params path
+		// below uses EditParamsTag instead.
+		var tag = CreateParamsTag;
 		aico((cmv*)self, tag, _Obj);
 		return self;
 	}
 
 	internal unsafe static cmm* ConstructCmmFromEditParams(cmm* self, Zennomex.Tool.Applets.MillToolDesigner.IApplet.EditParams* _Obj)
 	{
-		var tag = mqw;
+		var tag = EditParamsTag;
 		aibp((cmq*)self, tag, _Obj);
 		return self;
 	}

@@ -158,11 +158,11 @@ internal partial class Module1 {
     }
 
     /// <summary>
-    /// Default construction uses the evo tag. The overloads below choose by source type: aioj with
+    /// Default construction uses CreateParamsTag. The overloads below choose by source type: aioj with
     /// a create tag for NativeBlock24_50, and aioq with an edit tag for NativeBlock24_32.
     /// </summary>
     internal static unsafe NativeLayout.cpc* ConstructCpc(NativeLayout.cpc* self) {
-        NativeLayout.CreateTag tag = evo;
+        NativeLayout.CreateTag tag = CreateParamsTag;
         ains((NativeLayout.cpo*)self, tag);
         return self;
     }
@@ -548,13 +548,13 @@ internal partial class Module1 {
     }
 
     internal static unsafe NativeLayout.cpc* ConstructCpc(NativeLayout.cpc* self, NativeLayout.NativeBlock24_50* _Obj) {
-        NativeLayout.CreateTag tag = evo;
+        NativeLayout.CreateTag tag = CreateParamsTag;
         aioj((NativeLayout.cpf*)self, tag, _Obj);
         return self;
     }
 
     internal static unsafe NativeLayout.cpc* ConstructCpc(NativeLayout.cpc* self, NativeLayout.NativeBlock24_32* _Obj) {
-        NativeLayout.EditTag tag = mqw;
+        NativeLayout.EditTag tag = EditParamsTag;
         aioq((NativeLayout.cpo*)self, tag, _Obj);
         return self;
     }
@@ -865,7 +865,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe NativeLayout.csd* ConstructCsd(NativeLayout.csd* self) {
-        NativeLayout.CreateTag tag = evo;
+        NativeLayout.CreateTag tag = CreateParamsTag;
         aixn((NativeLayout.cso*)self, tag);
         return self;
     }
