@@ -17,11 +17,11 @@ internal unsafe partial class Module1
     [FixedAddressValueType]
     internal static delegate*<void>* __onexitbegin_app_domain;
 
-    internal static delegate*<void>* aasp;
+    internal static delegate*<void>* __onexitbegin_m;
 
-    internal static delegate*<void>* aast;
+    internal static delegate*<void>* __onexitend_m;
 
-    internal static ulong aasq;
+    internal static ulong __exit_list_size;
 
     /// <summary>
     /// The tag values that select the create-params and the edit-params construction paths.
@@ -78,10 +78,10 @@ internal unsafe partial class Module1
             // set to 32.
             IntPtr ptr = Marshal.AllocHGlobal(256);
             // The list head is stored encoded, so any reader must decode it before following it.
-            aasp = (delegate*<void>*)EncodePointer(ptr.ToPointer());
+            __onexitbegin_m = (delegate*<void>*)EncodePointer(ptr.ToPointer());
             // End equals begin, so the exit list starts empty.
-            aast = aasp;
-            aasq = 32uL;
+            __onexitend_m = __onexitbegin_m;
+            __exit_list_size = 32uL;
             result = 1;
         }
 

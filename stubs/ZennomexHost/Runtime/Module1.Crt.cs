@@ -23,20 +23,20 @@ internal partial class Module1
 
     internal static unsafe int _atexit_m(delegate*<void> func)
     {
-        if (aasp == null)
+        if (__onexitbegin_m == null)
         {
-            aasp = (delegate*<void>*)Marshal.AllocHGlobal(256);
-            aast = aasp;
-            aasq = 32uL;
+            __onexitbegin_m = (delegate*<void>*)Marshal.AllocHGlobal(256);
+            __onexitend_m = __onexitbegin_m;
+            __exit_list_size = 32uL;
         }
-        ulong used = (ulong)(aast - aasp);
-        if (used == aasq)
+        ulong used = (ulong)(__onexitend_m - __onexitbegin_m);
+        if (used == __exit_list_size)
         {
-            aasp = (delegate*<void>*)Marshal.ReAllocHGlobal((IntPtr)aasp, (IntPtr)(long)(aasq * 2 * 8));
-            aast = aasp + used;
-            aasq *= 2;
+            __onexitbegin_m = (delegate*<void>*)Marshal.ReAllocHGlobal((IntPtr)__onexitbegin_m, (IntPtr)(long)(__exit_list_size * 2 * 8));
+            __onexitend_m = __onexitbegin_m + used;
+            __exit_list_size *= 2;
         }
-        *aast++ = func;
+        *__onexitend_m++ = func;
         return 0;
     }
 
@@ -48,13 +48,13 @@ internal partial class Module1
 
     internal static unsafe void arfb()
     {
-        if (aasp != null)
+        if (__onexitbegin_m != null)
         {
-            Marshal.FreeHGlobal((IntPtr)aasp);
+            Marshal.FreeHGlobal((IntPtr)__onexitbegin_m);
         }
-        aasp = null;
-        aast = null;
-        aasq = 0uL;
+        __onexitbegin_m = null;
+        __onexitend_m = null;
+        __exit_list_size = 0uL;
     }
 
     internal static unsafe int arkb(_RTL_CRITICAL_SECTION* section, uint spinCount, uint flags)
