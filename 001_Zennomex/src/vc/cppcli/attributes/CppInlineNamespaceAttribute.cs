@@ -1,4 +1,4 @@
-namespace vc.cppcli.attributes.ap
+namespace vc.cppcli.attributes
 {
     /// <summary>
     /// AllowMultiple lets one assembly carry this attribute several times.
