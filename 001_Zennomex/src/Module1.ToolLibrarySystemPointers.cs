@@ -104,9 +104,9 @@ internal partial class Module1
   /// </summary>
   internal unsafe static void SwapPointers(global::Zennomex.Tool.ToolLibrarySystem** _Left, global::Zennomex.Tool.ToolLibrarySystem** _Right)
   {
-    global::Zennomex.Tool.ToolLibrarySystem* wp_nptr_symtmp = *((global::Zennomex.Tool.ToolLibrarySystem**) _Left);
-    *((global::Zennomex.Tool.ToolLibrarySystem**) _Left) = *((global::Zennomex.Tool.ToolLibrarySystem**) _Right);
-    *((global::Zennomex.Tool.ToolLibrarySystem**) _Right) = wp_nptr_symtmp;
+    global::Zennomex.Tool.ToolLibrarySystem* wp_nptr_symtmp = *_Left;
+    *_Left = *_Right;
+    *_Right = wp_nptr_symtmp;
   }
 
   /// <summary>
@@ -579,8 +579,8 @@ internal partial class Module1
   /// </summary>
   internal unsafe static NativeLayout.vl* ExchangePointer(NativeLayout.vl** _Val, void** _New_val)
   {
-    NativeLayout.vl* wp_nptr_symtmp = *((NativeLayout.vl**) _Val);
-    *((NativeLayout.vl**) _Val) = (NativeLayout.vl*) (void*) *_New_val;
+    NativeLayout.vl* wp_nptr_symtmp = *_Val;
+    *_Val = (NativeLayout.vl*) (void*) *_New_val;
     return wp_nptr_symtmp;
   }
 
@@ -751,7 +751,7 @@ internal partial class Module1
   /// </summary>
   internal unsafe static NativeLayout.NativeBlock8Slot118* ConstructPair(NativeLayout.NativeBlock8Slot118* a, NativeLayout._One_then_variadic_args_t __unnamed000, NativeLayout.dwh* _Val1, global::Zennomex.Tool.ToolLibrarySystem** get)
   {
-    *((global::Zennomex.Tool.ToolLibrarySystem**) a) = *((global::Zennomex.Tool.ToolLibrarySystem**) get);
+    *((global::Zennomex.Tool.ToolLibrarySystem**) a) = *get;
     return a;
   }
 
@@ -762,7 +762,7 @@ internal partial class Module1
   /// </summary>
   internal unsafe static NativeLayout.vl* AllocateArray(NativeLayout.dyf* _Al, ulong* _Count)
   {
-    ulong wp_inout_symtmp = *((ulong*) _Count);
+    ulong wp_inout_symtmp = *_Count;
     // A count above the bound goes to ader before the multiply is reached. A count of zero passes
     // the check and requests zero bytes.
     if (wp_inout_symtmp > 1152921504606846975UL) {
@@ -773,7 +773,7 @@ internal partial class Module1
 
   internal unsafe static NativeLayout.vl* DereferenceIterator(NativeLayout.vl** _It)
   {
-    return *((NativeLayout.vl**) _It);
+    return *_It;
   }
 
   internal unsafe static NativeLayout.vl* ForwardArgument(NativeLayout.vl* _Arg)
@@ -806,7 +806,7 @@ internal partial class Module1
   /// </summary>
   internal unsafe static NativeLayout.NativeBlock8Slot118* ConstructPairFromDeleter(NativeLayout.NativeBlock8Slot118* a, NativeLayout._One_then_variadic_args_t __unnamed000, NativeLayout.dwh* _Val1, global::Zennomex.Tool.ToolLibrarySystem** get)
   {
-    *((global::Zennomex.Tool.ToolLibrarySystem**) a) = *((global::Zennomex.Tool.ToolLibrarySystem**) get);
+    *((global::Zennomex.Tool.ToolLibrarySystem**) a) = *get;
     return a;
   }
 
@@ -816,8 +816,8 @@ internal partial class Module1
   /// </summary>
   internal unsafe static global::Zennomex.Tool.ToolLibrarySystem* ExchangePointer(global::Zennomex.Tool.ToolLibrarySystem** _Val, void** _New_val)
   {
-    global::Zennomex.Tool.ToolLibrarySystem* wp_nptr_symtmp = *((global::Zennomex.Tool.ToolLibrarySystem**) _Val);
-    *((global::Zennomex.Tool.ToolLibrarySystem**) _Val) = (global::Zennomex.Tool.ToolLibrarySystem*) (void*) *_New_val;
+    global::Zennomex.Tool.ToolLibrarySystem* wp_nptr_symtmp = *_Val;
+    *_Val = (global::Zennomex.Tool.ToolLibrarySystem*) (void*) *_New_val;
     return wp_nptr_symtmp;
   }
 
@@ -842,7 +842,7 @@ internal partial class Module1
   /// </summary>
   internal unsafe static NativeLayout.NativeBlock8Slot118* ConstructPair(NativeLayout.NativeBlock8Slot118* a, NativeLayout._Zero_then_variadic_args_t __unnamed000, global::Zennomex.Tool.ToolLibrarySystem** get)
   {
-    *((global::Zennomex.Tool.ToolLibrarySystem**) a) = *((global::Zennomex.Tool.ToolLibrarySystem**) get);
+    *((global::Zennomex.Tool.ToolLibrarySystem**) a) = *get;
     return a;
   }
 

@@ -322,7 +322,7 @@ namespace Zennomex.Tool.Interop
         public unsafe TlProfile CutProfile
         {
             get { var result = WrapProfile(GetNativeInstancePtr()->GetCutProfile()); GC.KeepAlive(this); return result; }
-            set { GetNativeInstancePtr()->SetCutProfile((TlObjectProxy*)(value == null ? null : value.GetNativeTlObjectPointer())); GC.KeepAlive(this); }
+            set { GetNativeInstancePtr()->SetCutProfile(value == null ? null : value.GetNativeTlObjectPointer()); GC.KeepAlive(this); }
         }
 
         public unsafe TlProfile GetCutProfile([MarshalAs(UnmanagedType.U1)] bool getValueInMetric)
@@ -334,14 +334,14 @@ namespace Zennomex.Tool.Interop
 
         public unsafe void SetCutProfile(TlProfile value, [MarshalAs(UnmanagedType.U1)] bool valueIsMetric)
         {
-            GetNativeInstancePtr()->SetCutProfile((TlObjectProxy*)(value == null ? null : value.GetNativeTlObjectPointer()), valueIsMetric);
+            GetNativeInstancePtr()->SetCutProfile(value == null ? null : value.GetNativeTlObjectPointer(), valueIsMetric);
             GC.KeepAlive(this);
         }
 
         public unsafe TlProfile NonCutProfile
         {
             get { var result = WrapProfile(GetNativeInstancePtr()->GetNonCutProfile()); GC.KeepAlive(this); return result; }
-            set { GetNativeInstancePtr()->SetNonCutProfile((TlObjectProxy*)(value == null ? null : value.GetNativeTlObjectPointer())); GC.KeepAlive(this); }
+            set { GetNativeInstancePtr()->SetNonCutProfile(value == null ? null : value.GetNativeTlObjectPointer()); GC.KeepAlive(this); }
         }
 
         public unsafe TlProfile GetNonCutProfile([MarshalAs(UnmanagedType.U1)] bool getValueInMetric)
@@ -353,7 +353,7 @@ namespace Zennomex.Tool.Interop
 
         public unsafe void SetNonCutProfile(TlProfile value, [MarshalAs(UnmanagedType.U1)] bool valueIsMetric)
         {
-            GetNativeInstancePtr()->SetNonCutProfile((TlObjectProxy*)(value == null ? null : value.GetNativeTlObjectPointer()), valueIsMetric);
+            GetNativeInstancePtr()->SetNonCutProfile(value == null ? null : value.GetNativeTlObjectPointer(), valueIsMetric);
             GC.KeepAlive(this);
         }
 

@@ -47,7 +47,7 @@ namespace Zennomex.Tool.Interop
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             [return: MarshalAs(UnmanagedType.U1)]
-            get => *((bool*)NativeMethods.TlAssembly_getDefaultAssembly(NativeMethods.ToAssembly(m_pNativeInstance))); //getter
+            get => *NativeMethods.TlAssembly_getDefaultAssembly(NativeMethods.ToAssembly(m_pNativeInstance)); //getter
         }
         /// <summary>
         /// True when the assembly itself is stored in metric; this is separate from the preset unit
@@ -57,7 +57,7 @@ namespace Zennomex.Tool.Interop
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             [return: MarshalAs(UnmanagedType.U1)]
-            get => *((bool*)NativeMethods.TlAssembly_getMetric(NativeMethods.ToAssembly(m_pNativeInstance))); //getter
+            get => *NativeMethods.TlAssembly_getMetric(NativeMethods.ToAssembly(m_pNativeInstance)); //getter
         }
         public double MaxRamp
         {

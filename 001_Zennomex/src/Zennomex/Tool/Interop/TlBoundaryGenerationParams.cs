@@ -29,7 +29,7 @@ namespace Zennomex.Tool.Interop
             {
                 // The native method code is cast to TlBoundaryGenerationMethod unchecked, so the
                 // enum must stay in step with the native numbering.
-                TlBoundaryGenerationMethod tl__o = (TlBoundaryGenerationMethod) (NativeBoundaryGenerationParamsTlInterop.TL_BoundaryGenerationParams_GetCurrentMethod(m_pNativeInstance));
+                TlBoundaryGenerationMethod tl__o = NativeBoundaryGenerationParamsTlInterop.TL_BoundaryGenerationParams_GetCurrentMethod(m_pNativeInstance);
                 GC.KeepAlive(this);
                 return tl__o;
             }

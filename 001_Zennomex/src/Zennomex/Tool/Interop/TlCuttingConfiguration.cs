@@ -116,7 +116,7 @@ namespace Zennomex.Tool.Interop
             {
                 // The native units value is cast to TlFeedSpeedUnits without validation. An
                 // unknown native value becomes an unnamed enum value instead of throwing.
-                TlFeedSpeedUnits tl__o = (TlFeedSpeedUnits) (NativeCuttingConfigurationTlInterop.TL_AssemblyConfiguration_GetFeedRateUnits(m_pNativeInstance));
+                TlFeedSpeedUnits tl__o = NativeCuttingConfigurationTlInterop.TL_AssemblyConfiguration_GetFeedRateUnits(m_pNativeInstance);
                 GC.KeepAlive(this);
                 return tl__o;
             }
@@ -173,7 +173,7 @@ namespace Zennomex.Tool.Interop
         {
             get
             {
-                TlFeedSpeedUnits tl__o = (TlFeedSpeedUnits) (NativeCuttingConfigurationTlInterop.TL_AssemblyConfiguration_GetPlungeRateUnits(m_pNativeInstance));
+                TlFeedSpeedUnits tl__o = NativeCuttingConfigurationTlInterop.TL_AssemblyConfiguration_GetPlungeRateUnits(m_pNativeInstance);
                 GC.KeepAlive(this);
                 return tl__o;
             }
@@ -204,7 +204,7 @@ namespace Zennomex.Tool.Interop
         {
             get
             {
-                TlSpindleSpeedUnits tl__o = (TlSpindleSpeedUnits) (NativeCuttingConfigurationTlInterop.TL_AssemblyConfiguration_GetSpindleSpeedUnits(m_pNativeInstance));
+                TlSpindleSpeedUnits tl__o = NativeCuttingConfigurationTlInterop.TL_AssemblyConfiguration_GetSpindleSpeedUnits(m_pNativeInstance);
                 GC.KeepAlive(this);
                 return tl__o;
             }

@@ -438,7 +438,7 @@ namespace Zennomex.Tool.Interop
                 bool __ret;
                 // The native getter returns a pointer to the flag. Any non-zero byte counts as
                 // true.
-                __ret = *(byte*)Zennomex.Tool.NativeMethods._ZNK9TlLocator11GetIsMetricEv(Zennomex.Tool.NativeMethods.GetLocatorInstance(m_pNativeInstance)) != 0;
+                __ret = *Zennomex.Tool.NativeMethods._ZNK9TlLocator11GetIsMetricEv(Zennomex.Tool.NativeMethods.GetLocatorInstance(m_pNativeInstance)) != 0;
                 GC.KeepAlive(this);
                 return __ret;
             }
@@ -542,7 +542,7 @@ namespace Zennomex.Tool.Interop
             get
             {
                 bool __ret;
-                __ret = *(byte*)Zennomex.Tool.NativeMethods._ZNK15TlAssemblyItem11GetIsMetricEv(Zennomex.Tool.NativeMethods.GetAssemblyItemInstance(m_pNativeInstance)) != 0;
+                __ret = *Zennomex.Tool.NativeMethods._ZNK15TlAssemblyItem11GetIsMetricEv(Zennomex.Tool.NativeMethods.GetAssemblyItemInstance(m_pNativeInstance)) != 0;
                 GC.KeepAlive(this);
                 return __ret;
             }
@@ -554,7 +554,7 @@ namespace Zennomex.Tool.Interop
             get
             {
                 bool __ret;
-                __ret = *(byte*)Zennomex.Tool.NativeMethods._ZNK15TlAssemblyItem14GetThruCoolantEv(Zennomex.Tool.NativeMethods.GetAssemblyItemInstance(m_pNativeInstance)) != 0;
+                __ret = *Zennomex.Tool.NativeMethods._ZNK15TlAssemblyItem14GetThruCoolantEv(Zennomex.Tool.NativeMethods.GetAssemblyItemInstance(m_pNativeInstance)) != 0;
                 GC.KeepAlive(this);
                 return __ret;
             }
@@ -566,7 +566,7 @@ namespace Zennomex.Tool.Interop
             get
             {
                 bool __ret;
-                __ret = *(byte*)Zennomex.Tool.NativeMethods._ZNK15TlAssemblyItem15GetIsCatalogItemEv(Zennomex.Tool.NativeMethods.GetAssemblyItemInstance(m_pNativeInstance)) != 0;
+                __ret = *Zennomex.Tool.NativeMethods._ZNK15TlAssemblyItem15GetIsCatalogItemEv(Zennomex.Tool.NativeMethods.GetAssemblyItemInstance(m_pNativeInstance)) != 0;
                 GC.KeepAlive(this);
                 return __ret;
             }
@@ -743,7 +743,7 @@ namespace Zennomex.Tool.Interop
             get
             {
                 bool __ret;
-                __ret = *(byte*)Zennomex.Tool.NativeMethods._ZNK15TlAssemblyItem30IsProjectionAdjustmentEditableEv(Zennomex.Tool.NativeMethods.GetAssemblyItemInstance(m_pNativeInstance)) != 0;
+                __ret = *Zennomex.Tool.NativeMethods._ZNK15TlAssemblyItem30IsProjectionAdjustmentEditableEv(Zennomex.Tool.NativeMethods.GetAssemblyItemInstance(m_pNativeInstance)) != 0;
                 GC.KeepAlive(this);
                 return __ret;
             }

@@ -31,7 +31,7 @@ namespace Zennomex.Tool.Interop {
       [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U2)]
       get {
         char returned;
-        returned=TypeAdaptor.Adapt((char)(*(ushort*)cliwrap_TlHolderLathe_get_AnsiShapeCode(m_pNativeInstance)));
+        returned=TypeAdaptor.Adapt((char)(*cliwrap_TlHolderLathe_get_AnsiShapeCode(m_pNativeInstance)));
         GC.KeepAlive(this);
         return returned;
       }
@@ -399,7 +399,7 @@ namespace Zennomex.Tool.Interop {
       get {
         Boolean returned;
         // The native bool is one byte; any nonzero value counts as true.
-        returned=*(byte*)cliwrap_TlHolderLathe_get_RoundShank(m_pNativeInstance) != 0;
+        returned=*cliwrap_TlHolderLathe_get_RoundShank(m_pNativeInstance) != 0;
         GC.KeepAlive(this);
         return returned;
       }
@@ -413,7 +413,7 @@ namespace Zennomex.Tool.Interop {
       get {
         Boolean returned;
         // The native bool is one byte; any nonzero value counts as true.
-        returned=*(byte*)cliwrap_TlHolderLathe_get_LeftHandTool(m_pNativeInstance) != 0;
+        returned=*cliwrap_TlHolderLathe_get_LeftHandTool(m_pNativeInstance) != 0;
         GC.KeepAlive(this);
         return returned;
       }
@@ -427,7 +427,7 @@ namespace Zennomex.Tool.Interop {
       get {
         Boolean returned;
         // The native bool is one byte; any nonzero value counts as true.
-        returned=*(byte*)cliwrap_TlHolderLathe_get_VerticallyMountedTool(m_pNativeInstance) != 0;
+        returned=*cliwrap_TlHolderLathe_get_VerticallyMountedTool(m_pNativeInstance) != 0;
         GC.KeepAlive(this);
         return returned;
       }
@@ -441,7 +441,7 @@ namespace Zennomex.Tool.Interop {
       get {
         Boolean returned;
         // The native bool is one byte; any nonzero value counts as true.
-        returned=*(byte*)cliwrap_TlHolderLathe_get_IsCustom(m_pNativeInstance) != 0;
+        returned=*cliwrap_TlHolderLathe_get_IsCustom(m_pNativeInstance) != 0;
         GC.KeepAlive(this);
         return returned;
       }

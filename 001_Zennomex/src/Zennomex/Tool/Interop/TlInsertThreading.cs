@@ -66,7 +66,7 @@ namespace Zennomex.Tool.Interop
         uint ret_val_nativeTypeDetect_59 = 0;
         // The native flag is read as a single byte through the pointer. Any nonzero byte maps to
         // true, so values other than 1 still read as true.
-        tmp35 = *(byte*)Wrapper.TlInsertThreading.TlInsertThreading_get_IsExternalThread(Wrapper.TlInsertThreading.TlInsertThreading_FromProxy(m_pNativeInstance)) != 0;
+        tmp35 = *Wrapper.TlInsertThreading.TlInsertThreading_get_IsExternalThread(Wrapper.TlInsertThreading.TlInsertThreading_FromProxy(m_pNativeInstance)) != 0;
 
         GC.KeepAlive(this);
         return tmp35;

@@ -41,7 +41,7 @@ namespace Zennomex.Tool.Interop {
       get {
         Boolean returned;
         // The native bool is one byte; any nonzero value counts as true.
-        returned=*(byte*)cliwrap_TlOpParams_get_IsMetric(m_pNativeInstance) != 0;
+        returned=*cliwrap_TlOpParams_get_IsMetric(m_pNativeInstance) != 0;
         GC.KeepAlive(this);
         return returned;
       }

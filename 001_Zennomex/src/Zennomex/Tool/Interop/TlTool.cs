@@ -33,7 +33,7 @@ namespace Zennomex.Tool.Interop
         {
             [MethodImpl(MethodImplOptions.NoInlining)]
             [return: MarshalAs(UnmanagedType.U1)]
-            get => *((bool*)NativeMethods.TlTool_getIsCustom(NativeMethods.ToTool(m_pNativeInstance)));
+            get => *NativeMethods.TlTool_getIsCustom(NativeMethods.ToTool(m_pNativeInstance));
         }
         /// <summary>
         /// The native int is cast to the native enum first, then mapped to the managed

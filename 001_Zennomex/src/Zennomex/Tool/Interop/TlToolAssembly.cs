@@ -20,7 +20,7 @@ namespace Zennomex.Tool.Interop
 			{
 				bool nResult;
 				// The native flag is read as one byte, and any non-zero value counts as true.
-				nResult = *(byte*)Module1.m_GetIsMetric(Module1.GetNativeToolAssembly(m_pNativeInstance)) != 0;
+				nResult = *Module1.m_GetIsMetric(Module1.GetNativeToolAssembly(m_pNativeInstance)) != 0;
 				// KeepAlive keeps the proxy from being finalized while the native pointer obtained
 				// from it is still being read.
 				GC.KeepAlive(this);
@@ -64,7 +64,7 @@ namespace Zennomex.Tool.Interop
 			get
 			{
 				bool nResult;
-				nResult = *(byte*)Module1.m_GetRequiresToolLocator(Module1.GetNativeToolAssembly(m_pNativeInstance)) != 0;
+				nResult = *Module1.m_GetRequiresToolLocator(Module1.GetNativeToolAssembly(m_pNativeInstance)) != 0;
 				GC.KeepAlive(this);
 				return nResult;
 			}
@@ -76,7 +76,7 @@ namespace Zennomex.Tool.Interop
 			get
 			{
 				bool nResult;
-				nResult = *(byte*)Module1.m_GetIsVertical(Module1.GetNativeToolAssembly(m_pNativeInstance)) != 0;
+				nResult = *Module1.m_GetIsVertical(Module1.GetNativeToolAssembly(m_pNativeInstance)) != 0;
 				GC.KeepAlive(this);
 				return nResult;
 			}
@@ -88,7 +88,7 @@ namespace Zennomex.Tool.Interop
 			get
 			{
 				bool nResult;
-				nResult = *(byte*)Module1.m_GetIsInverted(Module1.GetNativeToolAssembly(m_pNativeInstance)) != 0;
+				nResult = *Module1.m_GetIsInverted(Module1.GetNativeToolAssembly(m_pNativeInstance)) != 0;
 				GC.KeepAlive(this);
 				return nResult;
 			}

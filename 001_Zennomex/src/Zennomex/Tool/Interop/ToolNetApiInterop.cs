@@ -24,7 +24,7 @@ namespace Zennomex.Tool.Interop
                 Char result = default(Char);
                 // The native field is read as a raw 16-bit unit and converted through adgc, so the
                 // result is one UTF-16 code unit, not a multi-character code.
-                result = Module1.adgc((Char)(*(UInt16*)Module1.asol(Module1.apkn(m_pNativeInstance))));
+                result = Module1.adgc((Char)(*Module1.asol(Module1.apkn(m_pNativeInstance))));
                 // GC.KeepAlive keeps this wrapper reachable until the native call has returned, so
                 // a finalizer cannot release m_pNativeInstance while the library is still reading
                 // it. Every accessor that reaches native memory ends this way; keep the call after
@@ -334,7 +334,7 @@ namespace Zennomex.Tool.Interop
             get
             {
                 Boolean result = default(Boolean);
-                result = (*(Byte*)Module1.aspl(Module1.apkn(m_pNativeInstance)) != 0);
+                result = (*Module1.aspl(Module1.apkn(m_pNativeInstance)) != 0);
                 GC.KeepAlive(this);
                 return result;
             }
@@ -347,7 +347,7 @@ namespace Zennomex.Tool.Interop
             get
             {
                 Boolean result = default(Boolean);
-                result = (*(Byte*)Module1.aspn(Module1.apkn(m_pNativeInstance)) != 0);
+                result = (*Module1.aspn(Module1.apkn(m_pNativeInstance)) != 0);
                 GC.KeepAlive(this);
                 return result;
             }
@@ -597,7 +597,7 @@ namespace Zennomex.Tool.Interop
             get
             {
                 Boolean result = default(Boolean);
-                result = (*(Byte*)Module1.asaa(Module1.aonn(m_pNativeInstance)) != 0);
+                result = (*Module1.asaa(Module1.aonn(m_pNativeInstance)) != 0);
                 GC.KeepAlive(this);
                 return result;
             }
@@ -611,7 +611,7 @@ namespace Zennomex.Tool.Interop
             get
             {
                 Boolean result = default(Boolean);
-                result = (*(Byte*)Module1.asac(Module1.aonn(m_pNativeInstance)) != 0);
+                result = (*Module1.asac(Module1.aonn(m_pNativeInstance)) != 0);
                 GC.KeepAlive(this);
                 return result;
             }
@@ -625,7 +625,7 @@ namespace Zennomex.Tool.Interop
             get
             {
                 Boolean result = default(Boolean);
-                result = (*(Byte*)Module1.asae(Module1.aonn(m_pNativeInstance)) != 0);
+                result = (*Module1.asae(Module1.aonn(m_pNativeInstance)) != 0);
                 GC.KeepAlive(this);
                 return result;
             }
@@ -677,7 +677,7 @@ namespace Zennomex.Tool.Interop
             get
             {
                 Boolean result = default(Boolean);
-                result = (*(Byte*)Module1.atqm(Module1.arac(m_pNativeInstance)) != 0);
+                result = (*Module1.atqm(Module1.arac(m_pNativeInstance)) != 0);
                 GC.KeepAlive(this);
                 return result;
             }
@@ -835,7 +835,7 @@ namespace Zennomex.Tool.Interop
             get
             {
                 Boolean result = default(Boolean);
-                result = (*(Byte*)Module1.asur(Module1.appy(m_pNativeInstance)) != 0);
+                result = (*Module1.asur(Module1.appy(m_pNativeInstance)) != 0);
                 GC.KeepAlive(this);
                 return result;
             }

@@ -15,7 +15,7 @@ public sealed partial class ToolDesignerEngineHandle: global::System.IDisposable
     /// </summary>
     public unsafe void reset()
     {
-        global::NativeModule.ResetToolDesignerEnginePtr((global::NativeLayout.NativeBlock1052*)m_pPtr);
+        global::NativeModule.ResetToolDesignerEnginePtr(m_pPtr);
         // Keeps this object reachable until the native call returns, so the finalizer cannot run
         // while the block is still in use.
         global::System.GC.KeepAlive(this);
@@ -199,7 +199,7 @@ public sealed partial class AssemblyFactoryHandle2: global::System.IDisposable
     {
         // Releases only this handle's share of the factory. Other holders of the shared pointer
         // keep it alive.
-        global::NativeModule.ResetAssemblyFactoryPtr((global::NativeLayout.NativeBlock0772*)m_pPtr);
+        global::NativeModule.ResetAssemblyFactoryPtr(m_pPtr);
         global::System.GC.KeepAlive(this);
     }
 
@@ -324,7 +324,7 @@ public sealed partial class GraphicalDisplayHandle: global::System.IDisposable
     private unsafe global::NativeLayout.NativeBlock0122* m_pPtr;
     public unsafe void reset()
     {
-        global::NativeModule.ResetGraphicalDisplayPtr((global::NativeLayout.NativeBlock0122*)m_pPtr);
+        global::NativeModule.ResetGraphicalDisplayPtr(m_pPtr);
         global::System.GC.KeepAlive(this);
     }
 
@@ -449,7 +449,7 @@ public sealed partial class MillHolderEngineHandle: global::System.IDisposable
     private unsafe global::NativeLayout.NativeBlock0172* m_pPtr;
     public unsafe void reset()
     {
-        global::NativeModule.ResetMillHolderEnginePtr((global::NativeLayout.NativeBlock0172*)m_pPtr);
+        global::NativeModule.ResetMillHolderEnginePtr(m_pPtr);
         global::System.GC.KeepAlive(this);
     }
 
@@ -586,7 +586,7 @@ public sealed partial class MillHolderAppletHandle: global::System.IDisposable
     private unsafe global::NativeLayout.NativeBlock0162* m_pPtr;
     public unsafe void reset()
     {
-        global::NativeModule.ResetMillHolderAppletPtr((global::NativeLayout.NativeBlock0162*)m_pPtr);
+        global::NativeModule.ResetMillHolderAppletPtr(m_pPtr);
         global::System.GC.KeepAlive(this);
     }
 
@@ -709,7 +709,7 @@ public sealed partial class ComponentModelSelectorHandle: global::System.IDispos
     private unsafe global::NativeLayout.NativeBlock0092* m_pPtr;
     public unsafe void reset()
     {
-        global::NativeModule.ResetComponentModelSelectorPtr((global::NativeLayout.NativeBlock0092*)m_pPtr);
+        global::NativeModule.ResetComponentModelSelectorPtr(m_pPtr);
         global::System.GC.KeepAlive(this);
     }
 
@@ -832,7 +832,7 @@ public sealed partial class FileProfileImporterHandle: global::System.IDisposabl
     private unsafe global::NativeLayout.NativeBlock0102* m_pPtr;
     public unsafe void reset()
     {
-        global::NativeModule.ResetFileProfileImporterPtr((global::NativeLayout.NativeBlock0102*)m_pPtr);
+        global::NativeModule.ResetFileProfileImporterPtr(m_pPtr);
         global::System.GC.KeepAlive(this);
     }
 
@@ -955,7 +955,7 @@ public sealed partial class LatheCenterDesignerAppletHandle: global::System.IDis
     private unsafe global::NativeLayout.NativeBlock0112* m_pPtr;
     public unsafe void reset()
     {
-        global::NativeModule.ResetLatheCenterDesignerAppletPtr((global::NativeLayout.NativeBlock0112*)m_pPtr);
+        global::NativeModule.ResetLatheCenterDesignerAppletPtr(m_pPtr);
         global::System.GC.KeepAlive(this);
     }
 
@@ -1078,7 +1078,7 @@ public sealed partial class LatheCenterFilterAppletHandle: global::System.IDispo
     private unsafe global::NativeLayout.NativeBlock0132* m_pPtr;
     public unsafe void reset()
     {
-        global::NativeModule.ResetLatheCenterFilterAppletPtr((global::NativeLayout.NativeBlock0132*)m_pPtr);
+        global::NativeModule.ResetLatheCenterFilterAppletPtr(m_pPtr);
         global::System.GC.KeepAlive(this);
     }
 
@@ -1200,7 +1200,7 @@ public sealed partial class LatheCenterSelectorAppletHandle: global::System.IDis
     private unsafe global::NativeLayout.NativeBlock0142* m_pPtr;
     public unsafe void reset()
     {
-        global::NativeModule.ResetLatheCenterSelectorAppletPtr((global::NativeLayout.NativeBlock0142*)m_pPtr);
+        global::NativeModule.ResetLatheCenterSelectorAppletPtr(m_pPtr);
         global::System.GC.KeepAlive(this);
     }
 
@@ -1322,7 +1322,7 @@ public sealed partial class LevelProfileImporterAppletHandle: global::System.IDi
     private unsafe global::NativeLayout.NativeBlock0152* m_pPtr;
     public unsafe void reset()
     {
-        global::NativeModule.ResetLevelProfileImporterAppletPtr((global::NativeLayout.NativeBlock0152*)m_pPtr);
+        global::NativeModule.ResetLevelProfileImporterAppletPtr(m_pPtr);
         global::System.GC.KeepAlive(this);
     }
 
@@ -1444,7 +1444,7 @@ public sealed partial class MillToolAssemblyDesignerAppletHandle: global::System
     private unsafe global::NativeLayout.NativeBlock0192* m_pPtr;
     public unsafe void reset()
     {
-        global::NativeModule.ResetMillToolAssemblyDesignerAppletPtr((global::NativeLayout.NativeBlock0192*)m_pPtr);
+        global::NativeModule.ResetMillToolAssemblyDesignerAppletPtr(m_pPtr);
         global::System.GC.KeepAlive(this);
     }
 
@@ -1566,7 +1566,7 @@ public sealed partial class MillToolAssemblyDesignerEngineHandle: global::System
     private unsafe global::NativeLayout.NativeBlock0202* m_pPtr;
     public unsafe void reset()
     {
-        global::NativeModule.ResetMillToolAssemblyDesignerEnginePtr((global::NativeLayout.NativeBlock0202*)m_pPtr);
+        global::NativeModule.ResetMillToolAssemblyDesignerEnginePtr(m_pPtr);
         global::System.GC.KeepAlive(this);
     }
 
@@ -1702,7 +1702,7 @@ public sealed partial class MillToolDesignerAppletHandle: global::System.IDispos
     private unsafe global::NativeLayout.NativeBlock0222* m_pPtr;
     public unsafe void reset()
     {
-        global::NativeModule.ResetMillToolDesignerAppletPtr((global::NativeLayout.NativeBlock0222*)m_pPtr);
+        global::NativeModule.ResetMillToolDesignerAppletPtr(m_pPtr);
         global::System.GC.KeepAlive(this);
     }
 

@@ -62,7 +62,7 @@ namespace Zennomex.Tool.Engines.LatheCenterFilter.Interop
           {
             // Reads the first 4 bytes as the enum's int value; values outside the enum pass
             // through unchecked.
-            Zennomex.Tool.Interop.TlLiveCenterTaperStyle res = (Zennomex.Tool.Interop.TlLiveCenterTaperStyle)(int)(*((int*)GetNativeInstancePtr()));
+            Zennomex.Tool.Interop.TlLiveCenterTaperStyle res = (Zennomex.Tool.Interop.TlLiveCenterTaperStyle)(*((int*)GetNativeInstancePtr()));
             return res;
           }
           set
@@ -130,7 +130,7 @@ namespace Zennomex.Tool.Engines.LatheCenterFilter.Interop
           get
           {
             // Reads a 4-byte int and casts it to the enum without validation.
-            Zennomex.Tool.Interop.TlLiveCenterPointStyle res = (Zennomex.Tool.Interop.TlLiveCenterPointStyle)(int)(*((int*)GetNativeInstancePtr()));
+            Zennomex.Tool.Interop.TlLiveCenterPointStyle res = (Zennomex.Tool.Interop.TlLiveCenterPointStyle)(*((int*)GetNativeInstancePtr()));
             return res;
           }
           set
