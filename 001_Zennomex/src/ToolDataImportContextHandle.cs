@@ -14,8 +14,7 @@ public sealed partial class ToolDataImportContextHandle : IDisposable
 
 	public unsafe Zennomex.Tool.IToolDataImportContext* ReadPointer()
 	{
-		Zennomex.Tool.IToolDataImportContext* pointer = *(Zennomex.Tool.IToolDataImportContext**)m_pPtr;
-		return pointer;
+		return *(Zennomex.Tool.IToolDataImportContext**)m_pPtr;
 	}
 
 	public unsafe void reset()

@@ -21,8 +21,7 @@ public sealed partial class CuttingDataImportContextHandle : IDisposable
 	{
 		// The block starts with the context pointer, so reading it costs one dereference and takes
 		// no ownership.
-		Zennomex.Tool.ICuttingDataImportContext* pointer = *(Zennomex.Tool.ICuttingDataImportContext**)m_pPtr;
-		return pointer;
+		return *(Zennomex.Tool.ICuttingDataImportContext**)m_pPtr;
 	}
 
 	public unsafe void reset()

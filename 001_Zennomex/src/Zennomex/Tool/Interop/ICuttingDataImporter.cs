@@ -17,8 +17,7 @@ public sealed partial class CuttingDataImporterHandle2 : IDisposable
 
 	public unsafe Zennomex.Tool.ICuttingDataImporter* ReadImporterPointer()
 	{
-		Zennomex.Tool.ICuttingDataImporter* pointer = *(Zennomex.Tool.ICuttingDataImporter**)m_pPtr;
-		return pointer;
+		return *(Zennomex.Tool.ICuttingDataImporter**)m_pPtr;
 	}
 
 	public unsafe void reset()

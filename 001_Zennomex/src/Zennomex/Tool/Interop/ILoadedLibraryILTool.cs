@@ -14,8 +14,7 @@ public sealed partial class LoadedLibraryILToolHandle : IDisposable
 
 	public unsafe Zennomex.Tool.ILoadedLibraryILTool2* ReadPointer()
 	{
-		Zennomex.Tool.ILoadedLibraryILTool2* pointer = *(Zennomex.Tool.ILoadedLibraryILTool2**)m_pPtr;
-		return pointer;
+		return *(Zennomex.Tool.ILoadedLibraryILTool2**)m_pPtr;
 	}
 
 	public unsafe void reset()

@@ -14,8 +14,7 @@ public sealed partial class LoadedLibraryTlAssemblyHandle : IDisposable
 
 	public unsafe Zennomex.Tool.ILoadedLibraryTlAssembly2* ReadPointer()
 	{
-		Zennomex.Tool.ILoadedLibraryTlAssembly2* pointer = *(Zennomex.Tool.ILoadedLibraryTlAssembly2**)m_pPtr;
-		return pointer;
+		return *(Zennomex.Tool.ILoadedLibraryTlAssembly2**)m_pPtr;
 	}
 
 	public unsafe void reset()

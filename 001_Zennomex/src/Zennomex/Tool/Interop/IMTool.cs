@@ -14,8 +14,7 @@ public sealed partial class IMToolHandle : IDisposable
 
 	public unsafe Zennomex.Tool.IMTool* ReadPointer()
 	{
-		Zennomex.Tool.IMTool* pointer = *(Zennomex.Tool.IMTool**)m_pPtr;
-		return pointer;
+		return *(Zennomex.Tool.IMTool**)m_pPtr;
 	}
 
 	public unsafe void reset()

@@ -43,8 +43,7 @@ public sealed partial class TlRepositoryHandle : IDisposable
 	/// </summary>
 	public unsafe Zennomex.Tool.ITlRepositoryILTool2* ReadPointer()
 	{
-		Zennomex.Tool.ITlRepositoryILTool2* pointer = *(Zennomex.Tool.ITlRepositoryILTool2**)m_pPtr;
-		return pointer;
+		return *(Zennomex.Tool.ITlRepositoryILTool2**)m_pPtr;
 	}
 }
 

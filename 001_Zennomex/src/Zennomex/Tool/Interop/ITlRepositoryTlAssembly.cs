@@ -40,8 +40,7 @@ public sealed partial class TlRepositoryTlAssemblyHandle : IDisposable
 
 	public unsafe Zennomex.Tool.ITlRepositoryTlAssembly2* ReadPointer()
 	{
-		Zennomex.Tool.ITlRepositoryTlAssembly2* pointer = *(Zennomex.Tool.ITlRepositoryTlAssembly2**)m_pPtr;
-		return pointer;
+		return *(Zennomex.Tool.ITlRepositoryTlAssembly2**)m_pPtr;
 	}
 }
 

@@ -1255,8 +1255,7 @@ namespace Zennomex.Tool.Interop
             {
 
                 // The one-argument form always passes true for the second argument.
-                var returnVal = this.TrimAtYValue(y,true);
-                return returnVal;
+                return this.TrimAtYValue(y,true);
 
             }
 
@@ -1277,8 +1276,7 @@ namespace Zennomex.Tool.Interop
             public /* ref */ Zennomex.Tool.Interop.TlProfileSegment TrimAtXValue(double x)
             {
                 // The one-argument form always passes true for the second argument.
-                var returnVal = this.TrimAtXValue(x,true);
-                return returnVal;
+                return this.TrimAtXValue(x,true);
 
             }
 

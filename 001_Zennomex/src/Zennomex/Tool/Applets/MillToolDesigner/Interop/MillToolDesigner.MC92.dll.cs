@@ -78,8 +78,7 @@ public class MillToolDesignerAppletHandle2 : IDisposable
 		// When this handle does not own the instance it returns the borrowed pointer as given;
 		// otherwise it reads the current pointer from the smart pointer, so a caller must not hold
 		// the result past Dispose.
-		Zennomex.Tool.Applets.MillToolDesigner.IApplet* result = ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.GetNativeInterface());
-		return result;
+		return ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.GetNativeInterface());
 	}
 
 	public unsafe MillToolDesignerAppletHandle2(Zennomex.Tool.Applets.MillToolDesigner.IApplet* pNativeInstance)
@@ -204,8 +203,7 @@ public class MillToolDesignerEngineHandle : IDisposable
 
 	public unsafe Zennomex.Tool.Applets.MillToolDesigner.IAppletEngine* GetNativeInstancePtr()
 	{
-		Zennomex.Tool.Applets.MillToolDesigner.IAppletEngine* result = ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
-		return result;
+		return ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
 	}
 
 	public unsafe MillToolDesignerEngineHandle(Zennomex.Tool.Applets.MillToolDesigner.IAppletEngine* pNativeInstance)
@@ -333,8 +331,7 @@ public class ToolpathSelectToolHandle : IDisposable
 
 	public unsafe ISelectToolFromManagerApplet* GetNativeInstancePtr()
 	{
-		ISelectToolFromManagerApplet* result = ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
-		return result;
+		return ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
 	}
 
 	public unsafe ToolpathSelectToolHandle(ISelectToolFromManagerApplet* pNativeInstance)
@@ -448,8 +445,7 @@ public class SaveAsGeometryAppletHandle : IDisposable
 
 	public unsafe Zennomex.Tool.Applets.SaveAsGeometry.IApplet* GetNativeInstancePtr()
 	{
-		Zennomex.Tool.Applets.SaveAsGeometry.IApplet* result = ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
-		return result;
+		return ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
 	}
 
 	public unsafe SaveAsGeometryAppletHandle(Zennomex.Tool.Applets.SaveAsGeometry.IApplet* pNativeInstance)
@@ -650,8 +646,7 @@ public class SaveAsGeometryEngineHandle : IDisposable
 
 	public unsafe Zennomex.Tool.Applets.SaveAsGeometry.IAppletEngine* GetNativeInstancePtr()
 	{
-		Zennomex.Tool.Applets.SaveAsGeometry.IAppletEngine* result = ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
-		return result;
+		return ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
 	}
 
 	public unsafe SaveAsGeometryEngineHandle(Zennomex.Tool.Applets.SaveAsGeometry.IAppletEngine* pNativeInstance)
@@ -793,8 +788,7 @@ public class AddToolsToGroupAppletHandle : IDisposable
 
 	public unsafe IAddToolsToGroupApplet* GetNativeInstancePtr()
 	{
-		IAddToolsToGroupApplet* result = ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
-		return result;
+		return ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
 	}
 
 	public unsafe AddToolsToGroupAppletHandle(IAddToolsToGroupApplet* pNativeInstance)
@@ -957,8 +951,7 @@ public class AddToolsToGroupEngineHandle : IDisposable
 
 	public unsafe IAddToolsToGroupEngine* GetNativeInstancePtr()
 	{
-		IAddToolsToGroupEngine* result = ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
-		return result;
+		return ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
 	}
 
 	public unsafe AddToolsToGroupEngineHandle(IAddToolsToGroupEngine* pNativeInstance)
@@ -1071,8 +1064,7 @@ public class CreateToolAppletHandle : IDisposable
 
 	public unsafe ICreateToolApplet* GetNativeInstancePtr()
 	{
-		ICreateToolApplet* result = ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
-		return result;
+		return ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
 	}
 
 	public unsafe CreateToolAppletHandle(ICreateToolApplet* pNativeInstance)
@@ -1185,8 +1177,7 @@ public class CreateToolAssemblyAppletHandle : IDisposable
 
 	public unsafe ICreateToolAssemblyApplet* GetNativeInstancePtr()
 	{
-		ICreateToolAssemblyApplet* result = ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
-		return result;
+		return ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
 	}
 
 	public unsafe CreateToolAssemblyAppletHandle(ICreateToolAssemblyApplet* pNativeInstance)
@@ -1299,8 +1290,7 @@ public class EditToolAssemblyAppletHandle : IDisposable
 
 	public unsafe IEditToolAssemblyApplet* GetNativeInstancePtr()
 	{
-		IEditToolAssemblyApplet* result = ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
-		return result;
+		return ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
 	}
 
 	public unsafe EditToolAssemblyAppletHandle(IEditToolAssemblyApplet* pNativeInstance)
@@ -1413,8 +1403,7 @@ public class EditToolAssemblyHolderAppletHandle : IDisposable
 
 	public unsafe IEditToolAssemblyHolderApplet* GetNativeInstancePtr()
 	{
-		IEditToolAssemblyHolderApplet* result = ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
-		return result;
+		return ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
 	}
 
 	public unsafe EditToolAssemblyHolderAppletHandle(IEditToolAssemblyHolderApplet* pNativeInstance)
@@ -1527,8 +1516,7 @@ public class EditToolAssemblyToolAppletHandle : IDisposable
 
 	public unsafe IEditToolAssemblyToolApplet* GetNativeInstancePtr()
 	{
-		IEditToolAssemblyToolApplet* result = ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
-		return result;
+		return ((!m_OwnsNativeInstance) ? m_pNativeInstance : m_spNativeInstance.@get());
 	}
 
 	public unsafe EditToolAssemblyToolAppletHandle(IEditToolAssemblyToolApplet* pNativeInstance)

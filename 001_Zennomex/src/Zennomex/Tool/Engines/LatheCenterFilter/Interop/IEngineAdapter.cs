@@ -62,8 +62,7 @@ namespace Zennomex.Tool.Engines.LatheCenterFilter.Interop
           {
             // Reads the first 4 bytes as the enum's int value; values outside the enum pass
             // through unchecked.
-            Zennomex.Tool.Interop.TlLiveCenterTaperStyle res = (Zennomex.Tool.Interop.TlLiveCenterTaperStyle)(*((int*)GetNativeInstancePtr()));
-            return res;
+            return (Zennomex.Tool.Interop.TlLiveCenterTaperStyle)(*((int*)GetNativeInstancePtr()));
           }
           set
           {
@@ -102,8 +101,7 @@ namespace Zennomex.Tool.Engines.LatheCenterFilter.Interop
           get
           {
             // Reads 8 bytes at the pointer as a double, with no range check.
-            double res = *((double*)GetNativeInstancePtr());
-            return res;
+            return *((double*)GetNativeInstancePtr());
           }
           set
           {
@@ -130,8 +128,7 @@ namespace Zennomex.Tool.Engines.LatheCenterFilter.Interop
           get
           {
             // Reads a 4-byte int and casts it to the enum without validation.
-            Zennomex.Tool.Interop.TlLiveCenterPointStyle res = (Zennomex.Tool.Interop.TlLiveCenterPointStyle)(*((int*)GetNativeInstancePtr()));
-            return res;
+            return (Zennomex.Tool.Interop.TlLiveCenterPointStyle)(*((int*)GetNativeInstancePtr()));
           }
           set
           {
