@@ -69,7 +69,7 @@ internal unsafe partial class Module1
     /// <summary>
     /// The tree's address arrives as a 64-bit value; zero gives null.
     /// </summary>
-    internal static Zennomex.Tool.Interop.TlAssemblyComponentTree adtf(long pNative) => pNative == 0L ? null : m_GetAttributeRowApi((Zennomex.Tool.TlAssemblyComponentTree*)pNative);
+    internal static Zennomex.Tool.Interop.TlAssemblyComponentTree adtf(long pNative) => pNative == 0L ? null : NewWrapper((Zennomex.Tool.TlAssemblyComponentTree*)pNative);
 
     internal static Zennomex.Tool.Interop.TlBoundaryGenerationParams adth(Zennomex.Tool.TlBoundaryGenerationParams* pNative) => new Zennomex.Tool.Interop.TlBoundaryGenerationParams(Zennomex.Tool.ToolHost.NewProxy(pNative));
 
@@ -97,19 +97,19 @@ internal unsafe partial class Module1
 
     internal static Zennomex.Tool.Interop.TlAccessoryCollection adha(Zennomex.Tool.TlAccessoryCollection* pNative) => new Zennomex.Tool.Interop.TlAccessoryCollection(Zennomex.Tool.ToolHost.NewProxy(pNative));
 
-    internal static Zennomex.Tool.Interop.TlAssemblyComponentTree m_GetAttributeRowApi(Zennomex.Tool.TlAssemblyComponentTree* pNative) => new Zennomex.Tool.Interop.TlAssemblyComponentTree(Zennomex.Tool.ToolHost.NewProxy(pNative));
+    internal static Zennomex.Tool.Interop.TlAssemblyComponentTree NewWrapper(Zennomex.Tool.TlAssemblyComponentTree* pNative) => new Zennomex.Tool.Interop.TlAssemblyComponentTree(Zennomex.Tool.ToolHost.NewProxy(pNative));
 
-    internal static Zennomex.Tool.Interop.TlAccessoryCollection m_GetAttributeRowApi(Zennomex.Tool.TlAccessoryCollection* pNative) => adha(pNative);
+    internal static Zennomex.Tool.Interop.TlAccessoryCollection NewWrapper(Zennomex.Tool.TlAccessoryCollection* pNative) => adha(pNative);
 
-    internal static Zennomex.Tool.Interop.TlGraphicsFileCollection m_GetAttributeRowApi(Zennomex.Tool.TlGraphicsFileCollection* pNative) => new Zennomex.Tool.Interop.TlGraphicsFileCollection(Zennomex.Tool.ToolHost.NewProxy(pNative));
+    internal static Zennomex.Tool.Interop.TlGraphicsFileCollection NewWrapper(Zennomex.Tool.TlGraphicsFileCollection* pNative) => new Zennomex.Tool.Interop.TlGraphicsFileCollection(Zennomex.Tool.ToolHost.NewProxy(pNative));
 
-    internal static Zennomex.Tool.Interop.TlConnection m_GetAttributeRowApi3(Zennomex.Tool.TlConnection* pNative) => adtn(pNative);
+    internal static Zennomex.Tool.Interop.TlConnection NewWrapper(Zennomex.Tool.TlConnection* pNative) => adtn(pNative);
 
-    internal static Zennomex.Tool.Interop.TlTurnHolder m_GetAttributeRowApi4(Zennomex.Tool.TlTurnHolder* pNative) => adud(pNative);
+    internal static Zennomex.Tool.Interop.TlTurnHolder NewWrapper(Zennomex.Tool.TlTurnHolder* pNative) => adud(pNative);
 
-    internal static Zennomex.Tool.Interop.TlLatheDefinition m_GetAttributeRowApi5(Zennomex.Tool.TlLatheDefinition* pNative) => aduh(pNative);
+    internal static Zennomex.Tool.Interop.TlLatheDefinition NewWrapper(Zennomex.Tool.TlLatheDefinition* pNative) => aduh(pNative);
 
-    internal static Zennomex.Tool.Interop.TlAssemblyInsert m_GetAttributeRowApi6(Zennomex.Tool.TlAssemblyInsert* pNative) => adtx(pNative);
+    internal static Zennomex.Tool.Interop.TlAssemblyInsert NewWrapper(Zennomex.Tool.TlAssemblyInsert* pNative) => adtx(pNative);
 
     /// <summary>
     /// One wrapper per defined slot; open (null) slots are left out.

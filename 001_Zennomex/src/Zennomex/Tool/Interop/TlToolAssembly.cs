@@ -123,7 +123,7 @@ namespace Zennomex.Tool.Interop
 			{
 				// Every get builds a new managed wrapper, so two reads need not return the same
 				// instance.
-				TlAssemblyComponentTree nResult = Module1.m_GetAttributeRowApi(Module1.m_GetComponentTree(Module1.GetNativeToolAssembly(m_pNativeInstance)));
+				TlAssemblyComponentTree nResult = Module1.NewWrapper(Module1.m_GetComponentTree(Module1.GetNativeToolAssembly(m_pNativeInstance)));
 				GC.KeepAlive(this);
 				return nResult;
 			}
@@ -145,7 +145,7 @@ namespace Zennomex.Tool.Interop
 		{
 			get
 			{
-				TlAccessoryCollection nResult = Module1.m_GetAttributeRowApi(Module1.m_GetAccessoryCollection(Module1.GetNativeToolAssembly(m_pNativeInstance)));
+				TlAccessoryCollection nResult = Module1.NewWrapper(Module1.m_GetAccessoryCollection(Module1.GetNativeToolAssembly(m_pNativeInstance)));
 				GC.KeepAlive(this);
 				return nResult;
 			}
@@ -155,7 +155,7 @@ namespace Zennomex.Tool.Interop
 		{
 			get
 			{
-				TlGraphicsFileCollection nResult = Module1.m_GetAttributeRowApi(Module1.m_GetGraphicsFileCollection(Module1.GetNativeToolAssembly(m_pNativeInstance)));
+				TlGraphicsFileCollection nResult = Module1.NewWrapper(Module1.m_GetGraphicsFileCollection(Module1.GetNativeToolAssembly(m_pNativeInstance)));
 				GC.KeepAlive(this);
 				return nResult;
 			}
@@ -189,7 +189,7 @@ namespace Zennomex.Tool.Interop
 			TlConnection nResult;
 			if (ptrResult != null)
 			{
-				nResult = Module1.m_GetAttributeRowApi3(ptrResult);
+				nResult = Module1.NewWrapper(ptrResult);
 			}
 			else
 			{
@@ -209,7 +209,7 @@ namespace Zennomex.Tool.Interop
 			TlTurnHolder nResult;
 			if (ptrResult != null)
 			{
-				nResult = Module1.m_GetAttributeRowApi4(ptrResult);
+				nResult = Module1.NewWrapper(ptrResult);
 			}
 			else
 			{
@@ -229,7 +229,7 @@ namespace Zennomex.Tool.Interop
 			TlLatheDefinition nResult;
 			if (ptrResult != null)
 			{
-				nResult = Module1.m_GetAttributeRowApi5(ptrResult);
+				nResult = Module1.NewWrapper(ptrResult);
 			}
 			else
 			{
@@ -314,7 +314,7 @@ namespace Zennomex.Tool.Interop
 			TlLatheDefinition nResult;
 			if (ptrResult != null)
 			{
-				nResult = Module1.m_GetAttributeRowApi5(ptrResult);
+				nResult = Module1.NewWrapper(ptrResult);
 			}
 			else
 			{
@@ -334,7 +334,7 @@ namespace Zennomex.Tool.Interop
 			TlAssemblyInsert nResult;
 			if (ptrResult != null)
 			{
-				nResult = Module1.m_GetAttributeRowApi6(ptrResult);
+				nResult = Module1.NewWrapper(ptrResult);
 			}
 			else
 			{
@@ -354,7 +354,7 @@ namespace Zennomex.Tool.Interop
 			TlAssemblyInsert nResult;
 			if (ptrResult != null)
 			{
-				nResult = Module1.m_GetAttributeRowApi6(ptrResult);
+				nResult = Module1.NewWrapper(ptrResult);
 			}
 			else
 			{
