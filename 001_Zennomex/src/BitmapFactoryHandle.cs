@@ -27,11 +27,11 @@ public sealed unsafe partial class SharedBitmapFactoryPtr : IDisposable
 		// Explicit disposal and finalization use separate native release routines.
 		if (disposing)
 		{
-			atxi();
+			ReleaseOnDispose();
 		}
 		else
 		{
-			atxh();
+			ReleaseOnFinalize();
 		}
 	}
 
@@ -93,7 +93,7 @@ public unsafe class BitmapFactoryHandle : IDisposable
 			}
 			finally
 			{
-				((IDisposable)m_spNativeInstance)?.Dispose();
+				m_spNativeInstance?.Dispose();
 			}
 		}
 	}

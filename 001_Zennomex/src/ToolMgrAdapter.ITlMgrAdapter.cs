@@ -24,11 +24,11 @@ public sealed partial class ToolManagerHandle : System.IDisposable
 	{
 		if (disposing)
 		{
-			axsg();
+			ReleaseOnDispose();
 		}
 		else
 		{
-			axsf();
+			ReleaseOnFinalize();
 		}
 	}
 
@@ -88,7 +88,7 @@ public partial class ToolManagerOwner : System.IDisposable
 			}
 			finally
 			{
-				((System.IDisposable)m_spNativeInstance).Dispose();
+				m_spNativeInstance.Dispose();
 			}
 		}
 	}

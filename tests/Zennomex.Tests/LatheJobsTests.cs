@@ -7,7 +7,7 @@ using Zennomex.Tool.Interop;
 
 namespace Zennomex.Tests
 {
-    /// <summary>The lathe jobs of issue 9: tools made by the tool system, read through the wrappers it hands out.</summary>
+    /// <summary>Lathe tools made by the tool system, their inserts, holders, assembly trees and library, read through the wrappers it hands out.</summary>
     public class LatheJobsTests : IDisposable
     {
         private readonly IToolSystem m_tools = TlServices.GetIToolSystem();
@@ -69,7 +69,7 @@ namespace Zennomex.Tests
             TlToolLathe found = null;
             Assert.True(m_tools.Find(tool.Slot, ref found));
             var custom = Assert.IsType<TlToolLatheCustom>(found);
-            Assert.Equal(0.8 / 25.4, custom.GetNoseRadius(false), 9);
+            Assert.Equal(0.8 / Native.ToolHost.MillimetersPerInch, custom.GetNoseRadius(false), 9);
             Assert.Equal(1, custom.ToolType);
             Assert.False(custom.HasMainInsert() || custom.HasMainHolder());
         }

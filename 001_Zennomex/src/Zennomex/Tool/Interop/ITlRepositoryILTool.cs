@@ -43,8 +43,7 @@ public sealed partial class TlRepositoryHandle : IDisposable
 	/// </summary>
 	public unsafe Zennomex.Tool.ITlRepositoryILTool2* ReadPointer()
 	{
-		Zennomex.Tool.ITlRepositoryILTool2* pointer = *(Zennomex.Tool.ITlRepositoryILTool2**)m_pPtr;
-		return pointer;
+		return *(Zennomex.Tool.ITlRepositoryILTool2**)m_pPtr;
 	}
 }
 
@@ -76,7 +75,7 @@ public partial class TlRepositoryWrapper : IDisposable
 			}
 			finally
 			{
-				((IDisposable)m_spNativeInstance).Dispose();
+				m_spNativeInstance.Dispose();
 			}
 		}
 	}

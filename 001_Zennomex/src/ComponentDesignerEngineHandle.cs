@@ -26,11 +26,11 @@ public sealed unsafe partial class SharedComponentEnginePtr : IDisposable
 		// Explicit disposal and finalization use different native release routines.
 		if (disposing)
 		{
-			atxs();
+			ReleaseOnDispose();
 		}
 		else
 		{
-			atxr();
+			ReleaseOnFinalize();
 		}
 	}
 
@@ -77,7 +77,7 @@ public unsafe class ComponentEngineHandle2 : IDisposable
 			}
 			finally
 			{
-				((IDisposable)m_spNativeInstance)?.Dispose();
+				m_spNativeInstance?.Dispose();
 			}
 		}
 	}
