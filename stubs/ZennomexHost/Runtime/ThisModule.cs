@@ -1,5 +1,5 @@
 // Stands in for the C++/CLI compiler's module marker type; its Module is this assembly's module.
-namespace f
+namespace CrtImplementationDetails
 {
     internal static class ThisModule
     {
