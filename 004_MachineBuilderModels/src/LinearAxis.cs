@@ -57,35 +57,31 @@ namespace MachineBuilder.Models
 			}
 
 			// A rotary axis added here takes this axis's type and direction; a turret's type is set last to Indexed.
-			if (component is RotaryAxisBase)
+			if (component is RotaryAxisBase rotaryAxis)
 			{
-				var rotaryAxis = component as RotaryAxisBase;
-				if (rotaryAxis != null)
+				switch (this.AxisType)
 				{
-					switch (this.AxisType)
-					{
-						case LinearAxisType.X:
-						case LinearAxisType.U:
-							rotaryAxis.AxisType = RotaryAxisType.A;
-							break;
-						case LinearAxisType.Y:
-						case LinearAxisType.V:
-							rotaryAxis.AxisType = RotaryAxisType.B;
-							break;
-						case LinearAxisType.Z:
-						case LinearAxisType.W:
-							rotaryAxis.AxisType = RotaryAxisType.C;
-							break;
-					}
+					case LinearAxisType.X:
+					case LinearAxisType.U:
+						rotaryAxis.AxisType = RotaryAxisType.A;
+						break;
+					case LinearAxisType.Y:
+					case LinearAxisType.V:
+						rotaryAxis.AxisType = RotaryAxisType.B;
+						break;
+					case LinearAxisType.Z:
+					case LinearAxisType.W:
+						rotaryAxis.AxisType = RotaryAxisType.C;
+						break;
+				}
 
-					rotaryAxis.DirectionX = this.DirectionX;
-					rotaryAxis.DirectionY = this.DirectionY;
-					rotaryAxis.DirectionZ = this.DirectionZ;
+				rotaryAxis.DirectionX = this.DirectionX;
+				rotaryAxis.DirectionY = this.DirectionY;
+				rotaryAxis.DirectionZ = this.DirectionZ;
 
-					if (component is Turret)
-					{
-						rotaryAxis.AxisType = RotaryAxisType.Indexed;
-					}
+				if (component is Turret)
+				{
+					rotaryAxis.AxisType = RotaryAxisType.Indexed;
 				}
 			}
 		}
